@@ -1,0 +1,7 @@
+namespace Alritec.Client
+{
+	[global::Uno.GeneratedImmutable]
+	public partial class OpeningHoursData
+	{
+	}
+}

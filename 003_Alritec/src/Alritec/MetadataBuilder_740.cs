@@ -1,0 +1,51 @@
+namespace Alritec
+{
+	using Uno.UI.DataBinding;
+	using Windows.UI.Xaml.Media;
+	using Windows.UI.Xaml;
+	using Windows.UI.Xaml.Controls.Primitives;
+	using Windows.UI.Xaml.Data;
+	using Windows.UI.Xaml.Input;
+	using Windows.UI.Xaml.Documents;
+	using Windows.UI.Xaml.Controls;
+	using Windows.UI.Xaml.Navigation;
+	/// <summary>
+	/// Binding metadata for SplineColorKeyFrame, shared key-frame entries come from
+	/// MetadataBuilder_690.
+	/// </summary>
+	internal static class MetadataBuilder_740
+	{
+		internal static Uno.UI.DataBinding.IBindableType Build()
+		{
+			return MetadataBuilder_740.Build(null);
+		}
+
+		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
+		{
+			var builder = parent ?? new Uno.UI.DataBinding.BindableType(
+				7,
+				typeof(Windows.UI.Xaml.Media.Animation.SplineColorKeyFrame)
+			);
+
+			MetadataBuilder_690.Build(builder);
+
+			// Only the outermost builder registers an activator, so a derived type's activator is
+			// not replaced.
+			if(parent == null)
+			{
+				builder.AddActivator(CreateInstance);
+			}
+
+			// KeySpline is the only entry this type adds beyond the base key-frame entries.
+			builder
+				.AddProperty(Windows.UI.Xaml.Media.Animation.SplineColorKeyFrame.KeySplineProperty);
+
+			return builder;
+		}
+
+		private static object CreateInstance()
+		{
+			return new Windows.UI.Xaml.Media.Animation.SplineColorKeyFrame();
+		}
+	}
+}

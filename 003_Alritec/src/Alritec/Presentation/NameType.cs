@@ -1,0 +1,8 @@
+namespace Alritec.Presentation
+{
+    public enum NameType
+    {
+        FirstName,
+        LastName
+    }
+}

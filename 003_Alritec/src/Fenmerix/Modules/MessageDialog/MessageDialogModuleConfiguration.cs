@@ -1,0 +1,14 @@
+using velneNex.Fenmerix.View.MessageDialog;
+
+namespace Fenmerix.Modules.MessageDialog
+{
+    /// <summary>
+    /// Startup configuration entry point for message dialogs.
+    /// </summary>
+    public class MessageDialogModuleConfiguration
+    {
+        public static void Initialize()
+        {
+        }
+    }
+}

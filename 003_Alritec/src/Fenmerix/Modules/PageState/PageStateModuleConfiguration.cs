@@ -1,0 +1,14 @@
+using velneNex.Fenmerix.PageState;
+
+namespace Fenmerix.Modules.PageState
+{
+	/// <summary>
+	/// Startup configuration entry point for page state.
+	/// </summary>
+	public class PageStateModuleConfiguration
+	{
+		public static void Initialize()
+		{
+		}
+	}
+}

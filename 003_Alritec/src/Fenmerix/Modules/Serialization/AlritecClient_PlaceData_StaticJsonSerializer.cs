@@ -1,0 +1,83 @@
+namespace Fenmerix.Modules.Serialization
+{
+	using CommonServiceLocator;
+	using Alritec.Client;
+	using Alritec.Client.Models;
+	using System.Collections.Immutable;
+	using System.Runtime.CompilerServices;
+	using System.CodeDom.Compiler;
+	using Uno;
+	using Uno.Collections;
+	using Uno.Foundation;
+	using Uno.Extensions;
+	using Windows.ApplicationModel;
+	using Uno.Serialization.Json;
+
+	/// <inheritdoc />
+	[GeneratedCode("StaticSerializerGenerator", "0.0.0.0")]
+	public sealed class AlritecClient_PlaceData_StaticJsonSerializer : IStaticSerializer<Alritec.Client.PlaceData>
+	{
+		private static IStaticSerializer<Alritec.Client.PlaceData> _instance;
+
+		private AlritecClient_PlaceData_StaticJsonSerializer()
+		{
+		}
+
+		/// <inheritdoc />
+		/// <remarks>
+		/// Do not call this method to get the serializer instance,
+		/// but rely on the <see cref="IServiceLocator" /> to
+		/// get the serializer according to the type to serialize.
+		/// This method is only used to instantiate the service.
+		/// 
+		/// Using the service locator is preferred 
+		/// as it will also construct serializers for nonstatic types.
+		/// </remarks>
+		public static IStaticSerializer<Alritec.Client.PlaceData> Instance => _instance ?? (_instance = new AlritecClient_PlaceData_StaticJsonSerializer());
+
+		private static IStaticSerializer<Alritec.Client.PlaceData.Builder> _builder => AlritecClient_PlaceData_Builder_StaticJsonSerializer.Instance;
+
+		/// <inheritdoc />
+		object IStaticSerializer.Deserialize(JsonReader reader, char firstChar, out char? overChar) => Deserialize(reader, firstChar, out overChar);
+
+		/// <inheritdoc />
+		public Alritec.Client.PlaceData Deserialize(JsonReader reader, char firstChar, out char? overChar)
+		{
+			return _builder.Deserialize(reader, firstChar, out overChar)?.ToImmutable();
+		}
+
+		/// <inheritdoc />
+		void IStaticSerializer.Serialize(JsonWriter writer, object value) => Serialize(writer, value as Alritec.Client.PlaceData);
+
+		/// <inheritdoc />
+		public void Serialize(JsonWriter writer, Alritec.Client.PlaceData entity)
+		{
+			if (entity is null)
+			{
+				writer.WriteNullValue();
+				return;
+			}
+
+			using (var objectWriter = writer.OpenObject())
+			{
+				{
+					var value = entity.LocationId;
+					if (value != null)
+					{
+						objectWriter.WritePropertyName("place_id");
+						writer.WriteStringValue(value);
+					}
+				}
+
+				{
+					var value = entity.Description;
+					if (value != null)
+					{
+						objectWriter.WritePropertyName("Description");
+						writer.WriteStringValue(value);
+					}
+				}
+			}
+		}
+	}
+}

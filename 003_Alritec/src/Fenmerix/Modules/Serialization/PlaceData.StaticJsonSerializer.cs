@@ -1,0 +1,90 @@
+using Alritec.Client;
+using System;
+using System.Collections.Generic;
+using Uno.Serialization.Json;
+using Uno.Extensions;
+using System.CodeDom.Compiler;
+using System.Diagnostics.CodeAnalysis;
+using TDomain = global::Alritec.Client.PlaceData.Builder;
+
+#pragma warning disable CS0105
+
+namespace Fenmerix.Modules.Serialization
+{
+	#region Serializer for global::Alritec.Client.PlaceData
+
+	[GeneratedCode("StaticSerializerGenerator", "0.0.0.0")]
+	public sealed class AlritecClient_PlaceData_Builder_StaticJsonSerializer : StaticJsonSerializerBase<TDomain>
+	{
+		private static IStaticSerializer<TDomain> _instance = default;
+		public AlritecClient_PlaceData_Builder_StaticJsonSerializer() : base(
+			#if __WASM__ || __IOS__ || __ANDROID__
+			isAotOptimized: false
+			#else
+			isAotOptimized: true
+			#endif
+			)
+		{
+		}
+
+		public static IStaticSerializer<TDomain> Instance => _instance ?? (_instance = new AlritecClient_PlaceData_Builder_StaticJsonSerializer());
+
+		protected override void ReadProperty(TDomain entity, string propertyName, JsonReader reader, out char? overChar)
+		{
+			switch (_propertyMap.UnoGetValueOrDefault(propertyName, -1))
+			{
+				case 0: 
+					ReadLocationIdValue(entity, reader, out overChar);
+					break;
+				case 1: 
+					ReadDescriptionValue(entity, reader, out overChar);
+					break;
+				default:
+					reader.SkipItem(out overChar);
+					break;
+			}
+		}
+
+		private void ReadLocationIdValue(TDomain entity, JsonReader reader, out char? overChar)
+		{
+			entity.LocationId = reader.ReadString(reader.ReadNonWhiteSpaceChar(), out overChar);
+		}
+
+		private void ReadDescriptionValue(TDomain entity, JsonReader reader, out char? overChar)
+		{
+			entity.Description = reader.ReadString(reader.ReadNonWhiteSpaceChar(), out overChar);
+		}
+
+		protected override void SerializeCore(JsonWriter writer, TDomain entity)
+		{
+			if (entity == null)
+			{
+				writer.WriteNullValue();
+				return;
+			}
+
+			using (var objectWriter = writer.OpenObject())
+			{
+				var valueLocationId = entity.LocationId;
+				if (valueLocationId != null)
+				{
+					objectWriter.WritePropertyName("place_id");
+					writer.WriteStringValue(valueLocationId);
+				}
+				var valueDescription = entity.Description;
+				if (valueDescription != null)
+				{
+					objectWriter.WritePropertyName("Description");
+					writer.WriteStringValue(valueDescription);
+				}
+			}
+		}
+		private static readonly Dictionary<string, int> _propertyMap = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase)
+		{
+            {"PLACE_ID", 0},
+            {"DESCRIPTION", 1},
+		};
+	}
+	#endregion
+
+}

@@ -1,0 +1,31 @@
+using System.Collections.Generic;
+using Fenmerix.Activities.Presentation;
+using Fenmerix.DataTemplates.Presentation;
+using Fenmerix.DataTemplates.Presentation.Internal;
+using Fenmerix.Presentation;
+using Uno.Extensions.Specialized;
+using Fenmerix.Presentation.Navigation;
+using Uno.Logging;
+using Fenmerix.ViewExtensions;
+using WinUI = Windows.UI.Xaml;
+using WinUIC = Windows.UI.Xaml.Controls;
+
+namespace Fenmerix.Activities.Layouting
+{
+	/// <summary>
+	/// Base class for any object that can track the state of a layouting.
+	/// </summary>
+	public abstract class ILayoutingContext
+	{
+		public abstract INavigationStack<ViewHandle> Stack { get; }
+		public abstract ViewState ExpectedInitialState { get; }
+
+		/// <summary>
+		/// The internal constructor keeps derived types inside this assembly despite the public
+		/// abstract type.
+		/// </summary>
+		internal ILayoutingContext()
+		{
+		}
+	}
+}

@@ -1,0 +1,16 @@
+using System;
+using System.Reactive.Linq;
+using System.Runtime.CompilerServices;
+
+namespace Fenmerix.Activities.Layouting
+{
+	/// <summary>
+	/// Default means no flags, so it cannot be tested with HasFlag.
+	/// </summary>
+	[Flags]
+	public enum LayoutableState
+	{
+		Default = 0x0,
+		Valid = 0x1,
+	}
+}

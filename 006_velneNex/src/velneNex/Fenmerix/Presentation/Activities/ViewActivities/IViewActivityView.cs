@@ -1,0 +1,9 @@
+using System.Reactive.Linq;
+
+namespace velneNex.Fenmerix.Presentation.Activities.ViewActivities
+{
+	public interface IViewActivityView
+	{
+		int WindowId { get; }
+	}
+}
