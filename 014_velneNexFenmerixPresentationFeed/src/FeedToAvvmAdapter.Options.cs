@@ -1,5 +1,4 @@
 using System;
-using velneNex.Fenmerix.Presentation.AsyncValue;
 
 namespace velneNex.Fenmerix.Presentation.Feeds
 {

@@ -7,20 +7,16 @@ using System.Threading.Tasks;
 using Fenmerix.Feeds;
 using Fenmerix.Feeds.Building;
 using Uno.Extensions;
-using Uno.Immutables;
 using velneNex.Fenmerix.Web.Query.Building;
 using System.Runtime.CompilerServices;
 using velneNex.Fenmerix.Extensions;
 using System.Net.Http;
-using Fenmerix.Laziness;
 using Fenmerix.Patterns.Laziness;
 using Fenmerix.Web.Query.Interpreters;
 using velneNex.Fenmerix.Concurrency;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Patterns.Feeds.Building;
-using Fenmerix.Collections.Extensions;
 using velneNex.Fenmerix.Patterns.Feeds.Diagnostics;
-using Fenmerix.Primitives.Extensions;
 
 namespace velneNex.Fenmerix.Web.Query
 {
@@ -54,24 +50,24 @@ namespace velneNex.Fenmerix.Web.Query
         /// <summary>
         /// The service that handles the disk caching of the query response.
         /// </summary>
-        public Cache.ICacheService DiskCacheService { get; }
+        public Web.Cache.ICacheService DiskCacheService { get; }
 
         /// <summary>
         /// Allows querying to the network.
         /// </summary>
         /// <param name="scheduler">The default scheduler, used to stream data when needed.</param>
         /// <param name="configFeed">A feed that defines the baseline configuration for the queries. Can't be null.</param>
-        /// <param name="interpreterBuilder">A custom pipeline for interpreting http response. if null the default is used.</param>
-        /// <param name="diskCacheService">A service that handles the disk caching of the query response.</param>
-        protected ApiEndpointBase(Feed<ApiEndpointConfiguration> configFeed, IScheduler scheduler = null, InterpreterBuilder interpreterBuilder=null,
-	        Cache.ICacheService diskCacheService = null, 
+        /// <param name="interpreters">A custom pipeline for interpreting http response. if null the default is used.</param>
+        /// <param name="cache">A service that handles the disk caching of the query response.</param>
+        protected ApiEndpointBase(Feed<ApiEndpointConfiguration> configFeed, IScheduler scheduler = null, InterpreterBuilder interpreters=null,
+	        Web.Cache.ICacheService cache = null, 
             [CallerFilePath]string fileName = null,
 	        [CallerLineNumber]int lineNumber = default(int))
 
 		{
 			Scheduler = scheduler ?? Schedulers.Default;
-			_interpreterBuilder = interpreterBuilder;
-			DiskCacheService = diskCacheService;
+			_interpreterBuilder = interpreters;
+			DiskCacheService = cache;
 
 			// Only configFeed is mandatory. The scheduler, interpreter builder and disk cache may
 			// all be omitted.
@@ -100,6 +96,16 @@ namespace velneNex.Fenmerix.Web.Query
 			// Takes the owner as a parameter instead of using this, so the lazy feed builds the
 			// configuration for whichever owner SetOwner assigned.
 			Feed<ApiEndpointConfiguration> CreateConfig(ApiEndpointBase that) => that.ConfigFeedOverride(that._originalConfigFeed).BlockRefresh();
+		}
+
+		/// <summary>
+		/// Allows querying to the network with the given interpreter pipeline, the default scheduler and no disk cache.
+		/// </summary>
+		protected ApiEndpointBase(Feed<ApiEndpointConfiguration> configFeed, InterpreterBuilder defaultInterpreters,
+			[CallerFilePath]string fileName = null,
+			[CallerLineNumber]int lineNumber = default(int))
+			: this(configFeed, null, defaultInterpreters, null, fileName, lineNumber)
+		{
 		}
 
 		/// <summary>

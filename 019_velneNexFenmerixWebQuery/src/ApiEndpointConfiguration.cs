@@ -5,7 +5,6 @@ using CommonServiceLocator;
 using Fenmerix.Feeds;
 using velneNex.Fenmerix.Patterns;
 using velneNex.Fenmerix.Patterns.Feeds;
-using Uno.Immutables;
 using Uno.Serialization;
 
 namespace velneNex.Fenmerix.Web.Query

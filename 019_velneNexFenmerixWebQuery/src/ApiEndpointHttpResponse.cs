@@ -9,12 +9,10 @@ using System.Threading.Tasks;
 using Fenmerix.Feeds;
 using Uno.Extensions;
 using Uno.Serialization;
-using Uno.Web.Http;
 using System.IO;
 using System.Reactive.Concurrency;
 using Fenmerix.Web.Query;
 using Uno;
-using Fenmerix.Laziness.Extensions;
 
 namespace velneNex.Fenmerix.Web.Query
 {

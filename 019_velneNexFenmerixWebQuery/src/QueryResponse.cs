@@ -4,7 +4,6 @@ using System.Globalization;
 using System.Linq;
 using System.Net;
 using Uno.Extensions;
-using Uno.Extensions.Specialized;
 
 namespace velneNex.Fenmerix.Web.Query
 {

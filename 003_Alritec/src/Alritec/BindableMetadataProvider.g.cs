@@ -21,7 +21,6 @@ using Uno.UI.Controls;
 using Uno.UI.DataBinding;
 using Windows.UI.Xaml.Markup;
 using static Uno.Foundation.Logging.Logger;
-using Windows.Globalization;
 using Windows.Storage;
 
 

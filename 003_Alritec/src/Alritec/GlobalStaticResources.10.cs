@@ -3,7 +3,6 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Xml.Serialization;
 using Uno.UI;
-using Uno.UI.Converters;
 using Uno.UI.DataBinding;
 using Uno.UI.Helpers.Xaml;
 using Uno.UI.Xaml;
@@ -11,8 +10,6 @@ using Uno.UI.Xaml.Markup;
 using Windows.UI.Text;
 using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Media.Animation;
-using Windows.UI.Xaml.Resources;
-using Windows.UI.Xaml.Resources.Generic;
 
 namespace Alritec
 {

@@ -14,7 +14,6 @@ using Windows.UI.Xaml.Controls.Primitives;
 using Windows.UI.Xaml.Data;
 using Windows.UI.Xaml.Documents;
 using Windows.UI.Xaml.Input;
-using Windows.UI.Xaml.Interop;
 using Windows.UI.Xaml.Markup;
 using Windows.UI.Xaml.Media;
 using Windows.UI.Xaml.Media.Animation;
@@ -24,11 +23,9 @@ using Fenmerix.View.Legacy;
 using Windows.UI.Xaml.Input;
 using Windows.UI.Xaml.Media;
 using Windows.UI.Xaml.Shapes;
-using Uno.UI.Xaml.Media;
 using Windows.UI.Text;
 using Fenmerix.UI.Treeview;
 using Fenmerix.UI.Chart;
-using Uno.UI.Converters;
 namespace Alritec
 {
 	/// <summary>

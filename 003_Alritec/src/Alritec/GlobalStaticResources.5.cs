@@ -10,8 +10,6 @@ namespace Alritec
 	using Windows.UI.Xaml.Documents;
 	using Windows.UI.Xaml.Input;
 	using Windows.UI.Xaml.Shapes;
-	using Windows.Storage.FileProperties;
-	using Windows.Storage.Pickers;
 	using Microsoft.Extensions.Logging;
 	using Alritec.AsyncValue.Queries;
 	using Alritec.Common.Constants;

@@ -5,8 +5,6 @@ using Microsoft.Extensions.Logging;
 using Uno.Foundation.Logging;
 using Uno.UI;
 using Uno.UI.Xaml;
-using Uno.UI.Converters;
-using Uno.UI.Xaml.Media.Pool;
 using Windows.UI.Xaml.Media;
 using Windows.UI.Xaml.Media.Animation;
 using Windows.UI.Xaml.Controls;

@@ -17,7 +17,7 @@ using Fenmerix.Feeds;
 using Uno.Extensions;
 using Generic = Microsoft.Extensions.Logging;
 
-namespace velneNex.Fenmerix.Extensions
+namespace velneNex.Fenmerix.Patterns.Feeds
 {
 	/// <summary>
 	/// Provides extension methods to the <see cref="Feed{T}"/> type.

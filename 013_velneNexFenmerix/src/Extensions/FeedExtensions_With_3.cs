@@ -6,7 +6,6 @@ using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Patterns.Feeds.Decorators;
 using velneNex.Fenmerix.Patterns.Feeds.Diagnostics;
 using velneNex.Fenmerix.Patterns.Feeds.Operators;
-using velneNex.Fenmerix.Patterns.Feeds.Schedulers;
 using velneNex.Fenmerix.Patterns.Feeds.Tuples;
 
 namespace velneNex.Fenmerix.Extensions

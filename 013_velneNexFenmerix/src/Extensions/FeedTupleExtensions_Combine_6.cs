@@ -5,7 +5,6 @@ using Fenmerix.Feeds;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Patterns.Feeds.Diagnostics;
 using velneNex.Fenmerix.Patterns.Feeds.Operators;
-using velneNex.Fenmerix.Patterns.Feeds.Schedulers;
 using velneNex.Fenmerix.Patterns.Feeds.Tuples;
 
 namespace velneNex.Fenmerix.Extensions

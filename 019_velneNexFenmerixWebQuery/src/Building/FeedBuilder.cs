@@ -216,8 +216,7 @@ namespace velneNex.Fenmerix.Web.Query.Building
 			var strategy = new FeedStrategy<TResult>(this, QueryBuilder);
 			// The feed is driven by the endpoint's configuration feed. Deduplication of values
 			// uses ValuesComparer, which is EqualityComparer<TResult>.Default.
-			Feed<TResult> feed = new AsyncOperatorFeed<ApiEndpointConfiguration, TResult>(Name, configFeed, strategy, fileName: meta.FileName, lineNumber: meta.LineNumber,
-				valuesComparer: ValuesComparer);
+			Feed<TResult> feed = new AsyncOperatorFeed<ApiEndpointConfiguration, TResult>(Name, configFeed, strategy, null, ValuesComparer, AsyncOperatorFeedOptions.None, fileName: meta.FileName, lineNumber: meta.LineNumber);
 
 			// Mutators wrap the feed only after it is built, so they act on the values it
 			// produces.

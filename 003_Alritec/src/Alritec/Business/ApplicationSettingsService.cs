@@ -5,7 +5,6 @@ using System.Reactive.Linq;
 using Uno;
 using Uno.Extensions;
 using Fenmerix.Feeds;
-using velneNex.Fenmerix.AsyncMessaging;
 using velneNex.Fenmerix.Patterns;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Patterns.Feeds.Building;

@@ -3,8 +3,6 @@ using Uno;
 using Windows.UI.Xaml;
 using Uno.Extensions;
 using Uno.Threading;
-using Uno.Core.Items;
-using Uno.Core.Comparison;
 using Uno.Logging;
 using Uno.Equality;
 using Uno.Serialization;

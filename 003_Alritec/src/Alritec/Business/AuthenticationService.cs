@@ -77,7 +77,7 @@ namespace Alritec.Business
 			.SelectWithOptions(auth => Option.Some(auth.MatchSome()))
 			.LogDebug(n => $"User is authenticated: {n.Data?.SomeOrDefault(false) ?? false}."));
 
-		public Intent<(string email, string password), AuthenticationData> Login { get; } = _feeds.GetIntent(
+		public Intent<(string, string), AuthenticationData> Login { get; } = _feeds.GetIntent(
 			that => _feeds.IntentFromAsync<(string email, string password), AuthenticationData>(async (ct, input) =>
 			{
 				var authenticationData = await that._authenticationEndpoint().Login.Execute(ct, input);

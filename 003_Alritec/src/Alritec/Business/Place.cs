@@ -1,7 +1,6 @@
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Data;
 using Uno.Equality;
-using Uno.Storage;
 using Uno;
 
 namespace Alritec.Business

@@ -5,7 +5,6 @@ using Uno.Logging;
 using Uno.Disposables;
 using Windows.UI.Xaml;
 using velneNex.Fenmerix.Patterns.Feeds; 
-using velneNex.Fenmerix.Threading; 
 using Alritec.Client; 
 using System.Collections.Immutable;
 using System.Runtime.CompilerServices;

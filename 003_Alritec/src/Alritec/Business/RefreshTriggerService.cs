@@ -12,12 +12,9 @@ namespace Alritec.Business
 	using System.Runtime.CompilerServices;
 	using System.Threading;
 	using Uno;
-	using Uno.Diagnostics;
-	using Uno.Diagnostics.Eventing;
 	using Uno.Equality;
 	using Uno.Extensions;
 	using Uno.Extensions.Specialized;
-	using Uno.Immutables;
 	using Uno.Logging;
 	using Uno.Serialization;
 	using Fenmerix;

@@ -40,7 +40,7 @@ namespace Alritec.Business
 			Func<IRefreshTriggerService> refreshTriggerService,
 			Func<IObservableDataPersister<RewardsInfo>> rewardPersister,
 			Func<IObservableDataPersister<ImmutableList<Reward>>> rewardListPersister,
-			Func<IAuthenticationService> authenticationService)
+			Func<IAuthenticationService> authenticationService) : this()
 		{
 			this._rewardsEndpoint = rewardsEndpoint;
 			this._rewardPersister = rewardPersister;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Immutable;
 using Alritec.Client;
-using Alritec.Services.API;
 using Uno;
 
 namespace Alritec.Business

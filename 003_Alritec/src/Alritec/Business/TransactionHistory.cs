@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Uno.Equality;
 using Uno;
-using Uno.Immutables;
 using System.Runtime.CompilerServices;
 
 namespace Alritec.Business

@@ -1,6 +1,5 @@
 using System;
 using Alritec.Client;
-using Alritec.Services.API;
 using Uno;
 
 namespace Alritec.Business

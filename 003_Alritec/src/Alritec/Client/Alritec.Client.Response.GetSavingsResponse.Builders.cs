@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Uno;
 using Uno.Collections;
 using Uno.Equality;
-using Uno.ImmutableBuilder;
 
 
 namespace Alritec.Client

@@ -4,7 +4,6 @@ using System.Collections.Immutable;
 using Uno;
 using Uno.Collections;
 using Uno.Equality;
-using Uno.ImmutableBuilder;
 
 
 namespace Alritec.Client

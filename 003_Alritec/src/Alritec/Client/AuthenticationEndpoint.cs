@@ -9,7 +9,6 @@ using velneNex.Fenmerix.Web.Query;
 using velneNex.Fenmerix.Web.Query.Building;
 using Uno;
 using Uno.Disposables;
-using Uno.Foundation;
 using Uno.Serialization.Json;
 using Uno.Logging;
 using System.Collections.Immutable;
@@ -18,7 +17,7 @@ namespace Alritec.Client
 {
 	public partial class AuthenticationEndpoint : ApiEndpointBase, IAuthenticationEndpoint
 	{
-		public Intent<(string userName, string password), AuthenticationData> Login { get; } = GetIntent<(string userName, string password), AuthenticationData>(
+		public Intent<(string, string), AuthenticationData> Login { get; } = GetIntent<(string userName, string password), AuthenticationData>(
 			b => b.Query((r, input) => r.Post(null, "application/x-www-form-urlencoded")
 					.AppendPath("LoyaltyAuthenticationAPI/authentication/GetToken")
 					.PayloadParam("grant_type", "password")

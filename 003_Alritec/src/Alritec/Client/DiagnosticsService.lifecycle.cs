@@ -5,7 +5,6 @@ using System.Runtime.CompilerServices;
 using System.Threading;
 using Microsoft.Extensions.Logging;
 using velneNex.Fenmerix.Concurrency;
-using velneNex.Fenmerix.Diagnostics;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Patterns.Feeds.Building;
 using Uno;

@@ -1,7 +1,6 @@
 using System;
 using Uno;
 using Uno.Extensions;
-using Uno.Diagnostics.UI;
 using Uno.Logging;
 using Uno.UI;
 using Uno.UI.Controls;

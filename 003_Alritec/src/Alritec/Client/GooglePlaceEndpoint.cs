@@ -12,7 +12,6 @@ using Uno.Equality;
 using Uno.Extensions;
 using Alritec.Business;
 using velneNex.Fenmerix.Patterns.Feeds.Building;
-using velneNex.Fenmerix.Pagination;
 using Fenmerix.Feeds;
 
 namespace Alritec.Client

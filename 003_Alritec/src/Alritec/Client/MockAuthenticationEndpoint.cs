@@ -14,7 +14,6 @@ using System.Threading.Tasks;
 using Windows.Foundation;
 using Fenmerix.Mocking;
 using Uno.Equality;
-using Windows.Storage.Streams;
 using Windows.UI.Xaml.Data;
 using Windows.Storage;
 using Windows.UI.Xaml.Controls;

@@ -714,7 +714,7 @@ private Intent<global::Alritec.Client.RewardData, global::System.Reactive.Unit> 
 		/// <summary>
 		/// The 'RewardChildren' <see cref="global::velneNex.Fenmerix.Patterns.Feeds.Feed"/>
 		/// </summary>
-		public global::velneNex.Fenmerix.Patterns.Feeds.Feed<(global::Alritec.Client.AuthenticationData authData, string parentRewardId), global::System.Collections.Immutable.ImmutableList<global::Alritec.Client.RewardData>> RewardChildren { get; } = _feeds.GetFeed(
+		public global::velneNex.Fenmerix.Patterns.Feeds.Feed<(global::Alritec.Client.AuthenticationData, string), global::System.Collections.Immutable.ImmutableList<global::Alritec.Client.RewardData>> RewardChildren { get; } = _feeds.GetFeed(
 			(that) => _feeds.FeedFromAsync<(MockDataSet mockData, AuthenticationData authData, string parentRewardId), ImmutableList<RewardData>>(async (ct,parameters) =>
 				{
 					return parameters.mockData.RewardChildren[parameters.parentRewardId].ToImmutableList();
@@ -811,7 +811,7 @@ private Intent<global::Alritec.Client.RewardData, global::System.Reactive.Unit> 
 		/// <summary>
 		/// The 'SetOneSignalPlayerId' <see cref="global::velneNex.Fenmerix.Patterns.Feeds.Feed"/>
 		/// </summary>
-		public global::velneNex.Fenmerix.Patterns.Feeds.Feed<(global::Alritec.Client.AuthenticationData authData, string playerId), string> SetOneSignalPlayerId { get; } = _feeds.GetFeed(
+		public global::velneNex.Fenmerix.Patterns.Feeds.Feed<(global::Alritec.Client.AuthenticationData, string), string> SetOneSignalPlayerId { get; } = _feeds.GetFeed(
 			(that) => _feeds.FeedFromAsync<(AuthenticationData authData, string playerId), string>(async (ct,input) =>
 				{
 					Console.WriteLine($"******************PlayerId for notifications: {input.playerId}****************");

@@ -13,7 +13,6 @@ using Alritec.Business;
 using velneNex.Fenmerix.Concurrency;
 using velneNex.Fenmerix.Web;
 using Uno.Equality;
-using Uno.Foundation.Diagnostics;
 using Uno.Serialization;
 
 namespace Alritec.Client
@@ -40,7 +39,7 @@ namespace Alritec.Client
 
 		#region Feeds
 
-		public Feed<(string query, GeoCoordinate coordinates), PlaceData[]> Locations { get; }
+		public Feed<(string TierString, GeoCoordinate Coordinates), PlaceData[]> Locations { get; }
 			= _feeds.GetFeed(
 				that => _feeds.FeedFromAsync(async (ct, input) =>
 				{

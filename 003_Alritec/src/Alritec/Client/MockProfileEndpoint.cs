@@ -5,7 +5,6 @@ using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Threading.Tasks;
 using Fenmerix.Feeds;
-using velneNex.Fenmerix.Notifications.Toast;
 using velneNex.Fenmerix.Patterns.AsyncValue;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Patterns.Feeds.Building;
@@ -98,7 +97,7 @@ namespace Alritec.Client {
 		#endregion
 
 		#region UpdateProfile
-		public Intent<(AuthenticationData Token, UpdateProfileRequest Input), Unit> UpdateProfile { get; } = _feeds.GetIntent((MockProfileEndpoint that)
+		public Intent<(AuthenticationData, UpdateProfileRequest), Unit> UpdateProfile { get; } = _feeds.GetIntent((MockProfileEndpoint that)
 		   => _feeds.IntentFromAsync<(AuthenticationData Token, UpdateProfileRequest Input), Unit>(async (ct, input) =>
 		   {
 #if __ANDROID__
@@ -116,7 +115,7 @@ namespace Alritec.Client {
 		/// <summary>
 		/// Change the login password
 		/// </summary>
-		public Intent<(AuthenticationData Token, ChangePasswordRequest Input), Unit> ChangePassword { get; } = _feeds.GetIntent((MockProfileEndpoint that)
+		public Intent<(AuthenticationData, ChangePasswordRequest), Unit> ChangePassword { get; } = _feeds.GetIntent((MockProfileEndpoint that)
 			=> _feeds.IntentFromAsync<(AuthenticationData Token, ChangePasswordRequest Input), Unit>(async (ct, input) =>
 			{
 				return Unit.Default;

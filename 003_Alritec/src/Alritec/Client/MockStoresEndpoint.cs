@@ -6,7 +6,6 @@ using System.Threading;
 using Uno.Serialization;
 using System.Threading.Tasks;
 using Uno.Extensions;
-using Uno.Foundation;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Patterns.Feeds.Building;
 using System.Runtime.CompilerServices;

@@ -45,7 +45,7 @@ namespace Alritec.Client
         /// SetOneSignalPlayerId
         /// </summary>
         public velneNex.Fenmerix.Patterns.Feeds.Feed<
-            (AuthenticationData Authentication, string PlayerId),
+            (AuthenticationData, string),
             string> SetOneSignalPlayerId { get; }
             = GetFeed<(AuthenticationData Authentication, string PlayerId), string>(
                 b => b

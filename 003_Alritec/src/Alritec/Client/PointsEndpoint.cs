@@ -2,7 +2,6 @@ using System;
 using System.Net.Http;
 using System.Reactive.Linq;
 using System.Threading;
-using System.Threading.Tasks.Schedulers;
 using Microsoft.Extensions.Logging;
 using velneNex.Fenmerix.Concurrency;
 using velneNex.Fenmerix.Patterns;

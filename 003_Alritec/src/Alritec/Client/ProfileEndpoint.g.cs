@@ -64,13 +64,13 @@ namespace Alritec.Client
 				return r.PostJson(content).AppendPath("Loyalty/Api/Registration/Register");
 				}).Interpret(InterpretPostRequest), "Register", @"C:\__w\56\s\Alritec.Shared\Client\ProfileEndpoint.cs", 96);
 
-		public global::velneNex.Fenmerix.Patterns.Feeds.Intent<(global::Alritec.Client.AuthenticationData AuthenticationData, global::Alritec.Client.UpdateProfileRequest UpdateProfileRequest), global::System.Reactive.Unit> UpdateProfile { get; } = global::velneNex.Fenmerix.Web.Query.ApiEndpointBase.GetIntent(
+		public global::velneNex.Fenmerix.Patterns.Feeds.Intent<(global::Alritec.Client.AuthenticationData, global::Alritec.Client.UpdateProfileRequest), global::System.Reactive.Unit> UpdateProfile { get; } = global::velneNex.Fenmerix.Web.Query.ApiEndpointBase.GetIntent(
 			b => b.Query((r, input) => {
 				var content = r.DefaultSerializer.ToStream(input.UpdateProfileRequest, typeof(global::Alritec.Client.UpdateProfileRequest));
 				return r.PostJson(content).AppendPath("Loyalty/Api/Customer/ProfileUpdate").Header("Authorization","Bearer");
 				}).Interpret(InterpretPostRequest), "UpdateProfile", @"C:\__w\56\s\Alritec.Shared\Client\ProfileEndpoint.cs", 108);
 
-		public global::velneNex.Fenmerix.Patterns.Feeds.Intent<(global::Alritec.Client.AuthenticationData AuthenticationData, global::Alritec.Client.ChangePasswordRequest ChangePasswordRequest), global::System.Reactive.Unit> ChangePassword { get; } = global::velneNex.Fenmerix.Web.Query.ApiEndpointBase.GetIntent(
+		public global::velneNex.Fenmerix.Patterns.Feeds.Intent<(global::Alritec.Client.AuthenticationData, global::Alritec.Client.ChangePasswordRequest), global::System.Reactive.Unit> ChangePassword { get; } = global::velneNex.Fenmerix.Web.Query.ApiEndpointBase.GetIntent(
 			b => b.Query((r, input) => {
 				var content = r.DefaultSerializer.ToStream(input.ChangePasswordRequest, typeof(global::Alritec.Client.ChangePasswordRequest));
 				return r.PostJson(content).AppendPath("Loyalty/Api/Security/ChangePassword").Header("Authorization","Bearer");

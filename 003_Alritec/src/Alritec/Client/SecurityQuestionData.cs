@@ -12,7 +12,7 @@ namespace Alritec.Client
     [Uno.ImmutableAttribute]
     [Uno.GeneratedEqualityAttribute]
     [Uno.ImmutableBuilderAttribute(typeof(Builder))]
-    public class SecurityQuestionData : global::System.IEquatable<SecurityQuestionData>, global::Uno.Equality.IKeyEquatable<SecurityQuestionData>, global::Uno.Equality.IKeyEquatable
+    public partial class SecurityQuestionData : global::System.IEquatable<SecurityQuestionData>, global::Uno.Equality.IKeyEquatable<SecurityQuestionData>, global::Uno.Equality.IKeyEquatable
     {
         private int? _computedHashCode;
 		private int? _computedKeyHashCode;

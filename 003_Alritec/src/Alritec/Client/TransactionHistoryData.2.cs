@@ -13,7 +13,7 @@ namespace Alritec.Client
     [global::Uno.Immutable]
     [global::Uno.GeneratedEquality]
     [global::Uno.ImmutableBuilderAttribute(typeof(Builder))]
-    public class TransactionHistoryData : global::System.IEquatable<TransactionHistoryData>, global::Uno.Equality.IKeyEquatable<TransactionHistoryData>, global::Uno.Equality.IKeyEquatable
+    public partial class TransactionHistoryData : global::System.IEquatable<TransactionHistoryData>, global::Uno.Equality.IKeyEquatable<TransactionHistoryData>, global::Uno.Equality.IKeyEquatable
     {
         /// <summary>
         /// Filled on the first GetHashCode call. Caching holds only because every property is

@@ -20,7 +20,6 @@ using velneNex.Fenmerix.View.Validation.Presentation;
 using Alritec.Business;
 using Uno;
 using Uno.UI.DataBinding;
-using Uno.UI.Extensions;
 namespace Alritec.Presentation
 {
     	[global::Fenmerix.Feeds.GeneratedFeeds][global::Windows.UI.Xaml.Data.Bindable]

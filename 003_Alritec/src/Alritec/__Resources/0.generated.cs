@@ -6,7 +6,6 @@ using Android.Runtime;
 using Android.Views;
 using Uno.UI;
 using Alritec;
-using Uno.UI.Converters;
 
 
 namespace Alritec.__Resources

@@ -15,7 +15,6 @@ using Windows.UI.Xaml.Navigation;
 using Uno.UI;
 using Uno.UI.Controls;
 using Uno.UI.DataBinding;
-using Uno.UI.Extensions;
 using Uno.UI.Toolkit;
 using _View = Fenmerix.View.Validation;
 

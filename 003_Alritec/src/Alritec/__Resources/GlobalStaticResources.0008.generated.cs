@@ -4,7 +4,7 @@ using Android.Content.Res;
 using Android.Graphics.Drawables;
 using Android.Views;
 using Windows.UI.Core;
-using Windows.Web.Http;
+using Uno.Extensions;
 
 namespace Alritec.__Resources
 {

@@ -15,10 +15,7 @@ namespace Alritec.__Resources
 	using Windows.UI.Xaml.Media.Imaging;
 	using Windows.UI.Xaml.Shapes;
 	using Uno.Resources;
-	using Windows.Globalization;
-	using Windows.UI.Xaml.Annotations;
 	using Windows.UI.Xaml.Navigation;
-	using Windows.UI.Xaml.Resources;
 	using MonoAndroid = Android;
 
 	internal class _PathControl_2871320e0da7ef765cad6da4bab83a2d_PathControlRDSC39

@@ -10,7 +10,6 @@ using Windows.UI.Xaml.Shapes;
 using Windows.Foundation;
 
 using Uno.Extensions;
-using Uno.UI.Converters;
 using Fenmerix.View.Controls;
 
 namespace Alritec.__Resources

@@ -3,7 +3,6 @@ using System;
 using Uno.UI;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Data;
-using Uno.UI.Xaml.Input;
 using Windows.UI.Xaml.Media;
 using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Controls.Primitives;

@@ -1,9 +1,7 @@
-using Uno.Buffers;
 using System.Numerics;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Automation.Peers;
-using Windows.UI.Xaml.Automation.Provider;
 using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Controls.Primitives;
 using Windows.UI.Xaml.Data;
@@ -13,7 +11,6 @@ using Windows.UI.Xaml.Media.Animation;
 using Windows.UI.Xaml.Shapes;
 using Uno.Extensions;
 using Uno.UI.Controls;
-using Uno.UI.U2UCompatibility;
 using Uno.UI;
 
 namespace Alritec.__Resources

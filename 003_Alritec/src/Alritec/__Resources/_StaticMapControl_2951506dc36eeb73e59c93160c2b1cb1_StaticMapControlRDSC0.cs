@@ -13,9 +13,6 @@ using Windows.UI.Xaml.Media.Animation;
 using Windows.UI.Xaml.Navigation;
 using Windows.UI.Xaml.Shapes;
 using Uno.UI.Controls;
-using Uno.UI.Xaml.Media;
-using Uno.UI.Xaml.Shapes;
-using Uno.UI.Converters;
 using Uno.Logging;
 
     namespace Alritec.__Resources

@@ -16,7 +16,6 @@ using Windows.UI.Xaml.Input;
 using Windows.UI.Xaml.Shapes;
 using Windows.UI.Xaml.Media.Imaging;
 using Windows.Storage;
-using Windows.Storage.Streams;
 using Uno.UI;
 using Windows.UI;
 using Windows.Foundation;

@@ -8,14 +8,10 @@ namespace Alritec.__Resources
 	using Windows.UI.Xaml.Media;
 	using Windows.UI.Xaml.Media.Animation;
 	using Windows.UI.Xaml.Media.Imaging;
-	using Windows.UI.Xaml.Resources;
 	using Windows.UI.Xaml.Shapes;
-	using Windows.Globalization;
-	using Windows.System;
 	using Uno;
 	using Uno.Extensions;
 	using Uno.UI;
-	using Uno.UI.Extensions;
 	using View = Android.Views.View;
 	using Fenmerix.View.Controls;
 	using Windows.UI.Xaml.Media.Imaging;

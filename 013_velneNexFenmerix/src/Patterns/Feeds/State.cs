@@ -24,7 +24,6 @@ using velneNex.Fenmerix.Extensions;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Patterns.Feeds.Building;
 using velneNex.Fenmerix.Patterns.Feeds.Collections;
-using velneNex.Fenmerix.Patterns.Feeds.Helpers;
 using velneNex.Fenmerix.Patterns.Feeds.Operators;
 using velneNex.Fenmerix.Patterns.Feeds.Operators.UpdatedBy;
 using velneNex.Fenmerix.Patterns.Feeds.Diagnostics;

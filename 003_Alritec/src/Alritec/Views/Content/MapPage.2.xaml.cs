@@ -36,7 +36,6 @@ using FenmerixApp.Modules.ViewModels;
 using Uno.Extensions.ComponentModel;
 using Uno.Immutables;
 using Windows.ApplicationModel.Resources;
-using Windows.UI.Input; 
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Data;

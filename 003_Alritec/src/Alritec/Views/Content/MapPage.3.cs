@@ -12,7 +12,6 @@ using Windows.UI.Xaml.Media;
 using Windows.UI.Xaml.Media.Animation;
 using Windows.UI.Xaml.Navigation;
 using Windows.Storage;
-using Windows.Storage.Streams;
 using Android.Gms.Maps;
 using Android.Gms.Maps.Model;
 using Android.Locations;

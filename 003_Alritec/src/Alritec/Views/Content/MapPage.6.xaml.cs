@@ -1,7 +1,6 @@
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Media.Animation;
 using Windows.UI.Xaml.Input;
-using Windows.ApplicationModel.Store;
 
 using Fenmerix.ActiveCommands;
 using Fenmerix.ActiveCommands.Controls;

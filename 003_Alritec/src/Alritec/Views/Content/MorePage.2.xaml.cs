@@ -9,7 +9,6 @@ using System;
 		using Windows.UI.Xaml;
 		using Windows.UI.Xaml.Markup;
 		using Uno.UI.Xaml;
-		using Uno.UI.Converters;
 		using Uno.UI.DataBinding;
 		using Uno.Extensions;
 		using Uno.Logging;

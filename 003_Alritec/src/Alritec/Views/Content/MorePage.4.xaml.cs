@@ -71,12 +71,9 @@ namespace Alritec.Views.Content
     using Windows.UI.Xaml.Media.Animation;
     using Uno.Extensions;
     using Uno.UI.Controls;
-    using Uno.UI.Media;
     using Uno.UI.Xaml;
     using Fenmerix.Diagnostics.Properties;
-    using Windows.UI.Input;
     using Uno.Disposables;
-    using Windows.System;
     using Uno.Logging;
     using System.Collections.Concurrent;
     using Fenmerix.Location.Core.Properties;
@@ -149,12 +146,9 @@ namespace Alritec.Views.Content
     using Windows.UI.Xaml.Media.Animation;
     using Uno.Extensions;
     using Uno.UI.Controls;
-    using Uno.UI.Media;
     using Uno.UI.Xaml;
     using Fenmerix.Diagnostics.Properties;
-    using Windows.UI.Input;
     using Uno.Disposables;
-    using Windows.System;
     using Uno.Logging;
     using System.Collections.Concurrent;
 

@@ -15,7 +15,6 @@ namespace Alritec.Views.Content {
 	using global::Windows.UI.Xaml.Data;
 	using global::Windows.UI.Xaml.Documents;
 	using global::Windows.UI.Xaml.Input;
-	using global::Windows.UI.Xaml.Interop;
 	using global::Windows.UI.Xaml.Markup;
 	using global::Windows.UI.Xaml.Media;
 	using global::Windows.UI.Xaml.Media.Animation;
@@ -26,7 +25,6 @@ namespace Alritec.Views.Content {
 	using Windows.Foundation;
 	using Windows.Foundation.Collections;
 	using Windows.Storage;
-	using Windows.Storage.Streams;
 	using Fenmerix.Media;
 	using Fenmerix.Foundation;
 	using Fenmerix.Location;

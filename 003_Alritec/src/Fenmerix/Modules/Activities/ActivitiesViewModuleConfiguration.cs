@@ -1,18 +1,7 @@
-using velneNex.Fenmerix.Environment;
-using velneNex.Fenmerix.Feeds;
 using velneNex.Fenmerix.Patterns.IoC;
-using velneNex.Fenmerix.Patterns.Time;
 using velneNex.Fenmerix.Presentation.Feeds;
-using velneNex.Fenmerix.Presentation.ObjectModel;
 using velneNex.Fenmerix.Services;
-using velneNex.Fenmerix.View.Media;
-using Alritec.EliteFood;
-using Alritec.EliteFood.Activities;
-using Alritec.EliteFood.ActivitiesEdit;
-using Alritec.EliteFood.Models;
-using Fenmerix.ViewModels;
 
-using velneNex.Fenmerix.Persistence.Entities;
 
 namespace Fenmerix.Modules.Activities
 {

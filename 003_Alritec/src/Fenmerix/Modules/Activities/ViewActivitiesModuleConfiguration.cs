@@ -1,13 +1,5 @@
-using velneNex.Fenmerix.Environment;
-using velneNex.Fenmerix.Feeds;
 using velneNex.Fenmerix.Patterns.IoC;
-using velneNex.Fenmerix.Patterns.Time;
 using velneNex.Fenmerix.Presentation.Feeds;
-using velneNex.Fenmerix.Presentation.ObjectModel;
-using velneNex.Fenmerix.View.Media;
-using Alritec.EliteFood.Activities;
-using Alritec.EliteFood.Models;
-using Fenmerix.ViewModels;
 
 namespace Fenmerix.Modules.Activities
 {

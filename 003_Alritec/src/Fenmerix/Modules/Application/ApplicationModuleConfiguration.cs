@@ -125,8 +125,8 @@ namespace Fenmerix.Modules.Application
 			// Method groups are passed instead of resolved instances, so these services are
 			// resolved only when ConfigurationService invokes them.
 			container.Register<IConfigurationService>(c => new ConfigurationService(
-				network: c.Resolve<Fenmerix.Environment.Network.INetworkService>,
-				objectSerializer: c.Resolve<IObjectSerializer>,
+				networkService: c.Resolve<Fenmerix.Environment.Network.INetworkService>,
+				defaultSerializer: c.Resolve<IObjectSerializer>,
 				environmentService: c.Resolve<Fenmerix.Environment.Environment.IEnvironmentService>));
 
 			// Configuration is read when each endpoint is resolved. Every endpoint takes the same

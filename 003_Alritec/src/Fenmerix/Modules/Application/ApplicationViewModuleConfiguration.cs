@@ -8,7 +8,6 @@ using velneNex.Fenmerix.Services.Input;
 using Alritec;
 using Alritec.Business;
 using Alritec.Client;
-using Alritec.Modules;
 using Alritec.Presentation;
 using System;
 using System.Collections.Generic;

@@ -1,11 +1,9 @@
 using Fenmerix.Modules.AsyncWebView;
 using Alritec.Client;
-using Alritec.Client.Commands;
 
 
 namespace Fenmerix.Modules.AsyncWebView
 {
-    using velneNex.Fenmerix.Diagnostics;
     /// <summary>
     /// Startup configuration entry point for the async web view module.
     /// </summary>

@@ -1,7 +1,3 @@
-using Fenmerix.Diagnostics.View.Logging;
-using Fenmerix.Diagnostics.View.Counter;
-using Fenmerix.Modules.Diagnostics.Views.Browser;
-using Fenmerix.Modules.Diagnostics.Views.Counter;
 using Fenmerix.Modules.Settings;
 
 namespace Fenmerix.Modules.Diagnostics

@@ -1,12 +1,4 @@
 using Android.Content.PM;
-using Android.Graphics;
-using velneNex.Fenmerix.Services.Exceptions;
-using Com.OneSignal.Abstractions;
-using Java.Interop;
-using Fenmerix.Applications;
-using velneNex.Fenmerix.Presentation.Views;
-using velneNex.Fenmerix.Environment;
-using Fenmerix.ViewModels;
 
 namespace Fenmerix.Modules.ErrorHandler
 {

@@ -1,13 +1,7 @@
 using Microsoft.Extensions.Logging;
-using velneNex.Fenmerix.Services.Exceptions;
-using velneNex.Fenmerix.UserInteraction;
-using velneNex.Fenmerix.Services.Api.Client.Communication.Exceptions;
 
 using Alritec.Client;
 
-using Alritec.EliteFood;
-using Alritec.EliteFood.Models.Exceptions;
-using Alritec.EliteFood.Services.SystemConfiguration;
 using Windows.UI.Popups;
 
 namespace Fenmerix.Modules.ErrorHandler

@@ -3,7 +3,6 @@ using Android.Views;
 using Fenmerix.Modules.ExtendedSplashScreen;
 using Alritec.Client;
 using Android.Service.QuickSettings;
-using Uno.Communication;
 using Android.OS;
 using Android.Content;
 using AlertDialog = Android.Support.V7.App.AlertDialog;

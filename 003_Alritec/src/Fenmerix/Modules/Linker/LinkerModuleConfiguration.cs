@@ -1,10 +1,7 @@
 using Alritec.Presentation;
-using Alritec.View.Controls;
 
 using Uno.Extensions;
 
-using Fenmerix.Location.Presentation;
-using Fenmerix.Media.Presentation;
 
 namespace Fenmerix.Modules.Linker
 {

@@ -1,8 +1,4 @@
 using Microsoft.Extensions.Logging;
-using velneNex.Fenmerix.Diagnostics;
-using velneNex.Fenmerix.Diagnostics.Logs;
-using velneNex.Fenmerix.Reactive;
-using Alritec.EliteFood.Models;
 using Fenmerix.Modules.Settings;
 using NLog.Extensions.Logging;
 

@@ -3,7 +3,6 @@ using System.Net.Http.Headers;
 using System.Runtime.CompilerServices;
 using Android.App;
 using Android.Content;
-using Com.OneSignal;
 using Newtonsoft.Json;
 using NLog;
 using NLog.Config;

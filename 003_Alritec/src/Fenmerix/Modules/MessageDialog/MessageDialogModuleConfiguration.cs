@@ -1,4 +1,3 @@
-using velneNex.Fenmerix.View.MessageDialog;
 
 namespace Fenmerix.Modules.MessageDialog
 {

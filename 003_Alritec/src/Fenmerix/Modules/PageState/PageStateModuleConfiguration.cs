@@ -1,4 +1,3 @@
-using velneNex.Fenmerix.PageState;
 
 namespace Fenmerix.Modules.PageState
 {

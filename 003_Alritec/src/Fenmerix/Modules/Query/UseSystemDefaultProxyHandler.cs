@@ -17,7 +17,7 @@ namespace Fenmerix.Modules.Query
         protected override Task<Proxy> GetJavaProxy(Uri destination, CancellationToken cancellationToken)
         {
             // Every destination connects directly, whatever the device's proxy settings are.
-            return Task.FromResult(Proxy.NoProxy);
+            return Task.FromResult(Java.Net.Proxy.NoProxy);
         }
 	}
 }

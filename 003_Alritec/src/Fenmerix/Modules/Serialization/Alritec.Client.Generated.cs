@@ -1,8 +1,4 @@
 using Uno.Serialization.Json;
-using Uno.Serialization.Json.Converters;
-using Uno.Serialization.Json.Converters.Builtin;
-using Uno.Serialization.Json.Converters.Builtin.Primitives;
-using Uno.Serialization.Json.Converters.Builtin.Collections;
 
 namespace Fenmerix.Modules.Serialization
 {

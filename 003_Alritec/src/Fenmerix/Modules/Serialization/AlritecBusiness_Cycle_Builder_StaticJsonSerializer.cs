@@ -58,7 +58,7 @@ namespace Fenmerix.Modules.Serialization
 			var collectionType = reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar);
 			switch (collectionType)
 			{
-				case Uno.Serialization.Json.JsonReaderExtension.CollectionType.List:
+				case Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single:
 					{
 						global::System.Collections.Immutable.ImmutableList<global::Alritec.Business.CycleMilestone>.Builder builderMilestones = global::System.Collections.Immutable.ImmutableList.CreateBuilder<global::Alritec.Business.CycleMilestone>();
 						global::Alritec.Business.CycleMilestone item0;
@@ -67,7 +67,7 @@ namespace Fenmerix.Modules.Serialization
 						entity.Milestones = builderMilestones.ToImmutable();
 					}
 					break;
-				case Uno.Serialization.Json.JsonReaderExtension.CollectionType.Array:
+				case Uno.Serialization.Json.JsonReaderExtension.CollectionType.Multiple:
 					{
 						global::System.Collections.Immutable.ImmutableList<global::Alritec.Business.CycleMilestone>.Builder builderMilestones = global::System.Collections.Immutable.ImmutableList.CreateBuilder<global::Alritec.Business.CycleMilestone>();
 						global::Alritec.Business.CycleMilestone item1;

@@ -1,14 +1,12 @@
 namespace Fenmerix.Modules.Serialization
 {
 	using CommonServiceLocator;
-	using Alritec.Client.Models;
 	using Alritec.Client;
 	using System.Collections.Immutable;
 	using System.Runtime.CompilerServices;
 	using System.CodeDom.Compiler;
 	using Uno;
 	using Uno.Collections;
-	using Uno.Foundation;
 	using Uno.Extensions;
 	using Windows.ApplicationModel;
 	using Uno.Serialization.Json;

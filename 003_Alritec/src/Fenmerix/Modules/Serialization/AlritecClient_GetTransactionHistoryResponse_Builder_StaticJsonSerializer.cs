@@ -22,7 +22,7 @@ namespace Fenmerix.Modules.Serialization
 		/// <summary>
 		/// Empty constructor, used for singleton.
 		/// </summary>
-		public AlritecClient_GetTransactionHistoryResponse_Builder_StaticJsonSerializer() : base(useReferenceEquality: false)
+		public AlritecClient_GetTransactionHistoryResponse_Builder_StaticJsonSerializer() : base(false)
 		{
 		}
 		#endregion
@@ -56,7 +56,7 @@ namespace Fenmerix.Modules.Serialization
 			{
 				switch (Transactions_Deserialized)
 				{
-					case JsonReaderExtension.CollectionType.SingleItem:
+					case JsonReaderExtension.CollectionType.Single:
 						{
 							var Transactions_Collection_Builder = ImmutableList.CreateBuilder<global::Alritec.Client.TransactionHistoryData>();
 							global::Alritec.Client.TransactionHistoryData Transactions_Collection_Item = null;
@@ -65,7 +65,7 @@ namespace Fenmerix.Modules.Serialization
 							entity.Transactions = Transactions_Collection_Builder.ToImmutable();
 						}
 						break;
-					case JsonReaderExtension.CollectionType.Array:
+					case JsonReaderExtension.CollectionType.Multiple:
 						{
 							var Transactions_Collection_Builder = ImmutableList.CreateBuilder<global::Alritec.Client.TransactionHistoryData>();
 							global::Alritec.Client.TransactionHistoryData Transactions_Collection_Item = null;
@@ -96,7 +96,7 @@ namespace Fenmerix.Modules.Serialization
 			{
 				switch (Errors_Deserialized)
 				{
-					case JsonReaderExtension.CollectionType.SingleItem:
+					case JsonReaderExtension.CollectionType.Single:
 						{
 							var Errors_Collection_Builder = new List<global::Alritec.Client.ErrorData>();
 							global::Alritec.Client.ErrorData Errors_Collection_Item = null;
@@ -105,7 +105,7 @@ namespace Fenmerix.Modules.Serialization
 							entity.Errors = Errors_Collection_Builder.ToArray();
 						}
 						break;
-					case JsonReaderExtension.CollectionType.Array:
+					case JsonReaderExtension.CollectionType.Multiple:
 						{
 							var Errors_Collection_Builder = new List<global::Alritec.Client.ErrorData>();
 							global::Alritec.Client.ErrorData Errors_Collection_Item = null;

@@ -21,7 +21,7 @@ namespace Fenmerix.Modules.Serialization
 		/// <summary>
 		/// Empty constructor, used for singleton.
 		/// </summary>
-		public AlritecClient_MonthlySavingsData_Builder_StaticJsonSerializer() : base(useReferenceEquality: false)
+		public AlritecClient_MonthlySavingsData_Builder_StaticJsonSerializer() : base(false)
 		{
 		}
 		#endregion

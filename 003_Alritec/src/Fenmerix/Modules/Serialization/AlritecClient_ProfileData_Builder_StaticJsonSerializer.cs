@@ -8,11 +8,7 @@ using Windows.UI.Core;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
 using Uno.Extensions;
-using Uno.UI.Services;
-using Uno.Foundation;
 using Uno.Serialization.Json;
-using Uno.Serialization.Json.Parsing;
-using Uno.Serialization.Json.Serializers;
 using Alritec.Client;
 
 namespace Fenmerix.Modules.Serialization

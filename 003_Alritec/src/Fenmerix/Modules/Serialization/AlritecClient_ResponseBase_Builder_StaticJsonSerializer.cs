@@ -73,7 +73,7 @@ namespace Fenmerix.Modules.Serialization
 
 			switch (memberType)
 			{
-				case JsonReaderExtension.CollectionType.Array:
+				case JsonReaderExtension.CollectionType.Single:
 					{
 						var result = new List<Alritec.Client.ErrorData>();
 						Alritec.Client.ErrorData item = null;
@@ -84,7 +84,7 @@ namespace Fenmerix.Modules.Serialization
 						entity.Errors = result.ToArray();
 						break;
 					}
-				case JsonReaderExtension.CollectionType.SparseArray:
+				case JsonReaderExtension.CollectionType.Multiple:
 					{
 						var result = new List<Alritec.Client.ErrorData>();
 						Alritec.Client.ErrorData item = null;

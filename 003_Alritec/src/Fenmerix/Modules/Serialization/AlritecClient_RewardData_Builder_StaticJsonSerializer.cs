@@ -8,11 +8,7 @@ using Windows.UI.Core;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
 using Uno.Extensions;
-using Uno.UI.Services;
-using Uno.Foundation;
 using Uno.Serialization.Json;
-using Uno.Serialization.Json.Parsing;
-using Uno.Serialization.Json.Serializers;
 using Alritec.Client;
 
 namespace Fenmerix.Modules.Serialization
@@ -185,7 +181,7 @@ namespace Fenmerix.Modules.Serialization
 
       collectionType = reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar);
 
-      if (collectionType == Uno.Serialization.Json.JsonReaderExtension.CollectionType.Array)
+      if (collectionType == Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single)
       {
         var builder = ImmutableList.CreateBuilder<Alritec.Client.BrandValueData>();
         Alritec.Client.BrandValueData collectionItem = null;
@@ -193,7 +189,7 @@ namespace Fenmerix.Modules.Serialization
         builder.Add(collectionItem);
         entity.BrandValues = builder.ToImmutable();
       }
-      else if (collectionType == Uno.Serialization.Json.JsonReaderExtension.CollectionType.List)
+      else if (collectionType == Uno.Serialization.Json.JsonReaderExtension.CollectionType.Multiple)
       {
         var builder = ImmutableList.CreateBuilder<Alritec.Client.BrandValueData>();
         Alritec.Client.BrandValueData collectionItem = null;

@@ -21,7 +21,7 @@ namespace Fenmerix.Modules.Serialization
 		/// <summary>
 		/// Empty constructor, used for singleton.
 		/// </summary>
-		public AlritecClient_SavingsData_Builder_StaticJsonSerializer() : base(useReferenceEquality: false)
+		public AlritecClient_SavingsData_Builder_StaticJsonSerializer() : base(false)
 		{
 		}
 		#endregion
@@ -57,7 +57,7 @@ namespace Fenmerix.Modules.Serialization
 			{
 				switch (MonthlySavings_Deserialized)
 				{
-					case JsonReaderExtension.CollectionType.SingleItem:
+					case JsonReaderExtension.CollectionType.Single:
 						{
 							var MonthlySavings_Collection_Builder = ImmutableList.CreateBuilder<global::Alritec.Client.MonthlySavingsData>();
 							global::Alritec.Client.MonthlySavingsData MonthlySavings_Collection_Item = null;
@@ -66,7 +66,7 @@ namespace Fenmerix.Modules.Serialization
 							entity.MonthlySavings = MonthlySavings_Collection_Builder.ToImmutable();
 						}
 						break;
-					case JsonReaderExtension.CollectionType.Array:
+					case JsonReaderExtension.CollectionType.Multiple:
 						{
 							var MonthlySavings_Collection_Builder = ImmutableList.CreateBuilder<global::Alritec.Client.MonthlySavingsData>();
 							global::Alritec.Client.MonthlySavingsData MonthlySavings_Collection_Item = null;

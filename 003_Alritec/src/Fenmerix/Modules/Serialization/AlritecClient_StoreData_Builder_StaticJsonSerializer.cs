@@ -147,7 +147,7 @@ namespace Fenmerix.Modules.Serialization
 
 			switch (memberType)
 			{
-				case JsonReaderExtension.CollectionType.Array:
+				case JsonReaderExtension.CollectionType.Single:
 					{
 						var builder = global::System.Collections.Immutable.ImmutableList.CreateBuilder<string>();
 						string item = null;
@@ -158,7 +158,7 @@ namespace Fenmerix.Modules.Serialization
 						entity.Services = builder.ToImmutable();
 						break;
 					}
-				case JsonReaderExtension.CollectionType.SparseArray:
+				case JsonReaderExtension.CollectionType.Multiple:
 					{
 						var builder = global::System.Collections.Immutable.ImmutableList.CreateBuilder<string>();
 						string item = null;
@@ -182,7 +182,7 @@ namespace Fenmerix.Modules.Serialization
 
 			switch (memberType)
 			{
-				case JsonReaderExtension.CollectionType.Array:
+				case JsonReaderExtension.CollectionType.Single:
 					{
 						var builder = global::System.Collections.Immutable.ImmutableList.CreateBuilder<Alritec.Client.OpeningHoursData>();
 						Alritec.Client.OpeningHoursData item = null;
@@ -193,7 +193,7 @@ namespace Fenmerix.Modules.Serialization
 						entity.BusinessHours = builder.ToImmutable();
 						break;
 					}
-				case JsonReaderExtension.CollectionType.SparseArray:
+				case JsonReaderExtension.CollectionType.Multiple:
 					{
 						var builder = global::System.Collections.Immutable.ImmutableList.CreateBuilder<Alritec.Client.OpeningHoursData>();
 						Alritec.Client.OpeningHoursData item = null;

@@ -21,7 +21,7 @@ namespace Fenmerix.Modules.Serialization
 		/// Initializes a new instance of the <see cref="AlritecClient_GetRewardResponse_Builder_StaticJsonSerializer"/> class.
 		/// </summary>
 		public AlritecClient_GetRewardResponse_Builder_StaticJsonSerializer()
-			: base(writeTypeNames: false)
+			: base(false)
 		{
 		}
 

@@ -3,12 +3,8 @@ using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using System.Collections.Immutable;
 using Uno;
-using Uno.Converters;
 using Uno.Serialization;
 using Uno.Serialization.Json;
-using Uno.Serialization.Json.Converters;
-using Uno.Serialization.Binary;
-using Uno.Serialization.Binary.Converters;
 using Uno.Extensions;
 
 namespace Fenmerix.Modules.Serialization

@@ -22,7 +22,7 @@ namespace Fenmerix.Modules.Serialization
 		/// Initializes a new instance of the <see cref="AlritecClient_GetStoresResponse_Builder_StaticJsonSerializer"/> class.
 		/// </summary>
 		public AlritecClient_GetStoresResponse_Builder_StaticJsonSerializer()
-			: base(writeTypeNames: false)
+			: base(false)
 		{
 		}
 

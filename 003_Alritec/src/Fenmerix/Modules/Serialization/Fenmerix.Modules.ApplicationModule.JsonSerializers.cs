@@ -145,7 +145,7 @@ namespace Fenmerix.Modules.Serialization
 		{
 			switch (reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar))
 			{
-				case Uno.Serialization.Json.JsonReaderExtension.CollectionType.SingleElement:
+				case Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single:
 				{
 					var __builder = ImmutableList.CreateBuilder< global::Alritec.Client.CycleMilestoneData >();
 					global::Alritec.Client.CycleMilestoneData __collectionElement = default;
@@ -154,7 +154,7 @@ namespace Fenmerix.Modules.Serialization
 					entity.Milestones = __builder.ToImmutable();
 					break;
 				}
-				case Uno.Serialization.Json.JsonReaderExtension.CollectionType.MultipleElements:
+				case Uno.Serialization.Json.JsonReaderExtension.CollectionType.Multiple:
 				{
 					var __builder = ImmutableList.CreateBuilder< global::Alritec.Client.CycleMilestoneData >();
 					global::Alritec.Client.CycleMilestoneData __collectionElement = default;

@@ -6,9 +6,6 @@ using System.Buffers;
 using System.Collections.Generic;
 using Uno;
 using Uno.Serialization;
-using Uno.Serialization.Json.Converters;
-using Fenmerix.Serializers.SampleSerializer;
-using Fenmerix.Serializers.Shared.Helpers;
 using Uno.Extensions;
 using Uno.Serialization.Json;
 namespace Fenmerix.Modules.Serialization
@@ -83,7 +80,7 @@ namespace Fenmerix.Modules.Serialization
 				propList.Add(singleValue);
 				entity.Predictions = propList.ToArray();
 			}
-			else if (collectionType == JsonReaderExtension.CollectionType.WithContent)
+			else if (collectionType == JsonReaderExtension.CollectionType.Multiple)
 			{
 				var propList = new List<global::Alritec.Client.PlaceData>();
 				global::Alritec.Client.PlaceData? singleValue = default;

@@ -16,7 +16,7 @@ using System.Collections.Immutable;
 namespace Fenmerix.Modules.Serialization
 {
 	[GeneratedCode("StaticSerializerGenerator", "0.0.0.0")]
-	internal class JsonStaticSerializer : ISerializer, IObjectSerializer
+	internal class JsonStaticSerializer : ISerializer, IObjectSerializer, IStaticSerializerProvider
 	{
 		private const string _notRegisteredError = "The requested serializer ({0}) is not registered.";
 		private readonly ISerializer _fallbackSerializer;

@@ -1,7 +1,6 @@
 #pragma warning disable
 using Uno;
 using Uno.Extensions;
-using Uno.Runtime.Serialization;
 using Uno.Serialization.Json;
 using System;
 using System.Collections.Immutable;

@@ -19,9 +19,9 @@ namespace Fenmerix.Modules.Serialization
 		private static IStaticSerializer<TDomain> _instance = default;
 		public AlritecClient_PlaceWithCoordinatesData_Builder_StaticJsonSerializer() : base(
 			#if __WASM__ || __IOS__ || __ANDROID__
-			isAotOptimized: false
+			isNullable: false
 			#else
-			isAotOptimized: true
+			isNullable: false
 			#endif
 			)
 		{

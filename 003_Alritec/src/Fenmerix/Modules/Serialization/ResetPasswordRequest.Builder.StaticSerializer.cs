@@ -6,9 +6,6 @@ using System.Buffers;
 using System.Collections.Generic;
 using Uno;
 using Uno.Serialization;
-using Uno.Serialization.Json.Converters;
-using Fenmerix.Serializers.SampleSerializer;
-using Fenmerix.Serializers.Shared.Helpers;
 using Uno.Extensions;
 using Uno.Serialization.Json;
 namespace Fenmerix.Modules.Serialization

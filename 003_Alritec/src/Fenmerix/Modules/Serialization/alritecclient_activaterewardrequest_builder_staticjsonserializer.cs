@@ -8,12 +8,9 @@ namespace Fenmerix.Modules.Serialization
 	using System.Runtime.CompilerServices;
 	using Fenmerix;
 	using Uno;
-	using Uno.Conversion;
-	using Uno.Diagnostics.Eventing;
 	using Uno.Extensions;
 	using Uno.Helpers;
 	using Uno.Serialization.Json;
-	using Fields = Fenmerix.LogFields;
 	using Native = Alritec.Client;
 
 	/// <summary>

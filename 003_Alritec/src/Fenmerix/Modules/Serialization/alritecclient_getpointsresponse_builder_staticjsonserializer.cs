@@ -9,12 +9,9 @@ namespace Fenmerix.Modules.Serialization
 	using System.Runtime.CompilerServices;
 	using Fenmerix;
 	using Uno;
-	using Uno.Conversion;
-	using Uno.Diagnostics.Eventing;
 	using Uno.Extensions;
 	using Uno.Helpers;
 	using Uno.Serialization.Json;
-	using Fields = Fenmerix.LogFields;
 	using Native = Alritec.Client;
 
 	/// <summary>
@@ -89,7 +86,7 @@ namespace Fenmerix.Modules.Serialization
 			// reports which, and both shapes end up as an array on the builder.
 			switch (reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar))
 			{
-				case global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.SingleValue:
+				case global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single:
 					var noCollectionHolder = new List<global::Alritec.Client.ErrorData>();
 					global::Alritec.Client.ErrorData noCollectionItem = default;
 					// Here the opening character was already read by OpenCollection and comes back

@@ -9,12 +9,9 @@ namespace Fenmerix.Modules.Serialization
 	using System.Runtime.CompilerServices;
 	using Fenmerix;
 	using Uno;
-	using Uno.Conversion;
-	using Uno.Diagnostics.Eventing;
 	using Uno.Extensions;
 	using Uno.Helpers;
 	using Uno.Serialization.Json;
-	using Fields = Fenmerix.LogFields;
 	using Native = Alritec.Client;
 
 	/// <summary>
@@ -88,7 +85,7 @@ namespace Fenmerix.Modules.Serialization
 			// array.
 			switch (reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar))
 			{
-				case global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.SingleValue:
+				case global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single:
 					var noCollectionHolder = new List<global::Alritec.Client.ErrorData>();
 					global::Alritec.Client.ErrorData noCollectionItem = default;
 					// The first character of the single object is already consumed and is carried

@@ -9,12 +9,9 @@ namespace Fenmerix.Modules.Serialization
 	using System.Runtime.CompilerServices;
 	using Fenmerix;
 	using Uno;
-	using Uno.Conversion;
-	using Uno.Diagnostics.Eventing;
 	using Uno.Extensions;
 	using Uno.Helpers;
 	using Uno.Serialization.Json;
-	using Fields = Fenmerix.LogFields;
 	using Native = Alritec.Client;
 
 	/// <summary>
@@ -72,7 +69,7 @@ namespace Fenmerix.Modules.Serialization
 			// Data, like Errors, accepts either a lone object or an array of them.
 			switch (reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar))
 			{
-				case global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.SingleValue:
+				case global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single:
 					// An immutable-list builder collects items so that Data is produced once,
 					// through ToImmutable, with no intermediate copies.
 					var noCollectionHolder = global::System.Collections.Immutable.ImmutableList.CreateBuilder<global::Alritec.Client.SecurityQuestionData>();
@@ -111,7 +108,7 @@ namespace Fenmerix.Modules.Serialization
 			// array.
 			switch (reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar))
 			{
-				case global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.SingleValue:
+				case global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single:
 					var noCollectionHolder = new List<global::Alritec.Client.ErrorData>();
 					global::Alritec.Client.ErrorData noCollectionItem = default;
 					noCollectionItem = global::Fenmerix.Modules.Serialization.AlritecClient_ErrorData_StaticJsonSerializer.Instance.Deserialize(reader, overChar.Value, out overChar);

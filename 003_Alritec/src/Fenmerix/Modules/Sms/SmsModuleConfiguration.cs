@@ -1,12 +1,9 @@
 using System;
 using Environment = Android.OS.Environment;
 using Microsoft.Extensions.Logging;
-using velneNex.Fenmerix.Patterns.Time;
 using Fenmerix.Modules.Sms;
 using Fenmerix.Modules.Diagnostics;
 
-using Fenmerix.Services.Api.Client.Messages;
-using Fenmerix.Services.Api.Client.Messages.QueryTypes;
 
 namespace Fenmerix.Modules.Sms
 {

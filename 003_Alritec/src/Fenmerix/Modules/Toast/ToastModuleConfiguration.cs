@@ -1,16 +1,10 @@
-using velneNex.Fenmerix.Notifications;
-using velneNex.Fenmerix.Notifications.Toast;
 using Uno.Logging;
 
 using Flurl;
 using Flurl.Http;
 using System.Reactive.Linq;
-using Alritec.EliteFood.Models;
-using velneNex.Fenmerix.Diagnostics;
 using System.Reactive.Subjects;
 using Windows.UI.Popups;
-using Alritec.EliteFood.Services.SystemConfiguration;
-using Alritec.EliteFood;
 using Alritec.Client;
 
 using Fenmerix.Modules.Toast;

@@ -1,5 +1,3 @@
-using velneNex.Fenmerix.Presentation.UWP.Views;
-using velneNex.Fenmerix.Presentation.Views;
 using Uno.Logging;
 using Uno.UI;
 using Windows.ApplicationModel;

@@ -1,5 +1,4 @@
 using Android.OS;
-using velneNex.Fenmerix.ViewState;
 using velneNex.Fenmerix.Patterns.IoC;
 
 namespace Fenmerix.Modules.ViewState

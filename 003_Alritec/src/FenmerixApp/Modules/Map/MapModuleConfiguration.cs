@@ -4,7 +4,6 @@ using System.Collections.Immutable;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using System.Runtime.Versioning;
-using FenmerixApp.Modules.Views.Map;
 namespace FenmerixApp.Modules.Map
 {
 	/// <summary>

@@ -5,7 +5,7 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Building
 	/// <summary>
 	/// An attribute used to mark a lazy feed.
 	/// </summary>
-	[AttributeUsage(AttributeTargets.ReturnValue)]
+	[AttributeUsage(AttributeTargets.ReturnValue | AttributeTargets.Property)]
 	public sealed class LazyFeedAttribute : Attribute
 	{
 		/// <summary>

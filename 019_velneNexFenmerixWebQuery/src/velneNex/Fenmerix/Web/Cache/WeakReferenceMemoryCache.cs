@@ -11,7 +11,6 @@ using Uno;
 using Uno.Collections;
 using Uno.Extensions;
 using Fenmerix;
-using Fenmerix.Extensions;
 using Fenmerix.Reactive;
 
 namespace velneNex.Fenmerix.Web.Cache

@@ -1,0 +1,34 @@
+using System;
+using System.Runtime.CompilerServices;
+using velneNex.Fenmerix.Patterns.Feeds.Building;
+using velneNex.Fenmerix.Patterns.Feeds.Diagnostics;
+using velneNex.Fenmerix.Patterns.Feeds.States;
+using velneNex.Fenmerix.Patterns.Persistence;
+
+namespace velneNex.Fenmerix.Patterns.Feeds
+{
+	public static partial class FactoryFeedStoreExtensions
+	{
+		/// <summary>
+		/// Creates a state whose value is kept by a data persister.
+		/// </summary>
+		public static State<T> StateFromDataPersister<T>(this IFeedStore store, IObservableDataPersister<T> persister, [CallerMemberName] string name = null, [CallerFilePath] string fileName = null, [CallerLineNumber] int lineNumber = 0)
+		{
+			if (persister == null)
+			{
+				throw new ArgumentNullException(nameof(persister));
+			}
+
+			return store.StateFromDataPersister(() => persister, name, fileName, lineNumber);
+		}
+
+		/// <summary>
+		/// Creates a state whose value is kept by a data persister (resolved on first use).
+		/// </summary>
+		public static State<T> StateFromDataPersister<T>(this IFeedStore store, Func<IObservableDataPersister<T>> persister, [CallerMemberName] string name = null, [CallerFilePath] string fileName = null, [CallerLineNumber] int lineNumber = 0)
+		{
+			var meta = FeedMetadata.Create(name, fileName, lineNumber, store.Scheduler);
+			return new PersisterState<T>(meta.Name, fileName, lineNumber, meta.Property.Scheduler, persister ?? throw new ArgumentNullException(nameof(persister)));
+		}
+	}
+}

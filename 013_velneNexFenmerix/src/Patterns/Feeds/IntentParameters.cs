@@ -1,0 +1,148 @@
+using System;
+using System.Linq;
+using System.Reactive.Concurrency;
+using System.Reactive.Linq;
+using velneNex.Fenmerix.Patterns.Feeds.Diagnostics;
+using velneNex.Fenmerix.Patterns.Feeds.Sources;
+
+namespace velneNex.Fenmerix.Patterns.Feeds
+{
+	/// <summary>
+	/// The parameter of an intent (or of a parameterized feed) whose value is still to be given: it knows how to rebuild
+	/// the items of the root parameter from its own value and the values of the feeds captured so far.
+	/// </summary>
+	/// <typeparam name="T">Type of the value still to be given.</typeparam>
+	public sealed class OpenedFeed<T>
+	{
+		private readonly Func<object[], int, T> _construct;
+		private readonly Func<T, object[]> _deconstruct;
+		private readonly Func<IObservable<Func<T>>, IObservable<Func<object[]>>> _toRoot;
+
+		internal OpenedFeed(int arity, Func<object[], int, T> construct, Func<T, object[]> deconstruct, Func<IObservable<Func<T>>, IObservable<Func<object[]>>> toRoot, FeedMetadata meta)
+		{
+			Arity = arity;
+			_construct = construct;
+			_deconstruct = deconstruct;
+			_toRoot = toRoot;
+			Metadata = meta;
+		}
+
+		/// <summary>The number of items of the value still to be given.</summary>
+		internal int Arity { get; }
+
+		/// <summary>Where this parameter was defined.</summary>
+		internal FeedMetadata Metadata { get; }
+
+		/// <summary>The scheduler of the intent.</summary>
+		internal IScheduler Scheduler => Metadata.Property.Scheduler;
+
+		/// <summary>
+		/// Rebuilds a value from the items of the root parameter (valid on the root parameter).
+		/// </summary>
+		internal T Parse(object[] items) => _construct(items, 0);
+
+		/// <summary>
+		/// Gets the items of the root parameter for each value given to this parameter (and each change of a captured feed).
+		/// </summary>
+		internal IObservable<Func<object[]>> ToRoot(IObservable<Func<T>> values) => _toRoot(values);
+
+		/// <summary>
+		/// Gets the feed of the items of the root parameter for a given value.
+		/// </summary>
+		internal Feed<object[]> ToRootFeed(T value)
+			=> new ObservableFeed<object[]>(Metadata, ToRoot(Observable.Return<Func<T>>(() => value)));
+
+		/// <summary>
+		/// Gets the feed of the items of the root parameter for each value of the given feed.
+		/// </summary>
+		internal Feed<object[]> ToRootFeed(Feed<T> values)
+			=> new ObservableFeed<object[]>(Metadata, ToRoot(ObservableFeed<T>.Values(values, null)), new IFeed[] { values });
+
+		/// <summary>
+		/// Splits this parameter into the given number of items.
+		/// </summary>
+		internal OpenedFeed<T> CreateChild(int arity, Func<object[], int, T> construct, Func<T, object[]> deconstruct, FeedMetadata meta)
+			=> new OpenedFeed<T>(arity, construct, deconstruct, _toRoot, meta);
+
+		/// <summary>
+		/// Gives the item at the given index from a feed: the remaining items form the new parameter.
+		/// </summary>
+		internal OpenedFeed<TResult> Curry<TCurried, TResult>(
+			int index,
+			Feed<TCurried> feed,
+			Func<object[], int, TResult> construct,
+			Func<TResult, object[]> deconstruct,
+			FeedMetadata meta)
+			=> new OpenedFeed<TResult>(
+				Arity - 1,
+				construct,
+				deconstruct,
+				values => _toRoot(values.CombineLatest(ObservableFeed<TCurried>.Values(feed, null), (value, curried) => (Func<T>)(() =>
+				{
+					var items = deconstruct(value()).ToList();
+					items.Insert(index, curried());
+					return _construct(items.ToArray(), 0);
+				}))),
+				meta);
+
+		/// <summary>
+		/// Gives the last value of this parameter from a feed.
+		/// </summary>
+		internal ClosedFeed Close(Feed<T> feed, FeedMetadata meta)
+			=> new ClosedFeed(() => _toRoot(ObservableFeed<T>.Values(feed, null)), meta);
+	}
+
+	/// <summary>
+	/// Creates the root parameters.
+	/// </summary>
+	public static class OpenedFeed
+	{
+		/// <summary>
+		/// Creates the parameter of an intent that receives one value.
+		/// </summary>
+		internal static OpenedFeed<T> Create<T>(FeedMetadata meta)
+			=> new OpenedFeed<T>(
+				1,
+				(items, offset) => items[offset] is T value ? value : default(T),
+				value => new object[] { value },
+				values => values.Select(value => (Func<object[]>)(() => new object[] { value() })),
+				meta);
+	}
+
+	/// <summary>
+	/// The parameter of an intent whose values are all given by captured feeds.
+	/// </summary>
+	public sealed class ClosedFeed
+	{
+		private readonly Func<IObservable<Func<object[]>>> _toRoot;
+
+		internal ClosedFeed(Func<IObservable<Func<object[]>>> toRoot, FeedMetadata meta)
+		{
+			_toRoot = toRoot;
+			Metadata = meta;
+		}
+
+		/// <summary>Where this parameter was defined.</summary>
+		internal FeedMetadata Metadata { get; }
+
+		/// <summary>The scheduler of the intent.</summary>
+		internal IScheduler Scheduler => Metadata.Property.Scheduler;
+
+		/// <summary>
+		/// Gets the items of the root parameter for each change of the captured feeds.
+		/// </summary>
+		internal IObservable<Func<object[]>> ToRoot() => _toRoot();
+
+		/// <summary>
+		/// Gets the feed of the items of the root parameter.
+		/// </summary>
+		internal Feed<object[]> ToRootFeed()
+			=> new ObservableFeed<object[]>(Metadata, ToRoot());
+
+		/// <summary>
+		/// Creates the closed parameter of an intent without parameter.
+		/// </summary>
+		internal static ClosedFeed Create(FeedMetadata meta)
+			=> new ClosedFeed(() => Observable.Return<Func<object[]>>(() => new object[0]), meta);
+	}
+}

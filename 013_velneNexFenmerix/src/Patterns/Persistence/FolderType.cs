@@ -1,0 +1,13 @@
+namespace velneNex.Fenmerix.Patterns.Persistence
+{
+	/// <summary>
+	/// The application folders a persister's file can sit in.
+	/// </summary>
+	public enum FolderType
+	{
+		LocalData,
+		RoamingData,
+		LocalCache,
+		Temporary,
+	}
+}

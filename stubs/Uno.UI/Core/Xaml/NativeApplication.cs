@@ -1,0 +1,89 @@
+// Stand-in for Uno's Android host classes Windows.UI.Xaml.NativeApplication (the Android application that
+// builds the app) and ApplicationActivity (the activity showing the window): when Android creates the
+// application the App is built; when the launcher activity is created, the calling thread becomes the UI
+// thread and the App is launched.
+using System;
+using Android.OS;
+using Android.Runtime;
+using Windows.ApplicationModel.Activation;
+using Windows.UI.Core;
+
+namespace Windows.UI.Xaml
+{
+	public partial class NativeApplication : global::Android.App.Application
+	{
+		public delegate Application AppBuilder();
+
+		private readonly AppBuilder _appBuilder;
+		private Application _app;
+
+		public NativeApplication(AppBuilder appBuilder, IntPtr javaReference, JniHandleOwnership transfer)
+			: base(javaReference, transfer)
+		{
+			_appBuilder = appBuilder;
+			Current = this;
+		}
+
+		internal static NativeApplication Current { get; private set; }
+
+		/// <summary>The App built by the app builder.</summary>
+		public Application App => EnsureApp();
+
+		public override void OnCreate()
+		{
+			base.OnCreate();
+			EnsureApp();
+		}
+
+		internal Application EnsureApp()
+		{
+			if (_app == null)
+			{
+				CoreDispatcher.Main.SetUIThread();
+				_app = _appBuilder();
+			}
+			return _app;
+		}
+	}
+
+	public partial class ApplicationActivity : global::Android.App.Activity
+	{
+		private bool _launched;
+
+		public ApplicationActivity()
+		{
+		}
+
+		protected ApplicationActivity(IntPtr javaReference, JniHandleOwnership transfer)
+			: base(javaReference, transfer)
+		{
+		}
+
+		protected override void OnCreate(Bundle savedInstanceState)
+		{
+			base.OnCreate(savedInstanceState);
+			var app = NativeApplication.Current?.EnsureApp() ?? global::Windows.UI.Xaml.Application.Current;
+			if (app != null && !_launched)
+			{
+				_launched = true;
+				CoreDispatcher.Main.SetUIThread();
+				app.Launch(new LaunchActivatedEventArgs());
+			}
+		}
+
+		protected override void OnResume()
+		{
+			base.OnResume();
+			if (_launched)
+			{
+				global::Windows.UI.Xaml.Application.Current?.RaiseResuming();
+			}
+		}
+
+		protected override void OnPause()
+		{
+			base.OnPause();
+			global::Windows.UI.Xaml.Application.Current?.RaiseSuspending();
+		}
+	}
+}

@@ -1,0 +1,118 @@
+using System;
+using System.Linq;
+using System.Reactive.Concurrency;
+using System.Threading;
+using System.Threading.Tasks;
+using CommonServiceLocator;
+using Fenmerix.Modules.Application;
+using Fenmerix.Modules.Core;
+using Fenmerix.Modules.MessageDialog;
+using Fenmerix.View.MessageDialog;
+using Microsoft.Extensions.Logging;
+using NLog.Config;
+using NLog.Targets;
+using velneNex.Fenmerix.Patterns.IoC;
+using Windows.UI.Core;
+using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Controls.Primitives;
+using Xunit;
+
+namespace Alritec.Tests
+{
+	/// <summary>
+	/// The container and the modules as the application's start builds them.
+	/// </summary>
+	public class ModulesTests
+	{
+		/// <summary>
+		/// The core configuration, then the container build of the start: the container becomes the ambient
+		/// service locator (named registrations by key), the generic schedulers are registered, Uno's injection
+		/// resolves from it, and the registered logger factory writes through NLog.
+		/// </summary>
+		[Fact]
+		public void Start_builds_the_container_of_the_core_modules_and_its_loggers_write_through_NLog()
+		{
+			var memory = new MemoryTarget("memory") { Layout = "${logger}|${message}" };
+			var configuration = new LoggingConfiguration();
+			configuration.AddRuleForAllLevels(memory);
+			NLog.LogManager.Configuration = configuration;
+
+			CoreModuleConfiguration.Initialize();
+			var container = ApplicationInitializer.BuildContainer();
+
+			Assert.Same(container, ServiceLocator.Current.GetInstance<Container>());
+			Assert.Same(velneNex.Fenmerix.Concurrency.Schedulers.Default, ServiceLocator.Current.GetInstance<IScheduler>("Background"));
+			var resolver = container.Resolve<Uno.DependencyResolver>();
+			var loggerFactory = (ILoggerFactory)resolver(typeof(ILoggerFactory), null);
+			Assert.Same(container.Resolve<ILoggerFactory>(), loggerFactory);
+
+			loggerFactory.CreateLogger("Alritec.ModulesTests").LogInformation("started");
+			NLog.LogManager.Flush();
+
+			Assert.Contains("Alritec.ModulesTests|started", memory.Logs);
+		}
+
+		/// <summary>
+		/// The message dialog service the view models inject, registered by the message dialog module of the
+		/// view module's After list: the dialog shows in a popup on the UI thread, and the button tapped gives
+		/// its command's result.
+		/// </summary>
+		[Fact]
+		public async Task Message_dialog_service_of_the_view_module_shows_the_dialog_and_returns_the_tapped_command()
+		{
+			CoreModuleConfiguration.Initialize();
+			ApplicationViewModule.After = new (string, Action<Container>)[] { ("MessageDialogModule", c => MessageDialogModule.Initialize(c)) };
+			var container = ApplicationInitializer.BuildContainer();
+			var service = container.Resolve<IMessageDialogService>();
+
+			var showing = service.ShowMessage(CancellationToken.None, mb => mb.Title("Diagnostics").Content("Clear the cache?").CancelCommand().Command(MessageDialogResult.OK, "Clear"));
+			var popup = await Pump(() => Popup.OpenPopups.LastOrDefault());
+			var buttons = ((StackPanel)popup.Child).Children.OfType<Button>().ToList();
+			Assert.Equal(new object[] { "Cancel", "Clear" }, buttons.Select(b => b.Content));
+			buttons[1].PerformClick();
+
+			await Pump(() => showing.IsCompleted ? showing : null);
+			Assert.Equal(MessageDialogResult.OK, await showing);
+			Assert.False(popup.IsOpen);
+		}
+
+		// Runs the UI thread's work until the condition gives a value.
+		private static async Task<T> Pump<T>(Func<T> value) where T : class
+		{
+			for (var i = 0; i < 200; i++)
+			{
+				CoreDispatcher.Main.ProcessEvents();
+				if (value() is T result)
+				{
+					return result;
+				}
+				await Task.Delay(10);
+			}
+			throw new TimeoutException();
+		}
+
+		/// <summary>
+		/// A registration's factory runs at the first resolution, once: later resolutions get the same
+		/// instance. A named registration is apart from the unnamed one, registering again replaces, and an
+		/// unregistered service fails.
+		/// </summary>
+		[Fact]
+		public void Container_creates_each_registration_once_at_first_resolution()
+		{
+			var container = new Container();
+			var created = 0;
+			container.Register<object>(c => { created++; return new object(); });
+			container.Register<object>("named", c => "named");
+
+			Assert.Equal(0, created);
+			var first = container.Resolve<object>();
+			Assert.Same(first, container.Resolve<object>());
+			Assert.Equal(1, created);
+			Assert.Equal("named", container.ResolveNamed<object>("named"));
+
+			container.Register<object>(c => "replaced");
+			Assert.Equal("replaced", container.Resolve<object>());
+			Assert.Throws<ResolutionException>(() => container.Resolve<string>());
+		}
+	}
+}
