@@ -15,7 +15,6 @@ using global::Windows.UI.Xaml.Controls.Primitives;
 using global::Windows.UI.Xaml.Automation;
 using global::Windows.UI.Xaml.Automation.Peers;
 using global::Uno.Extensions;
-using global::Uno.Extensions.Specialized;
 using Windows.Storage;
 using Uno;
 using Uno.UI;

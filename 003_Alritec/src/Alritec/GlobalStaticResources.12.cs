@@ -1,7 +1,5 @@
-using Fenmerix.UI.Material;
 using Uno;
 using Uno.Extensions;
-using Uno.Foundation.Interop;
 using Uno.UI.DataBinding;
 using Uno.UI.Xaml;
 using Windows.UI.Core;
@@ -18,14 +16,11 @@ using Windows.UI.Xaml.Markup;
 using Windows.UI.Xaml.Media;
 using Windows.UI.Xaml.Media.Animation;
 using Fenmerix.View.Controls;
-using Fenmerix.UI.Card;
 using Fenmerix.View.Legacy;
 using Windows.UI.Xaml.Input;
 using Windows.UI.Xaml.Media;
 using Windows.UI.Xaml.Shapes;
 using Windows.UI.Text;
-using Fenmerix.UI.Treeview;
-using Fenmerix.UI.Chart;
 namespace Alritec
 {
 	/// <summary>

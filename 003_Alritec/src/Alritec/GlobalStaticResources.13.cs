@@ -1,6 +1,5 @@
 using Uno.UI;
 using Uno.Extensions;
-using Uno.Foundation;
 using Uno.UI.Xaml;
 using Uno.Logging;
 using Microsoft.Extensions.Logging;

@@ -4,7 +4,6 @@ namespace Alritec
 	{
 		internal sealed partial class ResourceDictionarySingleton__25 : Uno.UI.IXamlResourceDictionaryProvider
 		{
-			private Windows.UI.Xaml.ResourceDictionary _Colors_30889ccf983da2b4f217c125b58ea70e_ResourceDictionary;
 			
 			internal Windows.UI.Xaml.ResourceDictionary Colors_30889ccf983da2b4f217c125b58ea70e_ResourceDictionary
 			{

@@ -14,11 +14,6 @@ namespace Alritec
   using global::Windows.UI.Xaml.Input;
   using global::Windows.UI.Xaml.Media;
   using global::Windows.UI.Xaml.Media.Animation;
-  using _Android;
-  using _Android.Businesslogic;
-  using LaunchScreen;
-  using MusicPlayer;
-  using MusicPlayer.Views;
   using Alritec;
   using Alritec.Views;
   using Alritec.Views.Controls;

@@ -11,10 +11,6 @@ namespace Alritec
 	using Windows.UI.Xaml.Input;
 	using Windows.UI.Xaml.Shapes;
 	using Microsoft.Extensions.Logging;
-	using Alritec.AsyncValue.Queries;
-	using Alritec.Common.Constants;
-	using Alritec.ViewModels.Core;
-	using Alritec.ViewModels.Enums;
 
 	public sealed partial class GlobalStaticResources
 	{

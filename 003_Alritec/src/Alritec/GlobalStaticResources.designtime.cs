@@ -172,7 +172,6 @@ namespace Alritec
 				}
 			}
 			
-			global::Windows.UI.Xaml.ResourceDictionary _MediaTransportControls_9e7674e93deb66cb78f2368a1152d7dc_ResourceDictionary;
 				
 			internal global::Uno.UI.Xaml.XamlParseContext __ParseContext_ { get; }
 			private ResourceDictionarySingleton__61()

@@ -2,7 +2,6 @@ using System;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Media;
 using Microsoft.Extensions.Logging;
-using Uno.Foundation.Logging;
 using Uno.UI;
 using Uno.UI.Xaml;
 using Windows.UI.Xaml.Media;

@@ -4,7 +4,6 @@ using System.Reactive.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using velneNex.Fenmerix.Patterns.Feeds.States;
-using Fenmerix.Feeds.AsyncValue;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Presentation.Light;
 using CommonServiceLocator;

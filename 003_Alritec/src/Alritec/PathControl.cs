@@ -4,13 +4,13 @@ using Windows.UI.Xaml.Media;
 using Windows.UI.Xaml.Shapes;
 namespace Alritec
 {
-    [Android.Runtime.Preserve(AllMembers=true)]
-    partial class __Resources
+    namespace __Resources
     {
         /// <summary>
         /// Builds the dial: a row of tick marks and two end bars drawn in a 138 by 70 box, centred
         /// horizontally in the host.
         /// </summary>
+        [Android.Runtime.Preserve(AllMembers=true)]
         internal  class _PathControl_2871320e0da7ef765cad6da4bab83a2d_PathControlRDSC0
         {
             public global::Android.Views.View Build ()
@@ -56,12 +56,12 @@ namespace Alritec
 }
 namespace Alritec
 {
-    [Android.Runtime.Preserve(AllMembers=true)]
-    partial class __Resources
+    namespace __Resources
     {
         /// <summary>
         /// Builds the needle shape; unlike the dial it stretches horizontally to fill the host.
         /// </summary>
+        [Android.Runtime.Preserve(AllMembers=true)]
         internal  class _PathControl_2871320e0da7ef765cad6da4bab83a2d_PathControlRDSC1
         {
             /// <summary>

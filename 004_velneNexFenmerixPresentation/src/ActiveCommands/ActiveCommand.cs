@@ -12,6 +12,7 @@ using Uno;
 using Uno.Disposables;
 using Uno.Extensions;
 using Uno.Logging;
+using Disposable = System.Reactive.Disposables.Disposable;
 
 namespace velneNex.Fenmerix.Presentation.ActiveCommands
 {

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Net.Http;
 using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Threading.Tasks;
@@ -66,11 +67,18 @@ namespace velneNex.Fenmerix.Web.Query.Strategies
 			{
 				response = await query.Execute(ct);
 			}
-			catch (Exception) when (readCache && strategy == ApiEndpointFetchStrategy.NetworkCaching && !ct.IsCancellationRequested)
+			catch (Exception error) when (!ct.IsCancellationRequested && (error is HttpRequestException || readCache && strategy == ApiEndpointFetchStrategy.NetworkCaching))
 			{
-				var cached = await cache.GetStream(cacheKey).ToTask(ct);
+				var cached = readCache && strategy == ApiEndpointFetchStrategy.NetworkCaching
+					? await cache.GetStream(cacheKey).ToTask(ct)
+					: null;
 				if (cached == null)
 				{
+					// A request that could not be sent (no connection to the server) is reported as no network.
+					if (error is HttpRequestException)
+					{
+						throw new NoNetworkException(error);
+					}
 					throw;
 				}
 				response = FromCache(cached);

@@ -17,6 +17,7 @@ namespace Fenmerix.View.Validation
     public enum ValidationTriggerType
     {
         ValueChanging,
+        ValueChanged = ValueChanging,
         Manual = 1,
     }
 }

@@ -82,7 +82,7 @@ namespace Windows.UI.Xaml
 		}
 
 		/// <summary>What a tap of the device on this element raises.</summary>
-		internal bool RaiseTapped()
+		public bool RaiseTapped()
 		{
 			var args = new Windows.UI.Xaml.Input.TappedRoutedEventArgs(this);
 			Tapped?.Invoke(this, args);

@@ -1,6 +1,7 @@
 // Stands in for the items controls of the UI framework (ItemsControl, Selector, ListViewBase's containers): the items
 // come from Items or ItemsSource (following its collection changes), each gets a container showing it with the item
-// template, and the containers are the control's children. Selection is kept by index and item.
+// template, and the containers are the control's children. Selection is kept by index and item. Also the
+// UIElementCollectionExtensions that add native views to panels.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -282,7 +283,7 @@ namespace Windows.UI.Xaml.Controls.Primitives
 		}
 
 		/// <summary>What a tap of the device on an item does.</summary>
-		internal void SelectFromTap(int index)
+		public void SelectFromTap(int index)
 		{
 			if (this is ListViewBase list)
 			{

@@ -2,8 +2,7 @@
 // ApplicationView), Windows.Graphics.Display.DisplayInformation, Windows.UI.Popups.MessageDialog (shown on the
 // screen and answered by the device program), Windows.Storage (ApplicationData folders as real folders under the
 // data folder the device program chooses, file reads and writes), Windows.ApplicationModel.DataTransfer.Clipboard
-// (keeps what it is given) and
-// Windows.Foundation.Collections.IObservableVector and Windows.UI.Input.Inking.InkPresenter.
+// (keeps what it is given), Windows.Foundation.Collections.IObservableVector and Windows.UI.Input.Inking.InkPresenter.
 using System;
 using System.Collections.Generic;
 using System.IO;

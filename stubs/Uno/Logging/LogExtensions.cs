@@ -8,6 +8,13 @@ namespace Uno.Logging
 {
 	public static partial class LogExtensions
 	{
+		/// <summary>
+		/// Gets the logger named after the instance's type (or after the type itself, for a Type), for files that
+		/// import only Uno.Logging. Where Uno.Extensions is imported too, its typed LogExtensionPoint.Log is the better match.
+		/// </summary>
+		public static ILogger Log(this object instance)
+			=> Uno.Extensions.LogExtensionPoint.AmbientLoggerFactory.CreateLogger(instance as Type ?? instance?.GetType() ?? typeof(object));
+
 		public static void Trace(this ILogger log, string message) => log.Log(LogLevel.Trace, message);
 
 		public static void Debug(this ILogger log, string message) => log.Log(LogLevel.Debug, message);

@@ -10,8 +10,6 @@ using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Patterns.Feeds.Building;
 using velneNex.Fenmerix.Patterns.Feeds.Mutators;
 using velneNex.Fenmerix.Patterns.Persistence;
-using Alritec.Data;
-using Alritec.Settings;
 
 namespace Alritec.Business
 {

@@ -14,6 +14,8 @@ using velneNex.Fenmerix.Concurrency;
 using velneNex.Fenmerix.Extensions;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Patterns.Feeds.Building;
+using Fenmerix.Analytics.Core;
+using Fenmerix.Feeds;
 using Alritec.AppFramework;
 using Alritec.Client;
 using Uno;
@@ -62,7 +64,7 @@ namespace Alritec.Business
 
 			// Activated at construction. Its first value is discarded in the feed's
 			// SelectWithOptions.
-			ActivateFeed(this.TemporaryCode);
+			this.TemporaryCode.ActivateFeed();
 		}
 
 		State<AuthenticationInfo> AuthenticationInfo { get; } = _feeds.GetState(that => that._applicationSettingsService().AuthenticationInfo);

@@ -96,7 +96,7 @@ namespace Alritec.Business
 			}
 
 			var earnedPoints = transactionHistory
-				.Where(th => th.TransactionType == global::Alritec.Business.TransactionType.Earned
+				.Where(th => th.TransactionType == global::Alritec.Client.TransactionType.PointsEarned
 					&& th.TransactionDate >= maxDateToGetTransactionHistoryPoints)
 				.Sum(th => th.PointsEarned);
 

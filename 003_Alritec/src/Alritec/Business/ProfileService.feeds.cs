@@ -13,7 +13,6 @@ using System.Reactive.Linq;
 using System.Reactive; 
 using velneNex.Fenmerix.Patterns; 
 using velneNex.Fenmerix.Patterns.Feeds.Building; 
-using velneNex.Fenmerix.Patterns.Laziness; 
 using velneNex.Fenmerix.Patterns.Feeds.Mutators; 
 using Uno.Equality; 
 
@@ -54,7 +53,7 @@ namespace Alritec.Business {
 			return this.Profile
 				.ToObservable(FeedExtensions.FeedToObservableOptions.Default, exception => { })
 				.Where(p => p != null)
-				.Select(p => new IxmeriaLinkStatus(isLinked: p.IsIXMERIALinked, isNewLinked: default(bool?)))
+				.Select(p => new IxmeriaLinkStatus(isLinked: p.IsIXMERIALinked, wasLinked: default(bool?)))
 				.Scan((previous, current) => current.WithPreviousLinkStatus(previous))
 				.Where(s => s.IsNewLinked() == true)
 				.SelectUnit();

@@ -65,7 +65,7 @@ namespace Alritec.Business
 		public Feed<ImmutableList<Store>> SupportedStores { get; } = _feeds.GetFeed(that =>
 			that.RewardFilter
 				.Select(r => r != null)
-				.Switch(sb => sb
+				.Switch<bool, ImmutableList<Store>>(sb => sb
 					.AddFeed(true,
 						that._storesEndpoint().StoresByReward.With(that.AuthenticationData)
 							.With(that.RewardFilter.Select(r => r?.CustomerRewardId).Where(id => id != null))

@@ -10,7 +10,6 @@ using velneNex.Fenmerix.Patterns.Feeds.Building;
 using Uno;
 using Uno.Equality;
 using Uno.Extensions;
-using Uno.Extensions.Specialized;
 using Uno.Logging;
 using Fenmerix.Feeds.Building;
 using Fenmerix.Patterns.Laziness;

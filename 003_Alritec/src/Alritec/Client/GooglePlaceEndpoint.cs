@@ -33,7 +33,7 @@ namespace Alritec.Client
 	public partial class GooglePlaceEndpoint : ApiEndpointBase, IPlaceEndpoint
 	{
 		public Feed<
-			(string searchPhrase, GeoCoordinate currentLocation),
+			(string TierString, GeoCoordinate Coordinates),
 			PlaceData[]
 		> Locations { get; } = GetFeed<
 			(string searchPhrase, GeoCoordinate currentLocation),

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Immutable;
 using Uno;
 using Uno.Equality;
-using static Uno.ImmutableFriends;
 
 namespace Alritec.Client
 {

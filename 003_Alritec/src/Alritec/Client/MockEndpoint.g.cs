@@ -723,7 +723,7 @@ private Intent<global::Alritec.Client.RewardData, global::System.Reactive.Unit> 
 		/// <summary>
 		/// The 'RewardById' <see cref="global::velneNex.Fenmerix.Patterns.Feeds.Feed"/>
 		/// </summary>
-		public global::velneNex.Fenmerix.Patterns.Feeds.Feed<(global::Alritec.Client.AuthenticationData, string customerRewardId), global::Alritec.Client.RewardData> RewardById { get; } = _feeds.GetFeed(
+		public global::velneNex.Fenmerix.Patterns.Feeds.Feed<(global::Alritec.Client.AuthenticationData, string), global::Alritec.Client.RewardData> RewardById { get; } = _feeds.GetFeed(
 			(that) => _feeds.FeedFromAsync<(MockDataSet mockData, AuthenticationData authData, string customerRewardId), RewardData>(async (ct,parameters) =>
 				{
 					if(!IsInternetActivated)

@@ -41,7 +41,7 @@ namespace Alritec.Client
 
 		public Feed<(string TierString, GeoCoordinate Coordinates), PlaceData[]> Locations { get; }
 			= _feeds.GetFeed(
-				that => _feeds.FeedFromAsync(async (ct, input) =>
+				that => _feeds.FeedFromAsync<(string TierString, GeoCoordinate Coordinates), PlaceData[]>(async (ct, input) =>
 				{
 					if (!IsInternetAvailable)
 					{
@@ -60,7 +60,7 @@ namespace Alritec.Client
 
 		public Feed<Place, PlaceWithCoordinatesData> LocationById { get; }
 			= _feeds.GetFeed(
-				that => _feeds.FeedFromAsync(async (ct, input) =>
+				that => _feeds.FeedFromAsync<Place, PlaceWithCoordinatesData>(async (ct, input) =>
 				{
 					if (!IsInternetAvailable)
 					{

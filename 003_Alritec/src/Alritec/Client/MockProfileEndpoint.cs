@@ -5,18 +5,13 @@ using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Threading.Tasks;
 using Fenmerix.Feeds;
-using velneNex.Fenmerix.Patterns.AsyncValue;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Patterns.Feeds.Building;
-using velneNex.Fenmerix.Patterns.Laziness;
 using velneNex.Fenmerix.Web;
 using Uno.Extensions;
 using Uno.Serialization;
 using Uno.Logging;
-using velneNex.Fenmerix.Localization;
 using velneNex.Fenmerix.Concurrency;
-using Alritec.Client.Logging;
-using Alritec.Client.Presentation;
 using Fenmerix.Mocking;
  
 namespace Alritec.Client {

@@ -33,12 +33,12 @@ namespace Alritec.Client
 		/// <summary>
 		/// Returns the same bundled list whatever authentication input is given.
 		/// </summary>
-		public Feed<AuthenticationData, ImmutableList<StoreData>> AllStores => Feed(async (ct, input) =>
+		public Feed<AuthenticationData, ImmutableList<StoreData>> AllStores => Feed<AuthenticationData, ImmutableList<StoreData>>(async (ct, input) =>
             {
                 return await _mock.GetStoresData(ct);
             });
 
-		public Feed<(AuthenticationData, string), ImmutableList<StoreData>> StoresByReward => Feed(async (ct, input) => 
+		public Feed<(AuthenticationData, string), ImmutableList<StoreData>> StoresByReward => Feed<(AuthenticationData, string), ImmutableList<StoreData>>(async (ct, input) => 
             {
                 // The requested reward in input is ignored; the counter alone picks which sample
                 // file is served.

@@ -5,10 +5,7 @@ using System.Threading;
 using Microsoft.Extensions.Logging;
 using velneNex.Fenmerix.Concurrency;
 using velneNex.Fenmerix.Patterns;
-using velneNex.Fenmerix.Patterns.AsyncValues;
-using velneNex.Fenmerix.Patterns.Defaults;
 using velneNex.Fenmerix.Patterns.Feeds;
-using velneNex.Fenmerix.Patterns.Laziness;
 using velneNex.Fenmerix.Web.Query;
 using velneNex.Fenmerix.Web.Query.Building;
 using velneNex.Fenmerix.Web.Query.Interpreters;
@@ -50,7 +47,7 @@ namespace Alritec.Client
 
 		#region constructors
 		public PointsEndpoint(global::velneNex.Fenmerix.Patterns.Feeds.Feed<global::velneNex.Fenmerix.Web.Query.ApiEndpointConfiguration> config, global::Fenmerix.Web.Query.Interpreters.InterpreterBuilder interpreters)
-			:base(config, scheduler: null, interpreters: interpreters, cacheService: null, filePath: "C:\\__w\\56\\s\\Alritec.Shared\\Client\\PointsEndpoint.cs", lineNumber: 17)
+			:base(config, scheduler: null, interpreters: interpreters, cache: null, fileName: "C:\\__w\\56\\s\\Alritec.Shared\\Client\\PointsEndpoint.cs", lineNumber: 17)
 		{
 			// 
 			// Invoke the generated initialization routine.
@@ -66,7 +63,7 @@ namespace Alritec.Client
 		/// <summary>
 		/// Retrieves the user's loyalty card point balance
 		/// </summary>
-		public global::velneNex.Fenmerix.Patterns.Feeds.Feed<global::Alritec.Client.AuthenticationData, global::Alritec.Client.PointsInfoData> Points { get; } = GetFeed
+		public global::velneNex.Fenmerix.Patterns.Feeds.Feed<global::Alritec.Client.AuthenticationData, global::Alritec.Client.PointsInfoData> Points { get; } = GetFeed<global::Alritec.Client.AuthenticationData, global::Alritec.Client.PointsInfoData>
 		(
 			b => b
 			.Query((r, input) => r

@@ -7,7 +7,7 @@ namespace Alritec.Client
 	[global::Fenmerix.Feeds.GeneratedFeedsAttribute]
 	public class ProfileEndpoint : global::velneNex.Fenmerix.Web.Query.ApiEndpointBase, global::Alritec.Client.IProfileEndpoint, global::velneNex.Fenmerix.Patterns.Feeds.Building.IFeedStore, global::System.IDisposable
 	{
-		public global::velneNex.Fenmerix.Patterns.Feeds.Feed<global::Alritec.Client.AuthenticationData, global::Alritec.Client.ProfileData> Profile { get; } = global::velneNex.Fenmerix.Web.Query.ApiEndpointBase.GetFeed(
+		public global::velneNex.Fenmerix.Patterns.Feeds.Feed<global::Alritec.Client.AuthenticationData, global::Alritec.Client.ProfileData> Profile { get; } = global::velneNex.Fenmerix.Web.Query.ApiEndpointBase.GetFeed<global::Alritec.Client.AuthenticationData, global::Alritec.Client.ProfileData>(
 			b => b.Query((r, authenticationData) => r.Get().AppendPath("Loyalty/Api/Customer/GetProfile").Header("Authorization","Bearer")).Interpret(async (ct, response, inner) =>
 			{
 				var content = await global::Alritec.Client.ReadOnlyContentParser.ParseContent<global::Alritec.Client.GetProfileResponse>(ct, response);
@@ -22,7 +22,7 @@ namespace Alritec.Client
 				}
 			}), "Profile", @"C:\__w\56\s\Alritec.Shared\Client\ProfileEndpoint.cs", 27);
 
-		public global::velneNex.Fenmerix.Patterns.Feeds.Feed<global::Alritec.Client.AuthenticationData, global::System.Collections.Immutable.ImmutableList<global::Alritec.Client.TransactionHistoryData>> TransactionsHistory { get; } = global::velneNex.Fenmerix.Web.Query.ApiEndpointBase.GetFeed(
+		public global::velneNex.Fenmerix.Patterns.Feeds.Feed<global::Alritec.Client.AuthenticationData, global::System.Collections.Immutable.ImmutableList<global::Alritec.Client.TransactionHistoryData>> TransactionsHistory { get; } = global::velneNex.Fenmerix.Web.Query.ApiEndpointBase.GetFeed<global::Alritec.Client.AuthenticationData, global::System.Collections.Immutable.ImmutableList<global::Alritec.Client.TransactionHistoryData>>(
 			b => b.Query((r, authenticationData) => r.Get().AppendPath("Loyalty/Api/v3/Customer/GetTransactionHistory").Header("Authorization","Bearer")).Interpret(async (ct, response, inner) =>
 			{
 				var content = await global::Alritec.Client.ReadOnlyContentParser.ParseContent<global::Alritec.Client.GetTransactionHistoryResponse>(ct, response);
@@ -37,7 +37,7 @@ namespace Alritec.Client
 				}
 			}), "TransactionsHistory", @"C:\__w\56\s\Alritec.Shared\Client\ProfileEndpoint.cs", 46);
 
-		public global::velneNex.Fenmerix.Patterns.Feeds.Feed<global::Alritec.Client.AuthenticationData, global::Alritec.Client.SavingsData> Savings { get; } = global::velneNex.Fenmerix.Web.Query.ApiEndpointBase.GetFeed(
+		public global::velneNex.Fenmerix.Patterns.Feeds.Feed<global::Alritec.Client.AuthenticationData, global::Alritec.Client.SavingsData> Savings { get; } = global::velneNex.Fenmerix.Web.Query.ApiEndpointBase.GetFeed<global::Alritec.Client.AuthenticationData, global::Alritec.Client.SavingsData>(
 			b => b.Query((r, authenticationData) => r.Get().AppendPath("Loyalty/Api/Customer/GetSavings").Header("Authorization","Bearer")).Interpret(async (ct, response, inner) =>
 			{
 				var content = await global::Alritec.Client.ReadOnlyContentParser.ParseContent<global::Alritec.Client.GetSavingsResponse>(ct, response);
@@ -52,25 +52,25 @@ namespace Alritec.Client
 				}
 			}), "Savings", @"C:\__w\56\s\Alritec.Shared\Client\ProfileEndpoint.cs", 65);
 
-		public global::velneNex.Fenmerix.Patterns.Feeds.Intent<global::Alritec.Client.ResetPasswordRequest, global::System.Reactive.Unit> ResetPassword { get; } = global::velneNex.Fenmerix.Web.Query.ApiEndpointBase.GetIntent(
+		public global::velneNex.Fenmerix.Patterns.Feeds.Intent<global::Alritec.Client.ResetPasswordRequest, global::System.Reactive.Unit> ResetPassword { get; } = global::velneNex.Fenmerix.Web.Query.ApiEndpointBase.GetIntent<global::Alritec.Client.ResetPasswordRequest, global::System.Reactive.Unit>(
 			b => b.Query((r, input) => {
 				var content = r.DefaultSerializer.ToStream(input, typeof(global::Alritec.Client.ResetPasswordRequest));
 				return r.PostJson(content).AppendPath("Loyalty/Api/Security/ResetPassword");
 				}).Interpret(InterpretPostRequest), "ResetPassword", @"C:\__w\56\s\Alritec.Shared\Client\ProfileEndpoint.cs", 84);
 
-		public global::velneNex.Fenmerix.Patterns.Feeds.Intent<global::Alritec.Client.RegistrationRequest, global::System.Reactive.Unit> Register { get; } = global::velneNex.Fenmerix.Web.Query.ApiEndpointBase.GetIntent(
+		public global::velneNex.Fenmerix.Patterns.Feeds.Intent<global::Alritec.Client.RegistrationRequest, global::System.Reactive.Unit> Register { get; } = global::velneNex.Fenmerix.Web.Query.ApiEndpointBase.GetIntent<global::Alritec.Client.RegistrationRequest, global::System.Reactive.Unit>(
 			b => b.Query((r, input) => {
 				var content = r.DefaultSerializer.ToStream(input, typeof(global::Alritec.Client.RegistrationRequest));
 				return r.PostJson(content).AppendPath("Loyalty/Api/Registration/Register");
 				}).Interpret(InterpretPostRequest), "Register", @"C:\__w\56\s\Alritec.Shared\Client\ProfileEndpoint.cs", 96);
 
-		public global::velneNex.Fenmerix.Patterns.Feeds.Intent<(global::Alritec.Client.AuthenticationData, global::Alritec.Client.UpdateProfileRequest), global::System.Reactive.Unit> UpdateProfile { get; } = global::velneNex.Fenmerix.Web.Query.ApiEndpointBase.GetIntent(
+		public global::velneNex.Fenmerix.Patterns.Feeds.Intent<(global::Alritec.Client.AuthenticationData, global::Alritec.Client.UpdateProfileRequest), global::System.Reactive.Unit> UpdateProfile { get; } = global::velneNex.Fenmerix.Web.Query.ApiEndpointBase.GetIntent<(global::Alritec.Client.AuthenticationData AuthenticationData, global::Alritec.Client.UpdateProfileRequest UpdateProfileRequest), global::System.Reactive.Unit>(
 			b => b.Query((r, input) => {
 				var content = r.DefaultSerializer.ToStream(input.UpdateProfileRequest, typeof(global::Alritec.Client.UpdateProfileRequest));
 				return r.PostJson(content).AppendPath("Loyalty/Api/Customer/ProfileUpdate").Header("Authorization","Bearer");
 				}).Interpret(InterpretPostRequest), "UpdateProfile", @"C:\__w\56\s\Alritec.Shared\Client\ProfileEndpoint.cs", 108);
 
-		public global::velneNex.Fenmerix.Patterns.Feeds.Intent<(global::Alritec.Client.AuthenticationData, global::Alritec.Client.ChangePasswordRequest), global::System.Reactive.Unit> ChangePassword { get; } = global::velneNex.Fenmerix.Web.Query.ApiEndpointBase.GetIntent(
+		public global::velneNex.Fenmerix.Patterns.Feeds.Intent<(global::Alritec.Client.AuthenticationData, global::Alritec.Client.ChangePasswordRequest), global::System.Reactive.Unit> ChangePassword { get; } = global::velneNex.Fenmerix.Web.Query.ApiEndpointBase.GetIntent<(global::Alritec.Client.AuthenticationData AuthenticationData, global::Alritec.Client.ChangePasswordRequest ChangePasswordRequest), global::System.Reactive.Unit>(
 			b => b.Query((r, input) => {
 				var content = r.DefaultSerializer.ToStream(input.ChangePasswordRequest, typeof(global::Alritec.Client.ChangePasswordRequest));
 				return r.PostJson(content).AppendPath("Loyalty/Api/Security/ChangePassword").Header("Authorization","Bearer");

@@ -5,10 +5,7 @@ using System.Threading;
 using Microsoft.Extensions.Logging;
 using velneNex.Fenmerix.Concurrency;
 using velneNex.Fenmerix.Patterns;
-using velneNex.Fenmerix.Patterns.AsyncValues;
-using velneNex.Fenmerix.Patterns.Defaults;
 using velneNex.Fenmerix.Patterns.Feeds;
-using velneNex.Fenmerix.Patterns.Laziness;
 using velneNex.Fenmerix.Web.Query;
 using velneNex.Fenmerix.Web.Query.Building;
 using velneNex.Fenmerix.Web.Query.Interpreters;
@@ -50,7 +47,7 @@ namespace Alritec.Client
 
 		#region constructors
 		public RewardsEndpoint(global::velneNex.Fenmerix.Patterns.Feeds.Feed<global::velneNex.Fenmerix.Web.Query.ApiEndpointConfiguration> config, global::Fenmerix.Web.Query.Interpreters.InterpreterBuilder interpreters)
-			:base(config, scheduler: null, interpreters: interpreters, cacheService: null, filePath: "C:\\__w\\56\\s\\Alritec.Shared\\Client\\RewardsEndpoint.cs", lineNumber: 19)
+			:base(config, scheduler: null, interpreters: interpreters, cache: null, fileName: "C:\\__w\\56\\s\\Alritec.Shared\\Client\\RewardsEndpoint.cs", lineNumber: 19)
 		{
 			// 
 			// Invoke the generated initialization routine.
@@ -66,7 +63,7 @@ namespace Alritec.Client
 		/// <summary>
 		/// Gets the customer rewards.
 		/// </summary>
-		public global::velneNex.Fenmerix.Patterns.Feeds.Feed<global::Alritec.Client.AuthenticationData, global::System.Collections.Immutable.ImmutableList<global::Alritec.Client.RewardData>> Rewards { get; } = GetFeed
+		public global::velneNex.Fenmerix.Patterns.Feeds.Feed<global::Alritec.Client.AuthenticationData, global::System.Collections.Immutable.ImmutableList<global::Alritec.Client.RewardData>> Rewards { get; } = GetFeed<global::Alritec.Client.AuthenticationData, global::System.Collections.Immutable.ImmutableList<global::Alritec.Client.RewardData>>
 		(
 			b => b
 			.Query((r, input) => r
@@ -97,7 +94,7 @@ namespace Alritec.Client
 		/// <summary>
 		/// Gets the specified child rewards for a specified user reward
 		/// </summary>
-		public global::velneNex.Fenmerix.Patterns.Feeds.Feed<global::System.ValueTuple<global::Alritec.Client.AuthenticationData, string>, global::System.Collections.Immutable.ImmutableList<global::Alritec.Client.RewardData>> RewardChildren { get; } = GetFeed
+		public global::velneNex.Fenmerix.Patterns.Feeds.Feed<global::System.ValueTuple<global::Alritec.Client.AuthenticationData, string>, global::System.Collections.Immutable.ImmutableList<global::Alritec.Client.RewardData>> RewardChildren { get; } = GetFeed<global::System.ValueTuple<global::Alritec.Client.AuthenticationData, string>, global::System.Collections.Immutable.ImmutableList<global::Alritec.Client.RewardData>>
 		(
 			b => b
 			.Query((r, input) => r
@@ -125,7 +122,7 @@ namespace Alritec.Client
 		/// <summary>
 		/// Gets a customer reward by the customer's reward id.
 		/// </summary>
-		public global::velneNex.Fenmerix.Patterns.Feeds.Feed<global::System.ValueTuple<global::Alritec.Client.AuthenticationData, string>, global::Alritec.Client.RewardData> RewardById { get; } = GetFeed
+		public global::velneNex.Fenmerix.Patterns.Feeds.Feed<global::System.ValueTuple<global::Alritec.Client.AuthenticationData, string>, global::Alritec.Client.RewardData> RewardById { get; } = GetFeed<global::System.ValueTuple<global::Alritec.Client.AuthenticationData, string>, global::Alritec.Client.RewardData>
 		(
 			b => b
 			.Query((r, input) => r
@@ -153,7 +150,7 @@ namespace Alritec.Client
 		/// <summary>
 		/// Activate a loyalty reward without a redemption code
 		/// </summary>
-		public global::velneNex.Fenmerix.Patterns.Feeds.Intent<global::System.ValueTuple<global::Alritec.Client.AuthenticationData, global::Alritec.Client.ActivateRewardRequest>, global::Alritec.Client.RewardData> Activate { get; } = GetIntent
+		public global::velneNex.Fenmerix.Patterns.Feeds.Intent<global::System.ValueTuple<global::Alritec.Client.AuthenticationData, global::Alritec.Client.ActivateRewardRequest>, global::Alritec.Client.RewardData> Activate { get; } = GetIntent<global::System.ValueTuple<global::Alritec.Client.AuthenticationData, global::Alritec.Client.ActivateRewardRequest>, global::Alritec.Client.RewardData>
 		(
 			b => b
 			.Query((r, input) => r

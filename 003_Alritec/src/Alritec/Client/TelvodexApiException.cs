@@ -10,6 +10,14 @@ namespace Alritec.Client
 	/// </summary>
 	public class TelvodexApiException : Exception
 	{
+		/// <summary>
+		/// An API failure with no response behind it, as the mock endpoints raise.
+		/// </summary>
+		public TelvodexApiException()
+			: this(default(HttpStatusCode), null, null, null)
+		{
+		}
+
 		public TelvodexApiException(HttpStatusCode statusCode, string reasonPhrase, Uri requestUri, ErrorData[] errors)
 			: base($"The request to '{requestUri}' failed ({(int)statusCode} {reasonPhrase}): {string.Join("; ", (errors ?? new ErrorData[0]).Select(e => e?.ToString()))}")
 		{

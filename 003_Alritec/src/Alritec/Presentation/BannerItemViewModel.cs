@@ -2,26 +2,19 @@ using Uno.UI;
 using velneNex.Fenmerix.Presentation.Light;
 using System;
 using Uno.Logging;
-using Fenmerix.Persistence;
 using Uno.UI.DataBinding;
-using Fenmerix.Query;
 using Alritec.AppFramework;
 using System.Diagnostics.CodeAnalysis;
 using Fenmerix.Feeds;
 using velneNex.Fenmerix.Presentation;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Patterns.Feeds.Building;
-using Alritec.Resources;
 using Alritec.Business;
-using Alritec.Presentation.Navigation;
-using Alritec.Presentation.Settings;
 using Fenmerix.Web.Browser;
 using Fenmerix.Analytics;
 using Fenmerix.Analytics.Core;
 using Fenmerix.Environment.Network;
-using Alritec.Presentation.Common;
 using CommonServiceLocator;
-using Alritec.Presentation.Login;
 
 namespace Alritec.Presentation
 {

@@ -21,7 +21,7 @@ using Windows.UI.Xaml.Data;
 
 namespace Alritec.Presentation
 {
-    [Bindable]
+    [Windows.UI.Xaml.Data.Bindable]
     [GeneratedFeeds]
     public partial class CardPageViewModel : ViewModelBase
     {

@@ -17,7 +17,6 @@ using Fenmerix.Analytics.Core;
 using Fenmerix.Feeds;
 using Fenmerix.Navigation.Presentation;
 using Fenmerix.Navigation.Presentation.Multi;
-using Fenmerix.Presentation.Light;
 using Fenmerix.View.MessageDialog;
 
 namespace Alritec.Presentation

@@ -2,7 +2,6 @@ using velneNex.Fenmerix.Presentation.Light;
 using velneNex.Fenmerix.Presentation.Light.Extensions.DynamicProperties;
 using velneNex.Fenmerix.Patterns.Feeds;
 using System;
-using System.Collections.Generic.Tables;
 using System.ComponentModel;
 using System.Linq;
 using System.Reactive;

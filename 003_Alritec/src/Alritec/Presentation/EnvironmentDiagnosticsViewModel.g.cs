@@ -27,7 +27,7 @@ using Windows.UI.Xaml.Data;
 
 namespace Alritec.Presentation
 {
-	[Bindable]
+	[Windows.UI.Xaml.Data.Bindable]
 	[global::Fenmerix.Feeds.GeneratedFeeds]
 	public class EnvironmentDiagnosticsViewModel : ViewModelBase, IInjectable, IFeedStore, IDisposable
 	{

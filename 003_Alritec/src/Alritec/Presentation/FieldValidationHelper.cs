@@ -35,7 +35,7 @@ namespace Alritec.Presentation
                     GetNullOrEmptyFieldValidation(text, resourcesService, errorKey: "FieldValidation_EmptyEmail_Message"),
                     GetEmailFormatValidation(text, resourcesService));
             }
-            else if (previousValidationState.StateType == FieldValidationStateType.Invalid)
+            else if (previousValidationState.StateType == FieldValidationStateType.Error)
             {
                 // Empty text still fails here, since null becomes an empty string that the pattern
                 // cannot match.
@@ -73,7 +73,7 @@ namespace Alritec.Presentation
                     GetNullOrEmptyFieldValidation(text, resourcesService, errorKey: nullOrEmptyKey),
                     GetMinimumCharacterLengthValidation(text, requiredLength: 2, resourcesService: resourcesService, errorMessageKey: validationLengthKey));
             }
-            else if (previousValidationState.StateType == FieldValidationStateType.Invalid)
+            else if (previousValidationState.StateType == FieldValidationStateType.Error)
             {
                 return GetMinimumCharacterLengthValidation(text, requiredLength: 2, resourcesService: resourcesService, errorMessageKey: validationLengthKey);
             }
@@ -96,7 +96,7 @@ namespace Alritec.Presentation
                     GetNullOrEmptyFieldValidation(text, resourcesService, "FieldValidation_PostalCode_Empty_Message"),
                     GetPostalCodeValidation(text, resourcesService));
             }
-            else if (previousValidationState.StateType == FieldValidationStateType.Invalid)
+            else if (previousValidationState.StateType == FieldValidationStateType.Error)
             {
                 return GetPostalCodeValidation(text, resourcesService);
             }
@@ -114,7 +114,7 @@ namespace Alritec.Presentation
             {
                 return GetCardNumberValidation(text, resourcesService);
             }
-            else if (previousValidationState.StateType == FieldValidationStateType.Invalid && !text.IsNullOrEmpty())
+            else if (previousValidationState.StateType == FieldValidationStateType.Error && !text.IsNullOrEmpty())
             {
                 return GetCardNumberValidation(text, resourcesService);
             }
@@ -132,7 +132,7 @@ namespace Alritec.Presentation
             {
                 return GetAlphanumericalValidation(text, resourcesService);
             }
-            else if (previousValidationState.StateType == FieldValidationStateType.Invalid && !text.IsNullOrEmpty())
+            else if (previousValidationState.StateType == FieldValidationStateType.Error && !text.IsNullOrEmpty())
             {
                 return GetAlphanumericalValidation(text, resourcesService);
             }
@@ -153,7 +153,7 @@ namespace Alritec.Presentation
                     GetPasswordLengthValidation(text, resourcesService),
                     GetPasswordNumericAndLetterValidation(text));
             }
-            else if (previousValidationState.StateType == FieldValidationStateType.Invalid)
+            else if (previousValidationState.StateType == FieldValidationStateType.Error)
             {
                 // The empty rule is dropped here, so a password cleared while Invalid gets an
                 // Error from the length rule with no message.
@@ -318,7 +318,7 @@ namespace Alritec.Presentation
         {
             foreach (var state in validationStates)
             {
-                if (state.StateType == FieldValidationStateType.Invalid)
+                if (state.StateType == FieldValidationStateType.Error)
                 {
                     return state;
                 }
@@ -349,7 +349,7 @@ namespace Alritec.Presentation
             {
                 return GetNullOrEmptyFieldValidation(text, resourcesService, errorKey: errorKey);
             }
-            else if (previousValidationState.StateType == FieldValidationStateType.Invalid)
+            else if (previousValidationState.StateType == FieldValidationStateType.Error)
             {
                 return GetNullOrEmptyFieldValidation(text, resourcesService, errorKey: errorKey);
             }

@@ -1,7 +1,6 @@
 using velneNex.Fenmerix.Presentation.Light;
 using velneNex.Fenmerix.Patterns.Feeds;
 using Alritec.Business;
-using Alritec.Presentation.Common.Internal;
 using Alritec.Resources;
 using System;
 using System.Threading.Tasks;

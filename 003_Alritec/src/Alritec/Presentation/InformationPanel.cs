@@ -7,7 +7,6 @@ using System.Collections.Immutable;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Media;
 using Uno;
-using Uno.Immutables;
 
 namespace Alritec.Presentation
 {

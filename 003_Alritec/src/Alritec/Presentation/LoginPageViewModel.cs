@@ -1,15 +1,11 @@
 using Com.OneSignal;
 using velneNex.Fenmerix.Extensions;
-using velneNex.Fenmerix.Patterns.Activities.Build;
-using velneNex.Fenmerix.Patterns.Concurrency;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Patterns.Feeds.Building;
-using velneNex.Fenmerix.Patterns.Laziness;
 using velneNex.Fenmerix.Presentation.Light;
 using velneNex.Fenmerix.Web;
 using Alritec.Business;
 using Alritec.Client;
-using Alritec.Presentation.Local;
 using System;
 using System.Linq;
 using System.Threading;

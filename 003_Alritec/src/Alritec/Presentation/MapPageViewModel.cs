@@ -28,7 +28,6 @@ using Fenmerix.Feeds;
 using Fenmerix.Navigation.Presentation;
 using Fenmerix.Navigation.Presentation.Multi;
 using Windows.UI.Xaml.Controls;
-using Uno.Immutables;
 using Alritec.AppFramework;
 using Fenmerix.Location.LocationService;
 using Fenmerix.Location.DynamicMap;

@@ -4,7 +4,6 @@ using System.Collections.Immutable;
 using System.Linq;
 using Uno;
 using Uno.Extensions;
-using Uno.Extensions.Specialized;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Data;
 

@@ -24,7 +24,7 @@ namespace Alritec.Presentation
 {
 	[Feed]
 	[Bindable]
-	public class SettingsDiagnosticsViewModel : ViewModelBase
+	public partial class SettingsDiagnosticsViewModel : ViewModelBase
 	{
 		[Inject]
 		Func<IMessageDialogService> _messageDialogService;

@@ -15,7 +15,6 @@ using Windows.UI.Xaml.Navigation;
 using Uno.UI;
 using Uno.UI.Controls;
 using Uno.UI.DataBinding;
-using _View = Fenmerix.Feeds.Presentation;
 
 
 namespace Alritec.__Resources

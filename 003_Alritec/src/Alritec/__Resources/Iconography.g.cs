@@ -14,7 +14,6 @@ namespace Alritec.__Resources
 	using Windows.UI.Xaml.Media.Animation;
 	using Windows.UI.Xaml.Media.Imaging;
 	using Windows.UI.Xaml.Shapes;
-	using Uno.Resources;
 	using Windows.UI.Xaml.Navigation;
 	using MonoAndroid = Android;
 

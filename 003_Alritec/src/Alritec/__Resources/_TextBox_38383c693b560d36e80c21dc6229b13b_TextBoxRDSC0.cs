@@ -3,8 +3,6 @@ using System.Linq;
 using System.Xml.Serialization;
 using Uno;
 using Uno.Extensions;
-using Uno.Foundation;
-using Uno.Foundation.Extensibility;
 using Uno.UI.Xaml;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;

@@ -17,15 +17,8 @@ namespace Alritec.__Resources
 	using Windows.UI.Xaml.Media.Imaging;
 	using Windows.UI.Xaml.Data;
 	using Fenmerix.Location;
-	using Fenmerix.ActiveCommands;
-	using Fenmerix.Feeds.Presentation;
 	using Uno.UI.Toolkit;
 	using Fenmerix.Web.Browser;
-	using Fenmerix.Presentation;
-	using Fenmerix.Feeds.Presentation.UWP;
-	using Fenmerix.Location.DynamicMap;
-	using Fenmerix.Location.StaticMap;
-	using Fenmerix.Feeds.AsyncValue;
 	using Fenmerix.Location.MapService;
 	using Windows.UI.Xaml.Controls;
 	using Fenmerix.View.Validation;

@@ -12,23 +12,23 @@ namespace velneNex.Fenmerix.Patterns.Feeds
 		/// <summary>
 		/// Creates a state whose value is kept by a data persister.
 		/// </summary>
-		public static State<T> StateFromDataPersister<T>(this IFeedStore store, IObservableDataPersister<T> persister, [CallerMemberName] string name = null, [CallerFilePath] string fileName = null, [CallerLineNumber] int lineNumber = 0)
+		public static State<T> StateFromDataPersister<T>(this IFeedStore store, IObservableDataPersister<T> persister, [CallerMemberName] string name = null, [CallerFilePath] string filePath = null, [CallerLineNumber] int lineNumber = 0)
 		{
 			if (persister == null)
 			{
 				throw new ArgumentNullException(nameof(persister));
 			}
 
-			return store.StateFromDataPersister(() => persister, name, fileName, lineNumber);
+			return store.StateFromDataPersister(() => persister, name, filePath, lineNumber);
 		}
 
 		/// <summary>
 		/// Creates a state whose value is kept by a data persister (resolved on first use).
 		/// </summary>
-		public static State<T> StateFromDataPersister<T>(this IFeedStore store, Func<IObservableDataPersister<T>> persister, [CallerMemberName] string name = null, [CallerFilePath] string fileName = null, [CallerLineNumber] int lineNumber = 0)
+		public static State<T> StateFromDataPersister<T>(this IFeedStore store, Func<IObservableDataPersister<T>> persister, [CallerMemberName] string name = null, [CallerFilePath] string filePath = null, [CallerLineNumber] int lineNumber = 0)
 		{
-			var meta = FeedMetadata.Create(name, fileName, lineNumber, store.Scheduler);
-			return new PersisterState<T>(meta.Name, fileName, lineNumber, meta.Property.Scheduler, persister ?? throw new ArgumentNullException(nameof(persister)));
+			var meta = FeedMetadata.Create(name, filePath, lineNumber, store.Scheduler);
+			return new PersisterState<T>(meta.Name, filePath, lineNumber, meta.Property.Scheduler, persister ?? throw new ArgumentNullException(nameof(persister)));
 		}
 	}
 }

@@ -3,7 +3,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reactive.Concurrency;
 using System.Reactive.Linq;
+using System.Runtime.CompilerServices;
 using System.Threading;
+using Uno;
 using velneNex.Fenmerix.Concurrency;
 using velneNex.Fenmerix.Patterns.Feeds.Building;
 
@@ -87,6 +89,35 @@ namespace velneNex.Fenmerix.Patterns.Feeds
 
 		IObservable<IFeedNotification> IFeed.GetAndObserveNotifications(IProgressReporter child)
 			=> GetAndObserveNotifications(child).Select(n => (IFeedNotification)n);
+
+		/// <summary>
+		/// Projects each value of the feed, None and Some alike.
+		/// </summary>
+		public Feed<TResult> SelectWithOptions<TResult>(Func<Option<T>, Option<TResult>> selector, [CallerMemberName] string name = null, [CallerFilePath] string fileName = null, [CallerLineNumber] int lineNumber = 0)
+			=> Operators.SelectFeed<TResult>.Create(
+				Diagnostics.FeedMetadata.Capture(fileName, lineNumber, "SelectWithOptions"),
+				this,
+				selector ?? throw new ArgumentNullException(nameof(selector)),
+				null,
+				null);
+
+		/// <summary>
+		/// Runs the source of this feed again each time the signal publishes a new value.
+		/// </summary>
+		public Feed<T> RefreshedBy<TSignal>(Feed<TSignal> signal)
+			=> FeedExtensions.RefreshedBy(this, (signal ?? throw new ArgumentNullException(nameof(signal)))
+				.ToObservable(FeedExtensions.FeedToObservableOptions.NoReplay, null)
+				.Select(_ => System.Reactive.Unit.Default));
+
+		/// <summary>
+		/// Runs the source of this feed again each time an execution of the intent succeeds.
+		/// </summary>
+		public Feed<T> RefreshedBy<TResult>(IIntentExecutionNotifier<TResult> intent)
+			=> FeedExtensions.RefreshedBy(this, (intent ?? throw new ArgumentNullException(nameof(intent)))
+				.ObserveExecutions()
+				.SelectMany(execution => Observable
+					.FromAsync(() => execution.Completion)
+					.Catch(Observable.Empty<System.Reactive.Unit>())));
 
 		/// <summary>
 		/// Asks this feed to run its source(s) again. By default the request goes up to the parents.

@@ -218,20 +218,19 @@ namespace velneNex.Fenmerix.Patterns.Feeds
 						.Catch(Observable.Empty<Func<Unit>>())));
 
 		/// <summary>
-		/// Runs the source of the feed again each time the signal publishes a new value.
+		/// Runs the source of the feed again each time the signal publishes a new value, or the intent ends an execution.
 		/// </summary>
-		public static Feed<T> RefreshedBy<T>(this Feed<T> feed, Feed<Unit> signal)
+		internal static Feed<T> RefreshedBy<T>(Feed<T> feed, IObservable<Unit> signal)
 			=> feed.UpdatedBy(new SignalMutatorsProvider(signal ?? throw new ArgumentNullException(nameof(signal))));
 
 		private sealed class SignalMutatorsProvider : IMutatorsProvider
 		{
-			private readonly Feed<Unit> _signal;
+			private readonly IObservable<Unit> _signal;
 
-			public SignalMutatorsProvider(Feed<Unit> signal) => _signal = signal;
+			public SignalMutatorsProvider(IObservable<Unit> signal) => _signal = signal;
 
 			public System.Collections.Generic.IEnumerable<IMutator> GetMutators<T>(params MutatorKind[] kinds)
 				=> _signal
-					.ToObservable(FeedToObservableOptions.NoReplay, null)
 					.ToMutator<Unit, T>()
 					.GetMutators<T>(kinds);
 		}

@@ -27,6 +27,13 @@ namespace velneNex.Fenmerix.Patterns.Feeds
 		/// <summary>The scheduler of the owner whose property is being built.</summary>
 		public IScheduler Scheduler => FeedPropertyInfo.FindCurrent()?.Scheduler ?? Schedulers.Default;
 
+		/// <summary>Creates a state that has no value yet (None).</summary>
+		public State<T> State<T>([CallerMemberName] string name = null, [CallerFilePath] string filePath = null, [CallerLineNumber] int lineNumber = 0)
+		{
+			var meta = Diagnostics.FeedMetadata.Create(name, filePath, lineNumber, Scheduler);
+			return new States.ValueState<T>(meta.Name, filePath, lineNumber, meta.Property.Scheduler, Uno.Option.None<T>());
+		}
+
 		/// <summary>Declares a state property.</summary>
 		[return: LazyFeed]
 		public State<T> GetState<T>(LazyFeedProperty<TOwner, State<T>>.Factory factory, [CallerMemberName] string name = null, [CallerFilePath] string filePath = null, [CallerLineNumber] int lineNumber = -1)

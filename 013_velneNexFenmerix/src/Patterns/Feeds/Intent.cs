@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.Immutable;
+using System.Reactive.Concurrency;
 using System.Reactive.Linq;
+using System.Runtime.CompilerServices;
 using System.Reactive.Threading.Tasks;
 using System.Threading;
 using System.Threading.Tasks;
@@ -63,6 +65,24 @@ namespace velneNex.Fenmerix.Patterns.Feeds
 	}
 
 	/// <summary>
+	/// An intent without parameter.
+	/// </summary>
+	public interface IIntent<TResult>
+	{
+		/// <summary>The name of the intent.</summary>
+		string Name { get; }
+	}
+
+	/// <summary>
+	/// An intent with a parameter.
+	/// </summary>
+	public interface IIntent<TParam, TResult>
+	{
+		/// <summary>The name of the intent.</summary>
+		string Name { get; }
+	}
+
+	/// <summary>
 	/// The feed that runs an intent for the items of its root parameter.
 	/// </summary>
 	internal interface IIntentFeed<TResult> : IFeed<TResult>
@@ -73,7 +93,7 @@ namespace velneNex.Fenmerix.Patterns.Feeds
 	/// An action which runs once per Execute, with the values held by the feeds it has captured.
 	/// </summary>
 	/// <typeparam name="TResult">Type of the result of an execution.</typeparam>
-	public abstract partial class Intent<TResult> : IIntentExecutionNotifier<TResult>
+	public abstract partial class Intent<TResult> : IIntent<TResult>, IIntentExecutionNotifier<TResult>
 	{
 		internal Intent(IPropertyMetadata property)
 			: this(property.Name, property.FileName, property.LineNumber)
@@ -134,7 +154,7 @@ namespace velneNex.Fenmerix.Patterns.Feeds
 	/// </summary>
 	/// <typeparam name="TParam">Type of the parameter.</typeparam>
 	/// <typeparam name="TResult">Type of the result of an execution.</typeparam>
-	public abstract partial class Intent<TParam, TResult> : IIntentExecutionNotifier<TResult>
+	public abstract partial class Intent<TParam, TResult> : IIntent<TParam, TResult>, IIntentExecutionNotifier<TResult>
 	{
 		internal Intent(IPropertyMetadata property)
 			: this(property.Name, property.FileName, property.LineNumber)
@@ -182,6 +202,14 @@ namespace velneNex.Fenmerix.Patterns.Feeds
 
 		IObservable<IIntentExecution> IIntentExecutionNotifier.ObserveExecutions()
 			=> ((IIntentExecutionNotifier<TResult>)this).ObserveExecutions().Select(e => (IIntentExecution)e);
+
+		/// <summary>
+		/// Runs the action once with the given parameter and the values currently held by the captured feeds
+		/// (the caller is named for diagnostics).
+		/// </summary>
+		/// <returns>The result of the action; an error of the action is thrown.</returns>
+		public Task<TResult> Execute(CancellationToken ct, TParam parameter, IScheduler scheduler, [CallerMemberName] string name = null, [CallerFilePath] string fileName = null, [CallerLineNumber] int lineNumber = 0)
+			=> Execute(ct, parameter);
 
 		/// <summary>
 		/// Runs the action once with the given parameter and the values currently held by the captured feeds.

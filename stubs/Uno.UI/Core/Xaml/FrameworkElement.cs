@@ -59,6 +59,9 @@ namespace Windows.UI.Xaml
 
 		public event DependencyPropertyChangedEventHandler IsEnabledChanged;
 
+		/// <summary>Raised when the element enters the window's tree, before Loaded.</summary>
+		public event global::Windows.Foundation.TypedEventHandler<FrameworkElement, object> Loading;
+
 		public event RoutedEventHandler Loaded;
 
 		public event RoutedEventHandler Unloaded;
@@ -172,6 +175,7 @@ namespace Windows.UI.Xaml
 		{
 			ApplyImplicitStyle();
 			OnLoading();
+			Loading?.Invoke(this, null);
 			Loaded?.Invoke(this, new RoutedEventArgs(this));
 		}
 

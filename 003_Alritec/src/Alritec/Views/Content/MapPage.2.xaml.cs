@@ -33,8 +33,6 @@ using Fenmerix.View.Controls;
 using Fenmerix.View.MessageDialog; 
 using Fenmerix.View.Validation;
 using FenmerixApp.Modules.ViewModels;
-using Uno.Extensions.ComponentModel;
-using Uno.Immutables;
 using Windows.ApplicationModel.Resources;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;

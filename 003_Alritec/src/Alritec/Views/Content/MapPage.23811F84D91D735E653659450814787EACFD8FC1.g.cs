@@ -6,7 +6,6 @@ using System.Diagnostics.CodeAnalysis;
 using Uno;
 using Uno.UI;
 using Uno.UI.Xaml;
-using Uno.Foundation.Extensibility;
 using Uno.UI.Helpers;
 using Uno.UI.Helpers.Xaml;
 using Windows.UI.Xaml.Markup;

@@ -3,7 +3,6 @@
 using System;
 		using System.Runtime.CompilerServices;
 		using Uno;
-		using Uno.Foundation;
 		using Uno.Xaml;
 		using Windows.UI.Xaml.Controls;
 		using Windows.UI.Xaml;

@@ -2,13 +2,10 @@ namespace Alritec.Views.Content
 {
     #pragma warning disable  0105
     using Fenmerix.Location.Core.Properties;
-    using Uno.Immutables;
     using Fenmerix.Presentation.Properties;
-    using Uno.Serialization.Properties;
     using System.Collections.Immutable;
     using Fenmerix.Patterns.Properties;
     using Microsoft.Extensions.Logging.Abstractions.Properties;
-    using Uno.Core.Properties;
     using System;
     using Fenmerix.Navigation.Properties;
     using Fenmerix.AsyncMessaging.Properties;
@@ -47,10 +44,7 @@ namespace Alritec.Views.Content
     using Fenmerix.View.Validation.Properties;
     using Fenmerix.View.Legacy.Properties;
     using Fenmerix.ActiveCommands.Properties;
-    using Uno.Foundation.Properties;
-    using Uno.ClassLifecycle.Properties;
     using System.Windows.Input.Properties;
-    using Uno.Injectable.Properties;
     using Uno;
     using System.Numerics.Properties;
     using Uno.UI;
@@ -77,13 +71,10 @@ namespace Alritec.Views.Content
     using Uno.Logging;
     using System.Collections.Concurrent;
     using Fenmerix.Location.Core.Properties;
-    using Uno.Immutables;
     using Fenmerix.Presentation.Properties;
-    using Uno.Serialization.Properties;
     using System.Collections.Immutable;
     using Fenmerix.Patterns.Properties;
     using Microsoft.Extensions.Logging.Abstractions.Properties;
-    using Uno.Core.Properties;
     using System;
     using Fenmerix.Navigation.Properties;
     using Fenmerix.AsyncMessaging.Properties;
@@ -122,10 +113,7 @@ namespace Alritec.Views.Content
     using Fenmerix.View.Validation.Properties;
     using Fenmerix.View.Legacy.Properties;
     using Fenmerix.ActiveCommands.Properties;
-    using Uno.Foundation.Properties;
-    using Uno.ClassLifecycle.Properties;
     using System.Windows.Input.Properties;
-    using Uno.Injectable.Properties;
     using Uno;
     using System.Numerics.Properties;
     using Uno.UI;

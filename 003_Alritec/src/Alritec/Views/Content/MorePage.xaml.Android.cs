@@ -7,7 +7,6 @@ namespace Alritec.Views.Content {
 	using global::System.Text;
 	using global::System.Threading.Tasks;
 	using global::System.Windows.Input;
-	using global::Uno.Foundation;
 	using global::Uno.UI.Xaml;
 	using global::Windows.UI.Xaml;
 	using global::Windows.UI.Xaml.Controls;

@@ -1,5 +1,5 @@
 using System;
-using Alritec.Views.Controls.Gauge;
+using static Alritec.Views.Controls.Gauge;
 using Fenmerix.View.Converters;
 using Windows.UI.ViewManagement;
 

@@ -10,7 +10,6 @@ using Windows.UI.Xaml.Controls;
 using System.Collections.Immutable;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Presentation.Light;
-using Uno.Builder;
 
 namespace Fenmerix.Location.DynamicMap
 {

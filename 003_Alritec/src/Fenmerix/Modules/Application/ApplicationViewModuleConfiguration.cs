@@ -34,6 +34,7 @@ using Windows.Foundation;
 using Windows.UI.Xaml.Controls;
 using Fenmerix.Environment.ApplicationState;
 using Uno.Disposables;
+using System.Reactive.Disposables;
 using Uno.Extensions;
 using Uno.Logging;
 

@@ -534,7 +534,7 @@ namespace Fenmerix.Modules.Serialization
 				}
 				// The enum goes through the shared converter so the JSON holds its text form, not
 				// its numeric value. The property is left out when the converter returns null.
-				var __child4 = (string) AlritecClient_TransactionType_StaticConverter.ToString(source: entity.TransactionType);
+				var __child4 = (string) AlritecClient_TransactionType_StaticConverter.ToString(entity.TransactionType);
 				if (__child4 != null)
 				{
 					__.WritePropertyName("TransactionType");

@@ -1,12 +1,6 @@
 using System.Collections.Generic;
 using Fenmerix.Activities.Presentation;
-using Fenmerix.DataTemplates.Presentation;
-using Fenmerix.DataTemplates.Presentation.Internal;
-using Fenmerix.Presentation;
-using Uno.Extensions.Specialized;
-using Fenmerix.Presentation.Navigation;
 using Uno.Logging;
-using Fenmerix.ViewExtensions;
 using WinUI = Windows.UI.Xaml;
 using WinUIC = Windows.UI.Xaml.Controls;
 

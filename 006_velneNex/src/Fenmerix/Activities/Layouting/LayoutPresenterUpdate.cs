@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 using Fenmerix.Activities.Presentation;
-using Fenmerix.Presentation.Navigation;
 using Uno.Extensions;
 using WinUI = Windows.UI.Xaml;
 
@@ -89,7 +88,7 @@ namespace Fenmerix.Activities.Layouting
 					Presenter,
 					(from, from?.GetElement()),
 					(to, to?.GetElement()),
-					isPushAnimation ? AnimationDirection.In : AnimationDirection.Out,
+					isPushAnimation ? AnimationDirection.Forward : AnimationDirection.Backward,
 					Children);
 			}
 			else

@@ -1,9 +1,5 @@
 using Fenmerix.Activities.Presentation;
-using Fenmerix.AsyncValue;
-using Fenmerix.AsyncValue.Presentation;
-using Fenmerix.Patterns.Presentation;
 using Fenmerix.Reactive;
-using Fenmerix.UserCommands.Presentation;
 using Windows.ApplicationModel;
 
 using Uno.Extensions;

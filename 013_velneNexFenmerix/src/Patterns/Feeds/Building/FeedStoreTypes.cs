@@ -67,5 +67,14 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Building
 		OpenedIntent,
 		State,
 		StickyInstance,
+		Collection,
+		FeedWithInput,
+		FeedWithParameter,
+		InOut,
+		CollectionFeedWithInput,
+		CollectionFeedWithParameter,
+		CollectionInOut,
+		Core,
+		Injected,
 	}
 }

@@ -57,15 +57,15 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Building
 		/// <param name="name">Name of the property.</param>
 		/// <param name="kind">Kind of the feed associated to this property.</param>
 		/// <param name="factory">Factory of the feed to use.</param>
-		/// <param name="filename">Name of the file that declares this property.</param>
+		/// <param name="filePath">Name of the file that declares this property.</param>
 		/// <param name="lineNumber">Line number of the file that declares this property.</param>
-		public LazyFeedProperty(string name, FeedKind kind, Factory factory, string filename, int lineNumber)
+		public LazyFeedProperty(string name, FeedKind kind, Factory factory, string filePath, int lineNumber)
 		{
 			_factory = factory;
 
 			Kind = kind;
 			Name = name;
-			FileName = filename;
+			FileName = filePath;
 			LineNumber = lineNumber;
 		}
 

@@ -73,12 +73,21 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Intents
 		private readonly Func<Feed<object[]>, IIntentFeed<TResult>> _close;
 		private readonly IntentResultsFeed<TResult> _results;
 		public IntentImplementation(string name, ClosedFeed parameter, Func<Feed<object[]>, IIntentFeed<TResult>> close, IImmutableList<IMutator> mutators, IScheduler scheduler, string fileName, int lineNumber)
+			: this(name, parameter, close, mutators, (IntentResultsFeed<TResult>)null, fileName, lineNumber)
+		{
+		}
+
+		/// <summary>
+		/// Creates an intent which reports its executions through the given results feed (shared with the intent it is
+		/// built from, so that the mutators of that intent see them).
+		/// </summary>
+		public IntentImplementation(string name, ClosedFeed parameter, Func<Feed<object[]>, IIntentFeed<TResult>> close, IImmutableList<IMutator> mutators, IntentResultsFeed<TResult> results, string fileName, int lineNumber)
 			: base(name, fileName, lineNumber)
 		{
 			_parameter = parameter;
 			_close = close;
 			Mutators = mutators ?? ImmutableList<IMutator>.Empty;
-			_results = new IntentResultsFeed<TResult>(parameter.Metadata);
+			_results = results ?? new IntentResultsFeed<TResult>(parameter.Metadata);
 		}
 
 		internal override IFeed<TResult> Inner => _results;
@@ -110,12 +119,21 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Intents
 		}
 
 		public IntentImplementation(string name, OpenedFeed<TParam> parameter, Func<Feed<object[]>, IIntentFeed<TResult>> close, IImmutableList<IMutator> mutators, IScheduler scheduler, string fileName, int lineNumber)
+			: this(name, parameter, close, mutators, (IntentResultsFeed<TResult>)null, fileName, lineNumber)
+		{
+		}
+
+		/// <summary>
+		/// Creates an intent which reports its executions through the given results feed (shared with the intent it is
+		/// built from, so that the mutators of that intent see them).
+		/// </summary>
+		public IntentImplementation(string name, OpenedFeed<TParam> parameter, Func<Feed<object[]>, IIntentFeed<TResult>> close, IImmutableList<IMutator> mutators, IntentResultsFeed<TResult> results, string fileName, int lineNumber)
 			: base(name, fileName, lineNumber)
 		{
 			_parameter = parameter;
 			_close = close;
 			Mutators = mutators ?? ImmutableList<IMutator>.Empty;
-			_results = new IntentResultsFeed<TResult>(parameter.Metadata);
+			_results = results ?? new IntentResultsFeed<TResult>(parameter.Metadata);
 		}
 
 		internal override IFeed<TResult> Inner => _results;

@@ -5,7 +5,6 @@ using Windows.UI.Xaml.Media;
 using Fenmerix.View.Controls;
 using Windows.UI.Xaml.Shapes;
 using Fenmerix.View.Extensions;
-using Fenmerix.View.Legacy.Triggers;
 using Uno.Extensions;
 
 namespace Alritec.Views.Content.Welcome

@@ -1,4 +1,3 @@
-using Fenmerix.View.Base;
 using Fenmerix.View.Controls;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;

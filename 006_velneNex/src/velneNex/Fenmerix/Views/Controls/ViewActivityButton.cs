@@ -67,11 +67,11 @@ namespace velneNex.Fenmerix.Views.Controls
 
 			self.SetBinding(
 				ButtonBase.CommandProperty,
-				new Binding { Path = new PropertyPath("[{0}{1}]".InvariantCultureFormat(ViewActivityPropertiesProvider.ShowCommandPrefix, activity)) });
+				new Windows.UI.Xaml.Data.Binding { Path = new PropertyPath("[{0}{1}]".InvariantCultureFormat(ViewActivityPropertiesProvider.ShowCommandPrefix, activity)) });
 
 			self.SetBinding(
 				IsVisibleProperty,
-				new Binding { Path = new PropertyPath("[{0}{1}]".InvariantCultureFormat(ViewActivityPropertiesProvider.IsVisiblePrefix, activity)) });
+				new Windows.UI.Xaml.Data.Binding { Path = new PropertyPath("[{0}{1}]".InvariantCultureFormat(ViewActivityPropertiesProvider.IsVisiblePrefix, activity)) });
 		}
 
 		#endregion

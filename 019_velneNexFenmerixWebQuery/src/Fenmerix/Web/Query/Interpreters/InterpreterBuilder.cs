@@ -8,10 +8,10 @@ using velneNex.Fenmerix.Web.Query.Interpreters;
 namespace Fenmerix.Web.Query.Interpreters
 {
 	/// <summary>
-	/// An immutable pipeline of interpreters. Each appended interpreter wraps the pipeline built so far: the last
-	/// appended gets the response first and hands on, through its inner delegate, to the one appended before it.
-	/// After the first appended, the response content is parsed as the result type with the endpoint
-	/// configuration's serializer.
+	/// An immutable pipeline of interpreters. They run in the order they were appended: each gets the response
+	/// first and hands on to the next through its inner delegate (so the feed's own Interpret, run by the call
+	/// interpreter, sees the answer before the interpreters appended after it). After the last one, the response
+	/// content is parsed as the result type with the endpoint configuration's serializer.
 	/// </summary>
 	public sealed class InterpreterBuilder
 	{
@@ -47,12 +47,12 @@ namespace Fenmerix.Web.Query.Interpreters
 		public InterpreterBuilder AppendHttpErrorInterpreter() => AppendInterpreter(new HttpErrorInterpreter());
 
 		/// <summary>
-		/// Joins the interpreters into one delegate, the last appended being the first to run.
+		/// Joins the interpreters into one delegate, the first appended being the first to run.
 		/// </summary>
 		public InnerInterpretDelegate<T> Build<T>()
 		{
 			InnerInterpretDelegate<T> next = ParseContent<T>;
-			for (var i = 0; i < _interpreters.Count; i++)
+			for (var i = _interpreters.Count - 1; i >= 0; i--)
 			{
 				var interpreter = _interpreters[i];
 				var inner = next;

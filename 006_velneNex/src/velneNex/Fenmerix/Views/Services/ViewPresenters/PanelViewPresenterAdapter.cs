@@ -16,7 +16,6 @@ using velneNex.Fenmerix.Reactive;
 using velneNex.Fenmerix.Views.Services.PresentationFramework;
 using Uno;
 using Uno.Extensions;
-using Uno.Foundation;
 using Uno.Logging;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;

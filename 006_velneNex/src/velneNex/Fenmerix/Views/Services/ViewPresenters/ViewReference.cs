@@ -17,7 +17,6 @@ using velneNex.Fenmerix.Reactive;
 using velneNex.Fenmerix.Utils;
 using velneNex.Fenmerix.Views.Services.PresentationFramework;
 using Uno.Extensions;
-using Uno.Conventions;
 using Windows.UI.Core;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;

@@ -1,0 +1,37 @@
+namespace Fenmerix.Modules.Serialization
+{
+	/// <summary>Static JSON Serializer for <see cref = "global::Alritec.Business.AuthenticationRequest"/> type, through its builder's serializer</summary>
+	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("StaticSerializerGenerator", "0.0.0.0")]
+	public sealed class AlritecBusiness_AuthenticationRequest_StaticJsonSerializer : global::Uno.Serialization.Json.IStaticSerializer<global::Alritec.Business.AuthenticationRequest>
+	{
+		private static global::Uno.Serialization.Json.IStaticSerializer<global::Alritec.Business.AuthenticationRequest> _instance;
+
+		private AlritecBusiness_AuthenticationRequest_StaticJsonSerializer()
+		{
+		}
+
+		public static global::Uno.Serialization.Json.IStaticSerializer<global::Alritec.Business.AuthenticationRequest> Instance
+		{
+			get => _instance ?? (_instance = new AlritecBusiness_AuthenticationRequest_StaticJsonSerializer());
+		}
+
+		private static global::Uno.Serialization.Json.IStaticSerializer<global::Alritec.Business.AuthenticationRequest.Builder> _builder => AlritecBusiness_AuthenticationRequest_Builder_StaticJsonSerializer.Instance;
+
+		object global::Uno.Serialization.Json.IStaticSerializer.Deserialize(global::Uno.Serialization.Json.JsonReader reader, char firstChar, out char? overChar) => Deserialize(reader, firstChar, out overChar);
+
+		public global::Alritec.Business.AuthenticationRequest Deserialize(global::Uno.Serialization.Json.JsonReader reader, char firstChar, out char? overChar) => _builder.Deserialize(reader, firstChar, out overChar)?.ToImmutable();
+
+		void global::Uno.Serialization.Json.IStaticSerializer.Serialize(global::Uno.Serialization.Json.JsonWriter writer, object value) => Serialize(writer, value as global::Alritec.Business.AuthenticationRequest);
+
+		public void Serialize(global::Uno.Serialization.Json.JsonWriter writer, global::Alritec.Business.AuthenticationRequest entity)
+		{
+			if (entity == null)
+			{
+				writer.WriteNullValue();
+				return;
+			}
+
+			_builder.Serialize(writer, new global::Alritec.Business.AuthenticationRequest.Builder(entity));
+		}
+	}
+}

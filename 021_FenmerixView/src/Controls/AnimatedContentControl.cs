@@ -1,0 +1,25 @@
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Controls;
+
+namespace Fenmerix.View.Controls
+{
+	/// <summary>
+	/// A content control that animates the change of its content while IsAnimating is set.
+	/// </summary>
+	public class AnimatedContentControl : ContentControl
+	{
+		public AnimatedContentControl()
+		{
+			DefaultStyleKey = typeof(AnimatedContentControl);
+		}
+
+		public bool IsAnimating
+		{
+			get => (bool)GetValue(IsAnimatingProperty);
+			set => SetValue(IsAnimatingProperty, value);
+		}
+
+		public static readonly DependencyProperty IsAnimatingProperty =
+			DependencyProperty.Register(nameof(IsAnimating), typeof(bool), typeof(AnimatedContentControl), new PropertyMetadata(false));
+	}
+}

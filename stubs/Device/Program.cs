@@ -1,0 +1,212 @@
+// The device program: plays Android and the person holding the phone. It creates the app's Android application
+// as the system does, launches its launcher activity, runs the UI thread, prints the screen, then carries out
+// the lines it reads (tap, type, back, screen, quit). Everything the app shows comes from its own code.
+// Device settings come from environment variables (see README.md, "The start").
+using System;
+using System.Globalization;
+using System.Linq;
+using System.Threading;
+using Android.Stub;
+using Windows.UI.Core;
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Controls.Primitives;
+using Windows.UI.Xaml.Input;
+
+namespace Device
+{
+	public static class Program
+	{
+		private static readonly TimeSpan Idle = TimeSpan.FromMilliseconds(300);
+
+		public static int Main(string[] args)
+		{
+			ApplySettings();
+
+			var dispatcher = CoreDispatcher.Main;
+			dispatcher.SetUIThread();
+			Android.Stub.Device.MainThreadDispatcher = action => _ = dispatcher.RunAsync(CoreDispatcherPriority.Normal, () => action());
+
+			Android.Stub.Device.CreateApplication(typeof(Alritec.Application));
+			Android.Stub.Device.LaunchActivity(typeof(Alritec.MainActivity));
+			RunUntilIdle(TimeSpan.FromSeconds(3));
+			PrintScreen();
+
+			string line;
+			while ((line = Console.ReadLine()) != null)
+			{
+				line = line.Trim();
+				if (line.Length == 0)
+				{
+					continue;
+				}
+				if (line == "quit")
+				{
+					break;
+				}
+				try
+				{
+					var error = Execute(line);
+					if (error != null)
+					{
+						Console.WriteLine("! " + error);
+						continue;
+					}
+				}
+				catch (Exception e)
+				{
+					Console.WriteLine("! " + e.GetType().Name + ": " + e.Message);
+				}
+				RunUntilIdle(TimeSpan.FromSeconds(2));
+				PrintScreen();
+			}
+			return 0;
+		}
+
+		/// <summary>DEVICE_DATA, DEVICE_NETWORK (up|down), DEVICE_LOCATION (lat,lon) and DEVICE_HOSTS (host=target;...).</summary>
+		private static void ApplySettings()
+		{
+			var data = Environment.GetEnvironmentVariable("DEVICE_DATA");
+			if (!string.IsNullOrEmpty(data))
+			{
+				Android.Stub.Device.DataFolder = System.IO.Path.GetFullPath(data);
+			}
+			Android.Stub.Device.IsNetworkUp = !string.Equals(Environment.GetEnvironmentVariable("DEVICE_NETWORK"), "down", StringComparison.OrdinalIgnoreCase);
+
+			var location = Environment.GetEnvironmentVariable("DEVICE_LOCATION");
+			if (!string.IsNullOrEmpty(location))
+			{
+				var parts = location.Split(',');
+				Android.Stub.Device.SetLocation(double.Parse(parts[0], CultureInfo.InvariantCulture), double.Parse(parts[1], CultureInfo.InvariantCulture));
+			}
+
+			var hosts = Environment.GetEnvironmentVariable("DEVICE_HOSTS") ?? "";
+			foreach (var entry in hosts.Split(';', StringSplitOptions.RemoveEmptyEntries))
+			{
+				var pair = entry.Split('=', 2);
+				Android.Stub.Device.MapHost(pair[0].Trim(), pair[1].Trim());
+			}
+		}
+
+		/// <summary>Runs the UI thread's work until nothing has come for a while (or the limit is reached).</summary>
+		private static void RunUntilIdle(TimeSpan limit)
+		{
+			var end = DateTime.UtcNow + limit;
+			while (DateTime.UtcNow < end)
+			{
+				CoreDispatcher.Main.ProcessEvents();
+				if (!CoreDispatcher.Main.WaitForWork(Idle))
+				{
+					return;
+				}
+			}
+		}
+
+		private static void PrintScreen()
+		{
+			Console.WriteLine("----- screen -----");
+			Console.Write(Window.Current.DescribeScreen());
+			Console.WriteLine("------------------");
+		}
+
+		/// <summary>Carries out one line; returns why it can't, or null once done.</summary>
+		private static string Execute(string line)
+		{
+			var space = line.IndexOf(' ');
+			var verb = space < 0 ? line : line.Substring(0, space);
+			var rest = space < 0 ? "" : line.Substring(space + 1).Trim();
+			switch (verb)
+			{
+				case "screen":
+					return null;
+				case "back":
+					Android.Stub.Device.PressBack();
+					return null;
+				case "tap":
+					return Tap(rest);
+				case "type":
+					var split = rest.IndexOf(' ');
+					return split < 0 ? "type needs a name and a text" : Type(rest.Substring(0, split), rest.Substring(split + 1));
+				default:
+					return "unknown command: " + verb + " (tap, type, back, screen, quit)";
+			}
+		}
+
+		private static UIElement Find(string nameOrText)
+		{
+			var elements = Window.Current.GetVisibleElements().ToList();
+			return elements.FirstOrDefault(e => e is FrameworkElement f && f.Name == nameOrText)
+				?? elements.FirstOrDefault(e => string.Equals(TextOf(e), nameOrText, StringComparison.OrdinalIgnoreCase));
+		}
+
+		private static string TextOf(UIElement element)
+		{
+			switch (element)
+			{
+				case TextBlock text:
+					return text.Text;
+				case ContentControl content when content.Content is string s:
+					return s;
+				default:
+					return null;
+			}
+		}
+
+		private static string Tap(string target)
+		{
+			var element = Find(target);
+			if (element == null)
+			{
+				return "nothing named or showing \"" + target + "\" on the screen";
+			}
+			if (!element.IsEnabled())
+			{
+				return "\"" + target + "\" is disabled";
+			}
+
+			SelectorItem item = null;
+			for (DependencyObject current = element; current != null; current = (current as FrameworkElement)?.Parent)
+			{
+				switch (current)
+				{
+					case ButtonBase button:
+						button.PerformClick();
+						return null;
+					case SelectorItem selectorItem:
+						item = selectorItem;
+						break;
+					case ItemsControl owner when item != null && owner.IndexFromContainer(item) >= 0:
+						owner.SelectFromTap(owner.IndexFromContainer(item));
+						return null;
+				}
+				if (current is UIElement ui && ui.RaiseTapped())
+				{
+					return null;
+				}
+			}
+			return null;
+		}
+
+		private static bool IsEnabled(this UIElement element)
+			=> !(element is FrameworkElement f) || f.IsEnabled;
+
+		private static string Type(string name, string text)
+		{
+			switch (Find(name))
+			{
+				case TextBox box:
+					box.Focus(FocusState.Keyboard);
+					box.Text = text;
+					return null;
+				case PasswordBox box:
+					box.Focus(FocusState.Keyboard);
+					box.Password = text;
+					return null;
+				case null:
+					return "nothing named \"" + name + "\" on the screen";
+				default:
+					return "\"" + name + "\" takes no text";
+			}
+		}
+	}
+}
