@@ -25,6 +25,7 @@ using Uno.Extensions;
 using Uno.Logging;
 using Fenmerix.Location.Core;
 using Fenmerix.Environment.Permissions;
+using Fenmerix.Environment.ApplicationState;
 using Application = Android.App.Application;
 using BuildVersionCodes = Android.OS.BuildVersionCodes;
 using Object = Java.Lang.Object;
@@ -318,6 +319,39 @@ namespace Fenmerix.Location.LocationService
 			_apiManager = new GoogleApiClientManager(context, observeIsApplicationActive, permissions, _expectedAccuracy, onlyWhenApplicationIsActive, resultScheduler);
 
 			InitObserveLocation(observeIsApplicationActive);
+		}
+
+		/// <summary>
+		/// [ANDROID-ONLY] Create a new <see cref="LocationServiceEx"/> from the application's visibility: the application
+		/// counts as active while <paramref name="visibility"/> gives <see cref="ApplicationVisibility.Visible"/>, read every
+		/// second on <paramref name="scheduler"/>. Results come on <paramref name="scheduler"/>, subscriptions are processed
+		/// on <paramref name="uiThreadScheduler"/>, and <see cref="GetValidLocation"/> gives up after <paramref name="searchTimeout"/>.
+		/// The service logs its positions and their source whatever <paramref name="isSourceLogging"/> says.
+		/// </summary>
+		public LocationServiceEx(
+			Context context,
+			Func<LocationRequest> createLocationRequest,
+			IScheduler scheduler,
+			TimeSpan searchTimeout,
+			IPermissionsService permissionsService,
+			GeoCoordinatePrecision precision,
+			bool isSourceLogging,
+			Func<ApplicationVisibility> visibility,
+			IScheduler uiThreadScheduler)
+			: this(
+				context,
+				createLocationRequest,
+				scheduler,
+				uiThreadScheduler,
+				() => Observable
+					.Interval(TimeSpan.FromSeconds(1), scheduler)
+					.StartWith(0L)
+					.Select(_ => visibility() == ApplicationVisibility.Visible)
+					.DistinctUntilChanged(),
+				permissionsService,
+				searchTimeout,
+				locationPrecision: precision)
+		{
 		}
 
 		private void InitObserveLocation(Func<IObservable<bool>> observeIsApplicationActive)

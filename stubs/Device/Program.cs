@@ -175,7 +175,7 @@ namespace Device
 					case SelectorItem selectorItem:
 						item = selectorItem;
 						break;
-					case ItemsControl owner when item != null && owner.IndexFromContainer(item) >= 0:
+					case Selector owner when item != null && owner.IndexFromContainer(item) >= 0:
 						owner.SelectFromTap(owner.IndexFromContainer(item));
 						return null;
 				}

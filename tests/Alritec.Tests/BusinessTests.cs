@@ -1,8 +1,20 @@
 using System;
 using System.Collections.Immutable;
+using System.IO;
 using System.Linq;
+using System.Net.Http;
+using System.Threading;
+using System.Threading.Tasks;
 using Alritec.Business;
 using Alritec.Client;
+using Fenmerix.Modules.Serialization;
+using Fenmerix.Web.Query.Interpreters;
+using velneNex.Fenmerix.Concurrency;
+using velneNex.Fenmerix.Patterns.Feeds;
+using velneNex.Fenmerix.Patterns.IoC;
+using velneNex.Fenmerix.Patterns.Persistence;
+using velneNex.Fenmerix.Web.Query;
+using Uno.Serialization;
 using Xunit;
 
 namespace Alritec.Tests
@@ -164,6 +176,52 @@ namespace Alritec.Tests
 			Assert.Equal("First pet?", profile.SecurityQuestion.Question);
 			Assert.Equal("b-1", profile.PreferredBrand.BrandId);
 			Assert.True(profile.IsIXMERIALinked);
+		}
+
+		[Fact]
+		public async Task Signing_in_stores_the_token_and_the_profile_and_brings_a_temporary_code()
+		{
+			using (var server = new LoyaltyApi.Server().Start(0))
+			using (var ct = new CancellationTokenSource(TimeSpan.FromSeconds(60)))
+			{
+				var container = new Container();
+				SerializationModuleConfiguration.Initialize();
+				SerializationModule.Initialize(container);
+				var serializer = container.Resolve<IObjectSerializer>();
+				AuthenticationService authentication = null;
+				container.Register<IQueryBuilderFactory>(c => new QueryBuilderFactory(new HttpClient(new AuthenticationHandler(() => authentication) { InnerHandler = new HttpClientHandler() })));
+				var configuration = new Feeds<BusinessTests>().FeedFromValue(new ApiEndpointConfiguration(new ContainerServiceLocator(container))
+				{
+					RootUri = server.BaseUri,
+					DefaultSerializer = serializer,
+				});
+				var interpreters = InterpreterBuilder.Empty
+					.AppendHttp204ToEmptyInterpreter()
+					.AppendCallInterpreter()
+					.AppendEndpointInterpretOverride()
+					.AppendHttpErrorInterpreter();
+				var authenticationEndpoint = new AuthenticationEndpoint(configuration, interpreters);
+				var profileEndpoint = new ProfileEndpoint(configuration, interpreters);
+				var settingsFile = Path.Combine(Path.GetTempPath(), "alritec-settings-" + Guid.NewGuid() + ".json");
+				var settings = new ApplicationSettingsService(
+					() => new FileDataPersister<ApplicationSettings>(serializer, () => settingsFile).ToObservablePersister(Schedulers.Default),
+					() => authentication);
+				authentication = new AuthenticationService(() => settings, () => null, () => null, () => authenticationEndpoint, () => null, () => null, () => profileEndpoint);
+
+				await profileEndpoint.Register.Execute(ct.Token, new RegistrationRequest("jane@example.com", "secret123", "Jane", "Doe", "H0H 0H0", null, null, "1", "Rex", PilotCityType.G, false));
+				var signedIn = await authentication.Login.Execute(ct.Token, ("jane@example.com", "secret123"));
+
+				var stored = await settings.AuthenticationInfo.Get.ToTask(ct.Token);
+				Assert.Equal("jane@example.com", stored.Email);
+				Assert.Equal(signedIn.AccessToken.Token, stored.AccessToken.Token);
+				Assert.Equal("Jane", (await settings.Profile.Get.ToTask(ct.Token)).FirstName);
+
+				// The first code after sign-in is dropped; a refresh brings the one to show.
+				await authentication.RefreshTemporaryCode.Execute(ct.Token);
+				var code = await authentication.TemporaryCode.ToTask(ct.Token);
+				Assert.Matches("^[0-9]+$", code.Code);
+				Assert.True(code.ExpirationDate > DateTimeOffset.Now);
+			}
 		}
 	}
 }

@@ -92,6 +92,24 @@ namespace Alritec
 			System.Console.WriteLine("ALRITEC - OnNotificationReceived: " + notification.payload?.ToString());
 		}
 
+		/// <summary>
+		/// An opened notification becomes a deeplink: its data names the page ("deeplinkType") and
+		/// the reward ("customerRewardId"). A notification without a known type opens the dashboard.
+		/// </summary>
+		private void OnNotificationOpened(OSNotificationOpenedResult result)
+		{
+			System.Console.WriteLine("ALRITEC - OnNotificationOpened: " + result?.notification?.payload?.ToString());
+
+			var data = result?.notification?.payload?.additionalData;
+			object type = null, customerRewardId = null;
+			data?.TryGetValue("deeplinkType", out type);
+			data?.TryGetValue("customerRewardId", out customerRewardId);
+
+			OneSignalService.Instance.OnDeeplink(new DeeplinkNavigationParameter(
+				Enum.TryParse<DeeplinkType>(type?.ToString(), ignoreCase: true, out var deeplinkType) ? deeplinkType : DeeplinkType.Dashboard,
+				customerRewardId?.ToString()));
+		}
+
         private void ConfigureStatusBar()
         {
             Windows.UI.ViewManagement.StatusBar.GetForCurrentView().ForegroundColor = Windows.UI.Colors.Black;

@@ -19,7 +19,7 @@ namespace Alritec
                 // The geometry holds many closed subpaths, each a short quadrilateral tick;
                 // Stretch bound below decides how this 138 by 70 box is scaled to the host's Width
                 // and Height.
-                var __rootInstance = global::Alritec.PathControl_2871320e0da7ef765cad6da4bab83a2dXamlApplyExtensions.PathControl_2871320e0da7ef765cad6da4bab83a2d_XamlApply(new global::Windows.UI.Xaml.Shapes.Path {
+                var __rootInstance = global::Alritec.__Resources.PathControl_2871320e0da7ef765cad6da4bab83a2dXamlApplyExtensions.PathControl_2871320e0da7ef765cad6da4bab83a2d_XamlApply(new global::Windows.UI.Xaml.Shapes.Path {
                     // IsParsing stays true until CreationComplete runs in the apply callback, so
                     // the bindings below are attached while the path is still being set up.
                     IsParsing = true,
@@ -71,7 +71,7 @@ namespace Alritec
             public global::Android.Views.View Build ()
             {
                 var nameScope = new global::Windows.UI.Xaml.NameScope();
-                var __rootInstance = global::Alritec.PathControl_2871320e0da7ef765cad6da4bab83a2dXamlApplyExtensions.PathControl_2871320e0da7ef765cad6da4bab83a2d_XamlApply(new global::Windows.UI.Xaml.Shapes.Path {
+                var __rootInstance = global::Alritec.__Resources.PathControl_2871320e0da7ef765cad6da4bab83a2dXamlApplyExtensions.PathControl_2871320e0da7ef765cad6da4bab83a2d_XamlApply(new global::Windows.UI.Xaml.Shapes.Path {
                     // The needle is a round head about 15 units tall near x 55.6 to 63 that tapers
                     // to a point at x 0, y 7.5, so the tip points left; the tip reaches about x
                     // -0.14, slightly past the origin.

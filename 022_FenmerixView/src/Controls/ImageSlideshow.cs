@@ -23,7 +23,11 @@ namespace Fenmerix.View.Controls
         {
             SelectionChanged += (s, e) => UpdateShownItem();
             RegisterPropertyChangedCallback(ItemsSourceProperty, (s, dp) => OnItemsChanged());
-            Loaded += (s, e) => UpdateRotation();
+            Loaded += (s, e) =>
+            {
+                OnItemsChanged();
+                UpdateRotation();
+            };
             Unloaded += (s, e) => StopRotation();
         }
 

@@ -31,7 +31,7 @@ namespace Alritec.Business
 	[GeneratedFeeds]
 	public partial class AuthenticationService : IAuthenticationService
 	{
-		private readonly AsyncLock _refreshLock = new AsyncLock();
+		private readonly FastAsyncLock _refreshLock = new FastAsyncLock();
 		private readonly ISubject<Unit> _sessionExpired = new Subject<Unit>();
 
 		private readonly Func<IApplicationSettingsService> _applicationSettingsService;

@@ -117,7 +117,7 @@ private Feed<(global::velneNex.Fenmerix.Web.Query.ApiEndpointHttpResponse respon
 
 				global::System.Threading.Interlocked.Exchange(ref __feedStore_InterpretPostRequest_feed, global::velneNex.Fenmerix.Patterns.Feeds.FactoryFeedStoreExtensions.FeedFromAsync<(global::velneNex.Fenmerix.Web.Query.ApiEndpointHttpResponse response, global::velneNex.Fenmerix.Web.Query.InnerInterpretDelegate<global::System.Reactive.Unit> innerInterpret), global::velneNex.Fenmerix.Web.Query.ApiEndpointInterpretedResult<global::System.Reactive.Unit>>(this, (global::System.Threading.CancellationToken ct, (global::velneNex.Fenmerix.Web.Query.ApiEndpointHttpResponse response, global::velneNex.Fenmerix.Web.Query.InnerInterpretDelegate<global::System.Reactive.Unit> innerInterpret) inputs) => {
 					return InterpretPostRequest(ct, inputs.response, inputs.innerInterpret);
-				}, @"C:\__w\56\s\Alritec.Android\obj\Release\100\g\FeedsGenerator\Client\ProfileEndpoint.g.cs", 63));
+				}, filePath: @"C:\__w\56\s\Alritec.Android\obj\Release\100\g\FeedsGenerator\Client\ProfileEndpoint.g.cs", lineNumber: 63));
 			}
 
 			return __feedStore_InterpretPostRequest_feed;
@@ -137,7 +137,7 @@ private Intent<(global::velneNex.Fenmerix.Web.Query.ApiEndpointHttpResponse resp
 
 				global::System.Threading.Interlocked.Exchange(ref __feedStore_InterpretPostRequest_intent, global::velneNex.Fenmerix.Patterns.Feeds.FactoryFeedStoreExtensions.IntentFromAsync<(global::velneNex.Fenmerix.Web.Query.ApiEndpointHttpResponse response, global::velneNex.Fenmerix.Web.Query.InnerInterpretDelegate<global::System.Reactive.Unit> innerInterpret), global::velneNex.Fenmerix.Web.Query.ApiEndpointInterpretedResult<global::System.Reactive.Unit>>(this, (global::System.Threading.CancellationToken ct, (global::velneNex.Fenmerix.Web.Query.ApiEndpointHttpResponse response, global::velneNex.Fenmerix.Web.Query.InnerInterpretDelegate<global::System.Reactive.Unit> innerInterpret) inputs) => {
 					return InterpretPostRequest(ct, inputs.response, inputs.innerInterpret);
-				}, @"C:\__w\56\s\Alritec.Android\obj\Release\100\g\FeedsGenerator\Client\ProfileEndpoint.g.cs", 88));
+				}, filePath: @"C:\__w\56\s\Alritec.Android\obj\Release\100\g\FeedsGenerator\Client\ProfileEndpoint.g.cs", lineNumber: 88));
 			}
 
 			return __feedStore_InterpretPostRequest_intent;

@@ -1,6 +1,5 @@
 using velneNex.Fenmerix.Binding;
 using velneNex.Fenmerix.Concurrency;
-using velneNex.Fenmerix.Messages;
 using velneNex.Fenmerix.Presentation.Light;
 using Alritec.AppFramework;
 using System;

@@ -4,26 +4,13 @@ using Uno.Extensions;
 using Fenmerix.Feeds;
 using Microsoft.Extensions.Logging;
 using velneNex.Fenmerix.Concurrency;
-using Fenmerix.AsyncValue.Message;
-using Fenmerix.Diagnostics;
-using Fenmerix.Diagnostics.Overdue;
 using Fenmerix.Feeds.Diagnostics;
-using Fenmerix.Feeds.Diagnostics.Timing;
-using Fenmerix.Feeds.Diagnostics.Tracing;
-using Fenmerix.Logging;
-using Fenmerix.Logging.Extensions;
-using Fenmerix.Diagnostics.StackTraces;
 using Fenmerix.Modules.Diagnostics;
 using velneNex.Fenmerix.Presentation.Light;
-using Fenmerix.Diagnostics.Sinks.DebugOutput;
-using Fenmerix.Diagnostics.Sinks.File;
 using Fenmerix.Reactive;
-using Fenmerix.Settings;
 using Fenmerix.View.MessageDialog;
-using Fenmerix.Area;
 using Fenmerix.Modules.PerformanceCounter;
 using Fenmerix.Navigation;
-using Fenmerix.PerformanceCounters;
 using Windows.UI.Xaml.Data;
 namespace Alritec.Presentation
 {

@@ -14,7 +14,7 @@ using Fenmerix.View.Validation;
 using Uno;
 using Uno.UI;
 using Windows.UI.Xaml.Data;
-using static Alritec.FieldValidationHelper;
+using static Alritec.Presentation.FieldValidationHelper;
 
 namespace Alritec.Presentation
 {

@@ -1,10 +1,7 @@
 using System;
 using System.Device.Location;
-using Fenmerix.Feeds.AsyncValue;
 using Fenmerix.Location.LocationService;
-using Fenmerix.Location.LocationService.Presentation;
 using Fenmerix.Location.Core;
-using Fenmerix.Location.DynamicMap.Presentation;
 using Fenmerix.Patterns;
 using Uno;
 using Uno.Equality;

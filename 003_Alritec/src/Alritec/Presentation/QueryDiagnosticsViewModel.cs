@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Net.Http;
 using System.Runtime.CompilerServices;
 using velneNex.Fenmerix.Concurrency;
-using velneNex.Fenmerix.Diagnostics;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Patterns.Feeds.Building;
 using velneNex.Fenmerix.Presentation.Light;

@@ -6,7 +6,6 @@ using Alritec.Business;
 using System.Reactive.Linq;
 using Uno;
 using velneNex.Fenmerix.Extensions;
-using velneNex.Fenmerix.Presentation.Feeds.Extensions;
 
 namespace Alritec.Presentation
 {

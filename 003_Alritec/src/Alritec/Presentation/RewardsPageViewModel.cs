@@ -13,11 +13,9 @@ using Uno.Extensions;
 using velneNex.Fenmerix.Extensions;
 using velneNex.Fenmerix.Concurrency;
 using velneNex.Fenmerix.Presentation.Feeds;
-using velneNex.Fenmerix.Presentation.Feeds.Extensions;
 using velneNex.Fenmerix.Patterns;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Patterns.Feeds.Building;
-using velneNex.Fenmerix.Navigation.Presentation.Multi.Extensions;
 using Fenmerix.Navigation.Presentation.Multi;
 using Alritec.Presentation.Extensions;
 

@@ -2,19 +2,13 @@ namespace Alritec.Presentation
 {
     using System.Collections.Immutable;
     using System.Reactive.Linq;
-    using velneNex.Fenmerix.Feeds;
     using velneNex.Fenmerix.Patterns.Feeds;
-    using velneNex.Fenmerix.Presentation.Mvvm;
     using velneNex.Fenmerix.Presentation;
     using Fenmerix.Navigation;
     using Fenmerix.AsyncMessaging;
     using Fenmerix.Feeds;
-    using Fenmerix.Patterns.Feeds;
     using Fenmerix.Mocking;
-    using Fenmerix.AsyncMessaging.Mocking;
     using Uno.Extensions;
-    using Fenmerix.Paging;
-    using Fenmerix.Paging.Feeds;
 
     [Windows.UI.Xaml.Data.Bindable]
     [GeneratedFeeds()]

@@ -216,7 +216,7 @@ namespace Alritec.__Resources
 			// Applies the bindings to the Path through the generated XamlApply helper, and uses
 			// whatever it returns as the result. The returned object may be a different reference
 			// than c36.
-			var g36 = Alritec.PathControl_2871320e0da7ef765cad6da4bab83a2dXamlApplyExtensions.PathControl_2871320e0da7ef765cad6da4bab83a2d_XamlApply(c36, (c37) =>
+			var g36 = global::Alritec.__Resources.PathControl_2871320e0da7ef765cad6da4bab83a2dXamlApplyExtensions.PathControl_2871320e0da7ef765cad6da4bab83a2d_XamlApply(c36, (c37) =>
 			{
 				((global::Uno.UI.Controls.BindableView)c37).SetBinding(
 					global::Windows.UI.Xaml.Shapes.Shape.StretchProperty,

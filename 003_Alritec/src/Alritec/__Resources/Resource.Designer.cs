@@ -6,7 +6,7 @@ namespace Alritec.__Resources {
 		public global::Android.Views.View Build()
 		{
 			var __that = new global::Windows.UI.Xaml.NameScope();
-			var __rootInstance = global::PathControl_2871320e0da7ef765cad6da4bab83a2dXamlApplyExtensions.PathControl_2871320e0da7ef765cad6da4bab83a2d_XamlApply(
+			var __rootInstance = global::Alritec.__Resources.PathControl_2871320e0da7ef765cad6da4bab83a2dXamlApplyExtensions.PathControl_2871320e0da7ef765cad6da4bab83a2d_XamlApply(
 				new global::Windows.UI.Xaml.Shapes.Path
 				{
 					IsParsing = true, 
@@ -88,7 +88,7 @@ namespace Alritec.__Resources {
 		public global::Android.Views.View Build()
 		{
 			var __that = new global::Windows.UI.Xaml.NameScope();
-			var __rootInstance = global::PathControl_2871320e0da7ef765cad6da4bab83a2dXamlApplyExtensions.PathControl_2871320e0da7ef765cad6da4bab83a2d_XamlApply(
+			var __rootInstance = global::Alritec.__Resources.PathControl_2871320e0da7ef765cad6da4bab83a2dXamlApplyExtensions.PathControl_2871320e0da7ef765cad6da4bab83a2d_XamlApply(
 				new global::Windows.UI.Xaml.Shapes.Path
 				{
 					IsParsing = true, 
@@ -268,7 +268,7 @@ namespace Alritec.__Resources {
 		public global::Android.Views.View Build()
 		{
 			var __that = new global::Windows.UI.Xaml.NameScope();
-			var __rootInstance = global::PathControl_2871320e0da7ef765cad6da4bab83a2dXamlApplyExtensions.PathControl_2871320e0da7ef765cad6da4bab83a2d_XamlApply(
+			var __rootInstance = global::Alritec.__Resources.PathControl_2871320e0da7ef765cad6da4bab83a2dXamlApplyExtensions.PathControl_2871320e0da7ef765cad6da4bab83a2d_XamlApply(
 				new global::Windows.UI.Xaml.Shapes.Path
 				{
 					IsParsing = true, 
@@ -309,7 +309,7 @@ namespace Alritec.__Resources {
 		public global::Android.Views.View Build()
 		{
 			var __that = new global::Windows.UI.Xaml.NameScope();
-			var __rootInstance = global::PathControl_2871320e0da7ef765cad6da4bab83a2dXamlApplyExtensions.PathControl_2871320e0da7ef765cad6da4bab83a2d_XamlApply(
+			var __rootInstance = global::Alritec.__Resources.PathControl_2871320e0da7ef765cad6da4bab83a2dXamlApplyExtensions.PathControl_2871320e0da7ef765cad6da4bab83a2d_XamlApply(
 				new global::Windows.UI.Xaml.Shapes.Path
 				{
 					IsParsing = true, 
@@ -350,7 +350,7 @@ namespace Alritec.__Resources {
 		public global::Android.Views.View Build()
 		{
 			var __that = new global::Windows.UI.Xaml.NameScope();
-			var __rootInstance = global::PathControl_2871320e0da7ef765cad6da4bab83a2dXamlApplyExtensions.PathControl_2871320e0da7ef765cad6da4bab83a2d_XamlApply(
+			var __rootInstance = global::Alritec.__Resources.PathControl_2871320e0da7ef765cad6da4bab83a2dXamlApplyExtensions.PathControl_2871320e0da7ef765cad6da4bab83a2d_XamlApply(
 				new global::Windows.UI.Xaml.Shapes.Path
 				{
 					IsParsing = true, 

@@ -27,7 +27,7 @@ namespace Alritec.__Resources
 			NameScope nameScope = new global::Windows.UI.Xaml.NameScope();
 			// The Path is passed in with its geometry set, and the lambda below adds the bindings
 			// and ends creation on that same instance.
-			var __rootInstance = global::PathControl_2871320e0da7ef765cad6da4bab83a2dXamlApplyExtensions.PathControl_2871320e0da7ef765cad6da4bab83a2d_XamlApply(
+			var __rootInstance = global::Alritec.__Resources.PathControl_2871320e0da7ef765cad6da4bab83a2dXamlApplyExtensions.PathControl_2871320e0da7ef765cad6da4bab83a2d_XamlApply(
 				new global::Windows.UI.Xaml.Shapes.Path()
 				{
 					// Set before Data and the bindings so the Path treats these assignments as

@@ -26,7 +26,7 @@ namespace Alritec.__Resources
 			NameScope nameScope = new global::Windows.UI.Xaml.NameScope();
 			// Geometry is set on the new Path first. The lambda then binds its properties and ends
 			// creation on the same object.
-			var __rootInstance = global::PathControl_2871320e0da7ef765cad6da4bab83a2dXamlApplyExtensions.PathControl_2871320e0da7ef765cad6da4bab83a2d_XamlApply(
+			var __rootInstance = global::Alritec.__Resources.PathControl_2871320e0da7ef765cad6da4bab83a2dXamlApplyExtensions.PathControl_2871320e0da7ef765cad6da4bab83a2d_XamlApply(
 				new global::Windows.UI.Xaml.Shapes.Path()
 				{
 					// Marks the object as still being set up until CreationComplete below; keep it

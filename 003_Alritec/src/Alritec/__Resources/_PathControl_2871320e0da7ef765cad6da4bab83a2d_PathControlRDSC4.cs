@@ -25,7 +25,7 @@ namespace Alritec.__Resources
 			NameScope nameScope = new global::Windows.UI.Xaml.NameScope();
 			// The Path is created with its geometry, then handed to the lambda that binds it and
 			// ends creation.
-			var __rootInstance = global::PathControl_2871320e0da7ef765cad6da4bab83a2dXamlApplyExtensions.PathControl_2871320e0da7ef765cad6da4bab83a2d_XamlApply(
+			var __rootInstance = global::Alritec.__Resources.PathControl_2871320e0da7ef765cad6da4bab83a2dXamlApplyExtensions.PathControl_2871320e0da7ef765cad6da4bab83a2d_XamlApply(
 				new global::Windows.UI.Xaml.Shapes.Path()
 				{
 					// Set before Data so the assignments count as initial setup until

@@ -13,7 +13,7 @@ namespace Alritec.__Resources
 			// Each Build call creates a fresh NameScope, so names inside one icon never clash with
 			// those in another instance or in the host page.
 			var ns = new global::Windows.UI.Xaml.NameScope();
-			var __rootInstance = global::PathControl_2871320e0da7ef765cad6da4bab83a2dXamlApplyExtensions.PathControl_2871320e0da7ef765cad6da4bab83a2d_XamlApply(
+			var __rootInstance = global::Alritec.__Resources.PathControl_2871320e0da7ef765cad6da4bab83a2dXamlApplyExtensions.PathControl_2871320e0da7ef765cad6da4bab83a2d_XamlApply(
 				new global::Windows.UI.Xaml.Shapes.Path()
 				{
 					// IsParsing stays true while Data and the alignments are assigned and is

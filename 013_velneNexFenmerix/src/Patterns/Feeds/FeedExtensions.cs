@@ -280,6 +280,15 @@ namespace velneNex.Fenmerix.Patterns.Feeds
 			=> new CollectionFeed<T>(feed ?? throw new ArgumentNullException(nameof(feed)));
 
 		/// <summary>
+		/// Creates a state whose value is given by the feed (each value of the feed replaces it) and changed by Set and Update.
+		/// </summary>
+		public static State<T> StateFromFeed<T>(this Feed<T> source, [CallerMemberName] string name = null, [CallerFilePath] string filePath = null, [CallerLineNumber] int lineNumber = 0)
+		{
+			var meta = FeedMetadata.Create(name, filePath, lineNumber);
+			return new States.ValueState<T>(meta.Name, filePath, lineNumber, meta.Property.Scheduler, null, source ?? throw new ArgumentNullException(nameof(source)));
+		}
+
+		/// <summary>
 		/// Wraps the feed so that refresh requests do not go up to it.
 		/// </summary>
 		public static Feed<T> BlockRefresh<T>(this Feed<T> feed, [CallerFilePath] string fileName = null, [CallerLineNumber] int lineNumber = 0)

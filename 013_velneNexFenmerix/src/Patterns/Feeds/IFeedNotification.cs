@@ -186,32 +186,38 @@ namespace velneNex.Fenmerix.Patterns.Feeds
 	}
 
 	/// <summary>
-	/// Helpers to read a notification.
+	/// Helpers to read a notification (see also velneNex.Fenmerix.Extensions.FeedNotificationExtensions).
 	/// </summary>
 	public static class FeedNotificationExtensions
 	{
 		/// <summary>Indicates whether the notification carries data (Some or None).</summary>
-		public static bool HasData(this IFeedNotification notification)
+		public static bool HasData<TNotification>(this TNotification notification)
+			where TNotification : IFeedNotification
 			=> notification?.Data != null;
 
 		/// <summary>Indicates whether the notification carries data from a completed feed.</summary>
-		public static bool HasAuthoritativeData(this IFeedNotification notification)
+		public static bool HasAuthoritativeData<TNotification>(this TNotification notification)
+			where TNotification : IFeedNotification
 			=> notification.HasData() && !notification.IsTransient();
 
 		/// <summary>Indicates whether the notification carries an error.</summary>
-		public static bool HasError(this IFeedNotification notification)
+		public static bool HasError<TNotification>(this TNotification notification)
+			where TNotification : IFeedNotification
 			=> notification?.Error != null;
 
 		/// <summary>Indicates whether the notification carries neither data nor error.</summary>
-		public static bool IsNoDataNorError(this IFeedNotification notification)
+		public static bool IsNoDataNorError<TNotification>(this TNotification notification)
+			where TNotification : IFeedNotification
 			=> !notification.HasData() && !notification.HasError();
 
 		/// <summary>Indicates whether the feed is still running.</summary>
-		public static bool IsTransient(this IFeedNotification notification)
+		public static bool IsTransient<TNotification>(this TNotification notification)
+			where TNotification : IFeedNotification
 			=> !(notification?.Progress?.IsCompleted ?? false);
 
 		/// <summary>Indicates whether the notification is the initial one of a feed (no data, no error).</summary>
-		public static bool IsInitial(this IFeedNotification notification)
+		public static bool IsInitial<TNotification>(this TNotification notification)
+			where TNotification : IFeedNotification
 			=> notification.IsNoDataNorError();
 
 		/// <summary>Combines two errors.</summary>

@@ -139,6 +139,34 @@ namespace velneNex.Fenmerix.Patterns.Feeds
 			=> ((IIntentExecutionNotifier<TResult>)this).ObserveExecutions().Select(e => (IIntentExecution)e);
 
 		/// <summary>
+		/// Runs the action once, with the values currently held by the captured feeds (the caller is named for diagnostics).
+		/// </summary>
+		/// <returns>The result of the action; an error of the action is thrown.</returns>
+		public Task<TResult> Execute(CancellationToken ct, string name, [CallerFilePath] string fileName = null, [CallerLineNumber] int lineNumber = 0)
+			=> Execute(ct);
+
+		/// <summary>
+		/// Runs the action each time the signal publishes a value (its current one included), until the result is disposed.
+		/// An execution that fails does not end the binding.
+		/// </summary>
+		public IDisposable Bind<TSignal>(Feed<TSignal> signal)
+			=> (signal ?? throw new ArgumentNullException(nameof(signal)))
+				.ToObservable(FeedExtensions.FeedToObservableOptions.Default, null)
+				.Select(_ => Observable.FromAsync(async ct =>
+				{
+					try
+					{
+						await Execute(ct);
+					}
+					catch (Exception)
+					{
+						// The error was reported to the observers of the executions.
+					}
+				}))
+				.Concat()
+				.Subscribe();
+
+		/// <summary>
 		/// Runs the action once, with the values currently held by the captured feeds.
 		/// </summary>
 		/// <returns>The result of the action; an error of the action is thrown.</returns>

@@ -18,7 +18,6 @@ using Uno.Extensions;
 using Uno.Logging;
 using AsyncValueCommon = velneNex.Fenmerix.Presentation.Light.Extensions.AsyncValueCommon;
 using Alritec.Business;
-using Alritec.Presentation.Feeds.Extensions;
 using Fenmerix.Feeds;
 using Fenmerix.Presentation.Feeds.Collections;
 using Uno.Equality;

@@ -12,7 +12,6 @@ using Windows.UI.Xaml.Media;
 using Windows.UI.Xaml.Media.Animation;
 using Windows.UI.Xaml.Navigation;
 using Windows.Storage;
-using Android.Gms.Maps;
 using Android.Gms.Maps.Model;
 using Android.Locations;
 using Android.Util;
@@ -358,7 +357,7 @@ namespace Alritec.Views.Content
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "Opacity");
 			}
 
-			internal void SetCurrentLocationButtonHitTestTarget3(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation animation)
+			internal void SetCurrentLocationButtonHitTestTarget3(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
 			{
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "CurrentLocationButton");
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, hgd._CurrentLocationButtonSubject);

@@ -23,7 +23,7 @@ namespace Alritec.Views.Content
 
 		private void ApplyRootGridLayout(Grid grid, NameScope nameScope)
 		{
-			global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(grid, global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, "Color04Brush", isThemeResourceExtension: false, context: global::GlobalStaticResources.__ParseContext_);
+			global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(grid, global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, "Color04Brush", isThemeResourceExtension: false, context: global::Alritec.GlobalStaticResources.__ParseContext_);
 			// Pads only the top edge, keeping content clear of the status bar while the bottom
 			// stays flush.
 			global::Uno.UI.Toolkit.VisibleBoundsPadding.SetPaddingMask(grid, global::Uno.UI.Toolkit.VisibleBoundsPadding.PaddingMask.Top);

@@ -24,24 +24,8 @@ namespace Alritec.Views.Content {
 	using Windows.Foundation;
 	using Windows.Foundation.Collections;
 	using Windows.Storage;
-	using Fenmerix.Media;
-	using Fenmerix.Foundation;
-	using Fenmerix.Location;
-	using Fenmerix.Settings;
-	using Fenmerix.Location.IntegrationModule;
-	using Fenmerix.Mocking.IntegrationModule;
 	using Fenmerix.Reactive;
 	using Fenmerix.Feeds;
-	using Fenmerix.Feeds.IntegrationModule;
-	using Fenmerix.AsyncValue;
-	using Fenmerix.Presentation.IntegrationModule;
-	using Fenmerix.Presentation;
-	using Fenmerix.Presentation.Patterns;
-	using Fenmerix.Environment.IntegrationModule;
-	using Fenmerix.Diagnostics.IntegrationModule;
-	using Fenmerix.AsyncMessaging.IntegrationModule;
-	using Fenmerix.Feeds.Presentation.IntegrationModule;
-	using Fenmerix.Validation.IntegrationModule;
 	partial class MorePage 
 	{
 		/// <summary>

@@ -8,14 +8,7 @@ using Windows.UI.Xaml.Input;
 using Windows.UI.Xaml.Media;
 using Windows.UI.Xaml.Navigation;
 using Fenmerix.View;
-using UnoUI_Alritec;
-using Fenmerix.View.Animatable;
-using Fenmerix.View.AttachedProperties;
-using Fenmerix.Localization;
-using Fenmerix.Localization.AttachedProperties;
 using Fenmerix.View.Controls;
-using Fenmerix.View.TemplateSelectors;
-using Fenmerix.Presentation;
 namespace Alritec.Views.Content
 {
     public sealed partial class MorePage : global::Windows.UI.Xaml.Controls.Page

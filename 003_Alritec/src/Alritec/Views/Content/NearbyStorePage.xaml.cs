@@ -1,4 +1,3 @@
-using Alritec.ViewModels.Content;
 using Alritec.Views.AppFramework;
 using Alritec.Views.Converters;
 using System;
@@ -30,13 +29,13 @@ namespace Alritec.Views.Content
         {
             var resourceLoader = ResourceLoader.GetForCurrentView();
 
-            Resources["StoreItemTemplate"] = new DataTemplate(() => new StoreItemTemplateBuilder().Build());
-            Resources["SearchResultsItemTemplate"] = new DataTemplate(() => new SearchResultsItemTemplateBuilder().Build());
-            Resources["SearchResultsHeaderItemTemplate"] = new DataTemplate(() => new SearchResultsHeaderItemTemplateBuilder().Build());
-            Resources["SearchResultsHeaderActiveButtonItemTemplate"] = new DataTemplate(() => new SearchResultsHeaderActiveButtonItemTemplateBuilder().Build());
-            Resources["SearchResultsEmptyTemplate"] = new DataTemplate(() => new SearchResultsEmptyTemplateBuilder().Build());
-            Resources["SearchResultsFooterItemTemplate"] = new DataTemplate(() => new SearchResultsFooterItemTemplateBuilder().Build());
-            Resources["StoreListAVPEmptyTemplate"] = new DataTemplate(() => new StoreListEmptyTemplateBuilder().Build());
+            Resources["StoreItemTemplate"] = new DataTemplate(() => new _MapPage_eb085e50bc8f41f34592be228b4ffae2_AlritecViewsContentMapPageSC0().Build());
+            Resources["SearchResultsItemTemplate"] = new DataTemplate(() => new _MapPage_eb085e50bc8f41f34592be228b4ffae2_AlritecViewsContentMapPageSC1().Build());
+            Resources["SearchResultsHeaderItemTemplate"] = new DataTemplate(() => new _MapPage_eb085e50bc8f41f34592be228b4ffae2_AlritecViewsContentMapPageSC2().Build());
+            Resources["SearchResultsHeaderActiveButtonItemTemplate"] = new DataTemplate(() => new _MapPage_eb085e50bc8f41f34592be228b4ffae2_AlritecViewsContentMapPageSC3().Build());
+            Resources["SearchResultsEmptyTemplate"] = new DataTemplate(() => new _MapPage_eb085e50bc8f41f34592be228b4ffae2_AlritecViewsContentMapPageSC4().Build());
+            Resources["SearchResultsFooterItemTemplate"] = new DataTemplate(() => new _MapPage_eb085e50bc8f41f34592be228b4ffae2_AlritecViewsContentMapPageSC5().Build());
+            Resources["StoreListAVPEmptyTemplate"] = new DataTemplate(() => new _MapPage_eb085e50bc8f41f34592be228b4ffae2_AlritecViewsContentMapPageSC6().Build());
 
             Resources["FromMapErrorToTitle"] = new FromMapErrorToObjectConverter
             {
@@ -80,6 +79,7 @@ namespace Alritec.Views.Content
             });
 
             Content = rootGrid;
+            ApplyGeneratedPieces(rootGrid);
 
             this.SetBinding(BindableVisualState.VisualStateNameProperty, CreateBinding("[ActiveDisplayState]"));
             this.SetBinding(BindableVisualState.VisualStateName2Property, CreateBinding("[ActiveBannerState]"));
@@ -101,7 +101,7 @@ namespace Alritec.Views.Content
                 InnerViewPriority = CoreDispatcherPriority.Normal,
                 DelayAfterDataContext = TimeSpan.FromMilliseconds(100),
                 DelayAfterLoad = TimeSpan.FromMilliseconds(100),
-                ContentTemplate = new DataTemplate(() => new MapContentBuilder().Build())
+                ContentTemplate = new DataTemplate(() => new _MapPage_eb085e50bc8f41f34592be228b4ffae2_AlritecViewsContentMapPageSC7().Build())
             });
 
             // Starts fully transparent and ignores input, so it only dims the map when a visual
@@ -172,7 +172,7 @@ namespace Alritec.Views.Content
             {
                 DelayAfterLoad = TimeSpan.FromMilliseconds(500),
                 DelayAfterDataContext = TimeSpan.FromMilliseconds(500),
-                ContentTemplate = new DataTemplate(() => new SearchBarContentBuilder().Build())
+                ContentTemplate = new DataTemplate(() => BuildRewardFilterBanner())
             };
             Grid.SetRow(searchBarContent, 1);
             Grid.SetColumnSpan(searchBarContent, 2);
@@ -185,7 +185,7 @@ namespace Alritec.Views.Content
                 Name = "StoresList",
                 Opacity = 0,
                 RenderTransform = new TranslateTransform { Y = 850 },
-                ContentTemplate = new DataTemplate(() => new StoresListContentBuilder().Build())
+                ContentTemplate = new DataTemplate(() => BuildStoreListPresenter())
             });
 
             // Invisible and not hit-testable at first, so it cannot swallow taps meant for the map
@@ -196,7 +196,7 @@ namespace Alritec.Views.Content
                 DelayAfterDataContext = TimeSpan.FromMilliseconds(1200),
                 IsHitTestVisible = false,
                 Opacity = 0,
-                ContentTemplate = new DataTemplate(() => new SearchResultsContentBuilder().Build())
+                ContentTemplate = new DataTemplate(() => BuildSearchResultsPresenter())
             });
 
             // Spans both map-area rows so the list and search results can cover the full height,
@@ -394,15 +394,6 @@ namespace Alritec.Views.Content
             var run = new Run();
             run.SetBinding(Run.TextProperty, CreateBinding(path));
             return run;
-        }
-
-        /// <summary>
-        /// Binding has no Source, so it resolves against the inherited DataContext. Paths like
-        /// "[ActiveLocation]" use indexer syntax, so that context must expose a string indexer.
-        /// </summary>
-        private static Binding CreateBinding(string path)
-        {
-            return new Binding { Path = new PropertyPath(path) };
         }
     }
 }

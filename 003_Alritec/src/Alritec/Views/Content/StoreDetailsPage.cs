@@ -11,12 +11,10 @@ using Windows.UI.Xaml.Media;
 using Windows.UI.Xaml.Navigation;
 using Windows.UI.Xaml.Media.Animation;
 
-using Alritec.ViewModels.Content;
 using Alritec.Views.TemplateSelectors;
 using Alritec.Views.Controls;
 using Fenmerix.View.Controls;
 using Fenmerix.Location.StaticMap;
-using Fenmerix.View.Legacy.Media;
 using Fenmerix.Navigation;
 using Fenmerix.AsyncValue.UWP;
 namespace Alritec.Views.Content

@@ -4,6 +4,7 @@ using velneNex.Fenmerix.Concurrency;
 using velneNex.Fenmerix.Patterns.IoC;
 using velneNex.Fenmerix.Patterns.Persistence;
 using Fenmerix.Analytics.AppCenter;
+using Fenmerix.Analytics.Core;
 using Fenmerix.Environment.ApplicationState;
 using Fenmerix.Media.Scan;
 using Fenmerix.Modules.ViewModel;
@@ -14,6 +15,8 @@ using Alritec.Client;
 
 namespace Fenmerix.Modules.Application
 {
+	using Schedulers = velneNex.Fenmerix.Concurrency.Schedulers;
+
 	public static partial class ApplicationModuleConfiguration
 	{
 		/// <summary>

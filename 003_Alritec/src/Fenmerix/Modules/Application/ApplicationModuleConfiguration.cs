@@ -56,13 +56,14 @@ using FenmerixApp.Modules.Storage;
 using Uno.Serialization;
 using Uno.UI;
 using Alritec.Client;
-using Alritec.Client.Feeds;
 using Alritec.Business;
 using Alritec.AppFramework;
 
 
 namespace Fenmerix.Modules.Application
 {
+	using Schedulers = velneNex.Fenmerix.Concurrency.Schedulers;
+
 	public static partial class ApplicationModuleConfiguration
 	{
 		private const string DefaultInterpretersKey = "DefaultInterpretersKey";
@@ -73,7 +74,12 @@ namespace Fenmerix.Modules.Application
 		/// </summary>
 		private static void RegisterAnalytics(Container container)
 		{
-			container.Register(c => new CompositeAnalyticsService());
+			container.Register(c => new CompositeAnalyticsService(new IAnalyticsService[]
+			{
+				new FirebaseAnalyticsService(c.ResolveNamed<IScheduler>("Background"), c.ResolveNamed<IScheduler>("DispatcherNormal"), () => ContextHelper.Current, ct => c.Resolve<IActivityTracker>().GetCurrent(ct)),
+				c.Resolve<IAppCenterAnalyticsService>(),
+				new FacebookAnalyticsService(),
+			}));
 
 			container.Register<IAnalyticsService>(c =>
 			{

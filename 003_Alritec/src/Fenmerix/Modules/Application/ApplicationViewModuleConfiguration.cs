@@ -40,6 +40,8 @@ using Uno.Logging;
 
 namespace Fenmerix.Modules.Application
 {
+	using Schedulers = velneNex.Fenmerix.Concurrency.Schedulers;
+
 	/// <summary>
 	/// Configuration of the actual Fenmerix.Modules.Application UI application module
 	/// </summary>
@@ -328,7 +330,7 @@ namespace Fenmerix.Modules.Application
 			{
 				// On timeout the stored player id is cleared, and the start page is chosen by
 				// login state below.
-				oneSignalService.SetPlayerId(pid: null);
+				oneSignalService.SetPlayerId(playerId: null);
 				oneSignalService.Log().ErrorIfEnabled(() => "Timeout occurred trying to retrieve the deeplink navigation parameter");
             }
 			catch (Exception ex)

@@ -7,7 +7,7 @@ namespace Fenmerix.Modules.Browser
 	{
 		static partial void RegisterServices(Container container)
 		{
-			container.Register<IEmbeddedBrowserService>(c => new SystemBrowserService(global::Android.App.Application.Context));
+			container.Register<IEmbeddedBrowserService>(c => new EmbeddedBrowserService());
 		}
 	}
 }

@@ -1,7 +1,5 @@
 using Windows.UI.Xaml;
 using velneNex.Fenmerix.Patterns.IoC;
-using Alritec.EliteFood.Resources;
-using Alritec.EliteFood.Resources.UI;
 
 namespace Fenmerix.Modules.Resources
 {

@@ -1,8 +1,5 @@
 using Android.Views;
 using velneNex.Fenmerix.Views;
-using Alritec.EliteFood.Models;
-using Alritec.EliteFood.Presentation.Feeds.Commands;
-using Alritec.EliteFood.Views.Map.Login;
 
 
 using Fenmerix.Modules.Diagnostics;

@@ -11,7 +11,7 @@ namespace Fenmerix.Navigation.Presentation
 {
 	/// <summary>
 	/// Shows the pickers in the active section, over the page that asks; when a value is picked the
-	/// picker's page is left (when <see cref="_goBackWhenPicked"/>).
+	/// picker's page is left (when asked to go back when picked).
 	/// </summary>
 	public class InPlacePickerService : IPickerService
 	{

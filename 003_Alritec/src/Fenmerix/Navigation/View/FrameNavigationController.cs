@@ -71,26 +71,38 @@ namespace Fenmerix.Navigation.View
 			try
 			{
 				var viewModel = (object)_viewModelFactory.Create(builder);
-				var pageType = GetPageType(viewModel.GetType());
-
-				await OnDispatcher(ct, () =>
+				try
 				{
-					// A frame emptied by a clear still holds its last page: it is not kept in the back stack.
-					var wasEmpty = _history.IsEmpty;
-					_frame.Navigate(pageType);
-					var page = (FrameworkElement)_frame.Content;
-					page.DataContext = viewModel;
+					var pageType = GetPageType(viewModel.GetType());
 
-					var left = ImmutableList<NavigationEntry>.Empty;
-					if (clear || wasEmpty)
+					await OnDispatcher(ct, () =>
 					{
-						_frame.BackStack.Clear();
-						left = _history;
-						_history = ImmutableList<NavigationEntry>.Empty;
+						// A frame emptied by a clear still holds its last page: it is not kept in the back stack.
+						var wasEmpty = _history.IsEmpty;
+						_frame.Navigate(pageType);
+						var page = (FrameworkElement)_frame.Content;
+						page.DataContext = viewModel;
+
+						var left = ImmutableList<NavigationEntry>.Empty;
+						if (clear || wasEmpty)
+						{
+							_frame.BackStack.Clear();
+							left = _history;
+							_history = ImmutableList<NavigationEntry>.Empty;
+						}
+						_history = _history.Add(new NavigationEntry(viewModel, page));
+						Release(left);
+					});
+				}
+				catch
+				{
+					// The view model is not shown: it is disposed.
+					if (!_history.Any(entry => entry.ViewModel == viewModel))
+					{
+						(viewModel as IDisposable)?.Dispose();
 					}
-					_history = _history.Add(new NavigationEntry(viewModel, page));
-					Release(left);
-				});
+					throw;
+				}
 			}
 			finally
 			{

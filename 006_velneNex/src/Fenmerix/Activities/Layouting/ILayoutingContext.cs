@@ -1,6 +1,8 @@
 using System.Collections.Generic;
 using Fenmerix.Activities.Presentation;
+using Fenmerix.Presentation;
 using Uno.Logging;
+using Fenmerix.ViewExtensions;
 using WinUI = Windows.UI.Xaml;
 using WinUIC = Windows.UI.Xaml.Controls;
 

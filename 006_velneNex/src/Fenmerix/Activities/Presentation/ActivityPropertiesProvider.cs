@@ -1,4 +1,6 @@
 using Fenmerix.Activities.Presentation;
+using Fenmerix.AsyncValue;
+using Fenmerix.AsyncValue.Presentation;
 using Fenmerix.Reactive;
 using Windows.ApplicationModel;
 

@@ -76,5 +76,9 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Building
 		CollectionInOut,
 		Core,
 		Injected,
+		IntentWithParameter,
+		IntentInOut,
+		FeedMap,
+		CollectionFeedMap,
 	}
 }

@@ -23,6 +23,7 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Building
 		public delegate TProperty Factory(TOwner that);
 
 		private readonly Factory _factory;
+		private readonly IScheduler _scheduler;
 
 		/// <summary>
 		/// Stored as object so it can be set atomically with Interlocked.CompareExchange.
@@ -60,7 +61,22 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Building
 		/// <param name="filePath">Name of the file that declares this property.</param>
 		/// <param name="lineNumber">Line number of the file that declares this property.</param>
 		public LazyFeedProperty(string name, FeedKind kind, Factory factory, string filePath, int lineNumber)
+			: this(name, kind, factory, filePath, lineNumber, null)
 		{
+		}
+
+		/// <summary>
+		/// Creates a new property for a lazy feed whose feeds run on the given scheduler.
+		/// </summary>
+		/// <param name="name">Name of the property.</param>
+		/// <param name="kind">Kind of the feed associated to this property.</param>
+		/// <param name="factory">Factory of the feed to use.</param>
+		/// <param name="filePath">Name of the file that declares this property.</param>
+		/// <param name="lineNumber">Line number of the file that declares this property.</param>
+		/// <param name="scheduler">The scheduler of the feeds of this property (null: the scheduler of the owner).</param>
+		public LazyFeedProperty(string name, FeedKind kind, Factory factory, string filePath, int lineNumber, IScheduler scheduler)
+		{
+			_scheduler = scheduler;
 			_factory = factory;
 
 			Kind = kind;
@@ -143,7 +159,9 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Building
 
 			// Makes this property the current building context while the factory runs, so feeds
 			// created inside it are attributed to this property.
-			using (new FeedPropertyInfo((IFeedStore) owner, this))
+			using (_scheduler == null
+				? new FeedPropertyInfo((IFeedStore) owner, this)
+				: FeedPropertyInfo.Dynamic(Name, typeof(TOwner), FileName, LineNumber, _scheduler))
 			{
 				return _factory(owner);
 			}

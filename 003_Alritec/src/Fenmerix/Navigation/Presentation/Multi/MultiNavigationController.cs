@@ -19,6 +19,7 @@ namespace Fenmerix.Navigation.Presentation.Multi
 	/// (the other frames are collapsed). As a navigation controller it works on the active section,
 	/// and a navigation to a view model the active section has no page for goes to the section that
 	/// starts with that view model, or else to the first one that has a page for it, and activates it.
+	/// The controllers of the sections give the view models their services, each with its own factory.
 	/// </summary>
 	public class MultiNavigationController : IMultiNavigationController
 	{
@@ -28,7 +29,6 @@ namespace Fenmerix.Navigation.Presentation.Multi
 		private readonly Subject<NavigationNotification> _navigations = new Subject<NavigationNotification>();
 		private ImmutableList<NavigationControllerRegistration> _registrations = ImmutableList<NavigationControllerRegistration>.Empty;
 
-		/// <remarks>The view models are created by the controllers of the sections, each with its own factory.</remarks>
 		public MultiNavigationController(IViewModelFactory viewModelFactory, IScheduler dispatcher, Panel rootPanel = null)
 		{
 			_dispatcher = dispatcher ?? throw new ArgumentNullException(nameof(dispatcher));
@@ -81,15 +81,18 @@ namespace Fenmerix.Navigation.Presentation.Multi
 
 		public async Task NavigateToAsync<TViewModel>(CancellationToken ct, Func<TViewModel> viewModel)
 		{
-			var section = GetSection(typeof(TViewModel));
-			await section.Builder().NavigateToAsync(ct, viewModel);
+			// The view model is created first: its type chooses the section (the section's controller gives it its services).
+			var created = viewModel();
+			var section = GetSection(created.GetType());
+			await section.Builder().NavigateToAsync(ct, () => created);
 			await Activate(ct, section);
 		}
 
 		public async Task NavigateToAndClearAsync<TViewModel>(CancellationToken ct, Func<TViewModel> viewModel, bool animated = true)
 		{
-			var section = GetSection(typeof(TViewModel));
-			await section.Builder().NavigateToAndClearAsync(ct, viewModel, animated);
+			var created = viewModel();
+			var section = GetSection(created.GetType());
+			await section.Builder().NavigateToAndClearAsync(ct, () => created, animated);
 			await Activate(ct, section);
 		}
 
@@ -138,7 +141,6 @@ namespace Fenmerix.Navigation.Presentation.Multi
 
 			return _registrations.FirstOrDefault(r => r.ViewModel == viewModelType)
 				?? _registrations.FirstOrDefault(r => CanNavigateTo(r, viewModelType))
-				?? active
 				?? throw new InvalidOperationException($"No section has a page for the view model '{viewModelType}'.");
 		}
 

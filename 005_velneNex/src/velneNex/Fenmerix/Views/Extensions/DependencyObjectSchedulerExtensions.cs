@@ -1,4 +1,3 @@
-using System;
 using System.Reactive.Concurrency;
 using Windows.UI.Core;
 using Windows.UI.Xaml;
@@ -18,12 +17,5 @@ namespace velneNex.Fenmerix.Views.Extensions
 		/// </summary>
 		public static IScheduler GetScheduler(this DependencyObject element)
 			=> element.GetDispatcherScheduler();
-
-		/// <summary>
-		/// The target of the weak reference, null once it was collected.
-		/// </summary>
-		public static T GetTarget<T>(this WeakReference<T> reference)
-			where T : class
-			=> reference != null && reference.TryGetTarget(out var target) ? target : null;
 	}
 }

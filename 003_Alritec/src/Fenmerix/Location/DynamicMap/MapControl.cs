@@ -1,0 +1,15 @@
+using Windows.UI.Xaml.Controls;
+
+namespace Fenmerix.Location.DynamicMap
+{
+	/// <summary>
+	/// The interactive map; its style's template (Styles/Controls/MapControl.xaml) holds the native map.
+	/// </summary>
+	public partial class MapControl : Control
+	{
+		public MapControl()
+		{
+			DefaultStyleKey = typeof(MapControl);
+		}
+	}
+}
