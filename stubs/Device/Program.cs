@@ -1,6 +1,6 @@
 // The device program: plays Android and the person holding the phone. It creates the app's Android application
 // as the system does, launches its launcher activity, runs the UI thread, prints the screen, then carries out
-// the lines it reads (tap, type, back, screen, quit). Everything the app shows comes from its own code.
+// the lines it reads (tap, type, back, push, screen, quit). Everything the app shows comes from its own code.
 // Device settings come from environment variables (see README.md, "The start").
 using System;
 using System.Globalization;
@@ -17,7 +17,13 @@ namespace Device
 {
 	public static class Program
 	{
-		private static readonly TimeSpan Idle = TimeSpan.FromMilliseconds(300);
+		/// <summary>
+		/// How long the UI thread stays without work before the app counts as idle. At launch the app
+		/// waits in the background (a second for a push deeplink, then the splash screen's delay) before it
+		/// shows its first page, so the launch waits for a longer quiet time than a line does.
+		/// </summary>
+		private static readonly TimeSpan LaunchIdle = TimeSpan.FromSeconds(2.5);
+		private static readonly TimeSpan Idle = TimeSpan.FromSeconds(1);
 
 		public static int Main(string[] args)
 		{
@@ -29,7 +35,7 @@ namespace Device
 
 			Android.Stub.Device.CreateApplication(typeof(Alritec.Application));
 			Android.Stub.Device.LaunchActivity(typeof(Alritec.MainActivity));
-			RunUntilIdle(TimeSpan.FromSeconds(3));
+			RunUntilIdle(TimeSpan.FromSeconds(20), LaunchIdle);
 			PrintScreen();
 
 			string line;
@@ -57,7 +63,7 @@ namespace Device
 				{
 					Console.WriteLine("! " + e.GetType().Name + ": " + e.Message);
 				}
-				RunUntilIdle(TimeSpan.FromSeconds(2));
+				RunUntilIdle(TimeSpan.FromSeconds(10), Idle);
 				PrintScreen();
 			}
 			return 0;
@@ -88,14 +94,14 @@ namespace Device
 			}
 		}
 
-		/// <summary>Runs the UI thread's work until nothing has come for a while (or the limit is reached).</summary>
-		private static void RunUntilIdle(TimeSpan limit)
+		/// <summary>Runs the UI thread's work until nothing has come for the quiet time (or the limit is reached).</summary>
+		private static void RunUntilIdle(TimeSpan limit, TimeSpan quiet)
 		{
 			var end = DateTime.UtcNow + limit;
 			while (DateTime.UtcNow < end)
 			{
 				CoreDispatcher.Main.ProcessEvents();
-				if (!CoreDispatcher.Main.WaitForWork(Idle))
+				if (!CoreDispatcher.Main.WaitForWork(quiet))
 				{
 					return;
 				}
@@ -124,12 +130,40 @@ namespace Device
 					return null;
 				case "tap":
 					return Tap(rest);
+				case "push":
+					return Push(rest);
 				case "type":
 					var split = rest.IndexOf(' ');
 					return split < 0 ? "type needs a name and a text" : Type(rest.Substring(0, split), rest.Substring(split + 1));
 				default:
-					return "unknown command: " + verb + " (tap, type, back, screen, quit)";
+					return "unknown command: " + verb + " (tap, type, back, push, screen, quit)";
 			}
+		}
+
+		/// <summary>
+		/// A push notification reaches the device and the person opens it: "push TITLE [key=value ...]", the
+		/// pairs being the notification's data.
+		/// </summary>
+		private static string Push(string rest)
+		{
+			var parts = rest.Split(' ', StringSplitOptions.RemoveEmptyEntries);
+			if (parts.Length == 0)
+			{
+				return "push needs a title";
+			}
+			var data = new System.Collections.Generic.Dictionary<string, object>();
+			foreach (var pair in parts.Skip(1))
+			{
+				var split = pair.IndexOf('=');
+				if (split <= 0)
+				{
+					return "\"" + pair + "\" is not key=value";
+				}
+				data[pair.Substring(0, split)] = pair.Substring(split + 1);
+			}
+			return Com.OneSignal.OneSignal.Device.Deliver(parts[0], null, data)
+				? null
+				: "the app did not subscribe to notifications";
 		}
 
 		private static UIElement Find(string nameOrText)

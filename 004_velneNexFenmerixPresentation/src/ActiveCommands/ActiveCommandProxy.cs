@@ -107,7 +107,8 @@ namespace velneNex.Fenmerix.Presentation.ActiveCommands
 
 		public void Execute(object parameter)
 		{
-			if (_isDisposed || IsExecuting)
+			// Like a button, the proxy runs the command only when it can.
+			if (_isDisposed || !CanExecute(parameter))
 			{
 				return;
 			}

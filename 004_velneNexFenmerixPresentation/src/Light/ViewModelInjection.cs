@@ -53,7 +53,18 @@ namespace velneNex.Fenmerix.Presentation.Light
 		private static object Resolve(Type type, string name)
 		{
 			var locator = ServiceLocator.Current;
-			var resolver = locator.GetInstance<DependencyResolver>();
+
+			// The container registers the resolver of the [Inject] members; without it, the
+			// service is asked of the locator itself.
+			DependencyResolver resolver = null;
+			try
+			{
+				resolver = locator.GetInstance<DependencyResolver>();
+			}
+			catch (ActivationException)
+			{
+			}
+
 			return resolver != null
 				? resolver(type, name)
 				: (name == null ? locator.GetInstance(type) : locator.GetInstance(type, name));

@@ -6,7 +6,7 @@ namespace Fenmerix.View.Controls
 	/// <summary>
 	/// A content control that animates the change of its content while IsAnimating is set.
 	/// </summary>
-	public class AnimatedContentControl : ContentControl
+	public partial class AnimatedContentControl : ContentControl
 	{
 		public AnimatedContentControl()
 		{

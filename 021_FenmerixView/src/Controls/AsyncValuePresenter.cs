@@ -8,7 +8,7 @@ namespace Fenmerix.View.Controls
 	/// ShowLoadingOnInit is set, the empty template when the data source holds nothing, the content
 	/// template for the value, the error template (chosen by ErrorTemplateSelector) for an exception.
 	/// </summary>
-	public class AsyncValuePresenter : ContentControl
+	public partial class AsyncValuePresenter : ContentControl
 	{
 		public AsyncValuePresenter()
 		{

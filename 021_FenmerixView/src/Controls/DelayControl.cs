@@ -10,7 +10,7 @@ namespace Fenmerix.View.Controls
 	/// set, at the dispatcher priorities given; WaitForInnerView keeps its waiting state until the inner
 	/// view is there. IsInnerViewLoaded tells whether it has content to show.
 	/// </summary>
-	public class DelayControl : ContentControl
+	public partial class DelayControl : ContentControl
 	{
 		public DelayControl()
 		{

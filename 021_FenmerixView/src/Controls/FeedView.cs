@@ -10,7 +10,7 @@ namespace Fenmerix.View.Controls
 	/// visual states follow the data (Initial, Some, None), the progress (NotTransient, Transient) and the
 	/// error (NoError, Error, NoNetwork).
 	/// </summary>
-	public class FeedView : Control
+	public partial class FeedView : Control
 	{
 		private IDisposable _subscription;
 

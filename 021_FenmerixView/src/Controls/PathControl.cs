@@ -8,7 +8,7 @@ namespace Fenmerix.View.Controls
 	/// A vector icon: its style's template draws a path, stretched as Stretch says and filled with the
 	/// control's Foreground.
 	/// </summary>
-	public class PathControl : Control
+	public partial class PathControl : Control
 	{
 		public PathControl()
 		{

@@ -1,13 +1,15 @@
 using System;
+using Windows.UI.Xaml;
 using Windows.UI.Xaml.Data;
 
 namespace Fenmerix.View.Converters
 {
 	/// <summary>
 	/// Base of the value converters: hides the language argument of IValueConverter. A converter that
-	/// does not override ConvertBack converts one way only.
+	/// does not override ConvertBack converts one way only. It is a DependencyObject, so the generated
+	/// templates can bind its properties.
 	/// </summary>
-	public abstract class ConverterBase : IValueConverter
+	public abstract class ConverterBase : DependencyObjectBase, IValueConverter
 	{
 		public object Convert(object value, Type targetType, object parameter, string language)
 		{

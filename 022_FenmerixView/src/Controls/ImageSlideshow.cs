@@ -10,8 +10,8 @@ using Windows.UI.Xaml.Controls.Primitives;
 namespace Fenmerix.View.Controls
 {
     /// <summary>
-    /// Shows its items one at a time (the selected one), with a row of index indicators built from
-    /// IndexIndicatorTemplate and, for the shown item, SelectedIndexIndicatorTemplate. With
+    /// Shows its items one at a time (the selected one); its template draws the index indicators
+    /// with IndexIndicatorTemplate and, for the shown item, SelectedIndexIndicatorTemplate. With
     /// AutoRotate it moves to the next item every DisplayTime milliseconds while it is loaded,
     /// going back to the first after the last.
     /// </summary>

@@ -5,8 +5,8 @@ namespace Fenmerix.View.Controls
 {
     /// <summary>
     /// The membership card shown over the whole shell: its content is visible only while IsOpen.
-    /// With IsAutoOpenOnLandscape it opens when the phone is turned to landscape, and
-    /// IsBrightnessSetToMaximum asks for a full screen brightness while it is open, so the
+    /// IsAutoOpenOnLandscape tells whether turning the phone to landscape opens it, and
+    /// IsBrightnessSetToMaximum whether the screen is at full brightness while it is open, so the
     /// barcode can be scanned.
     /// </summary>
     public partial class MembershipCardControl : ContentControl

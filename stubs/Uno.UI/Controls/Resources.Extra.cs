@@ -7,7 +7,11 @@
 // named arguments property/resourceKey/context, ResolveResourceStatic with a parse context typed object, and
 // Uno.Extensions' CurrentCultureFormat (string.Format with the current culture); Uno.UI.Converters.GeometryConverter
 // (path markup read into the figures of a path geometry, nothing is drawn) and Uno.UI.Toolkit.CommandBarExtensions
-// (the BackButtonForeground attached property).
+// (the BackButtonForeground attached property); ApplyResource with a parse context
+// typed object, and ListViewBase.ScrollIntoView with an alignment (the stand-in has no viewport: the
+// item to bring into view is recorded); IsParsing/CreationComplete on the DependencyObjects that are not views
+// (the generated code opens and closes their parsing as it does for elements), and DataTemplateSelector as a
+// DependencyObject (the generated templates bind its properties).
 using System;
 using System.Globalization;
 using Uno.UI.Xaml;
@@ -63,6 +67,9 @@ namespace Uno.UI
 	{
 		public bool ResolveResourceStatic(object key, out object value, object parseContext)
 			=> ResourceResolver.ResolveResourceStatic(key, out value, parseContext as XamlParseContext);
+
+		public void ApplyResource(DependencyObject owner, DependencyProperty property, object resourceKey, bool isThemeResourceExtension, object __ParseContext)
+			=> ResourceResolver.ApplyResource(owner, property, resourceKey, __ParseContext as XamlParseContext);
 
 		/// <summary>The resource of that key, or null when none has it.</summary>
 		public object ResolveResourceStatic(object key, XamlParseContext context)
@@ -170,5 +177,47 @@ namespace Uno.UI.Converters
 				}
 			});
 		}
+	}
+}
+
+namespace Windows.UI.Xaml.Controls
+{
+	public enum ScrollIntoViewAlignment
+	{
+		Default,
+		Leading,
+	}
+
+	public partial class ListViewBase
+	{
+		/// <summary>The item last brought into view, and how it was aligned.</summary>
+		public object ScrolledIntoViewItem { get; private set; }
+
+		public ScrollIntoViewAlignment ScrolledIntoViewAlignment { get; private set; }
+
+		public void ScrollIntoView(object item, ScrollIntoViewAlignment alignment)
+		{
+			ScrolledIntoViewItem = item;
+			ScrolledIntoViewAlignment = alignment;
+		}
+	}
+}
+
+namespace Windows.UI.Xaml
+{
+	public partial class DependencyObjectBase
+	{
+		/// <summary>Set by the generated code while it fills the object's properties.</summary>
+		public bool IsParsing { get; set; }
+
+		/// <summary>Called by the generated code once the object's properties and bindings are set.</summary>
+		public void CreationComplete() => IsParsing = false;
+	}
+}
+
+namespace Windows.UI.Xaml.Controls
+{
+	public partial class DataTemplateSelector : DependencyObjectBase
+	{
 	}
 }

@@ -8,6 +8,9 @@ using Alritec.Client;
 
 namespace Alritec.Business
 {
+	/// <summary>
+	/// A store's address, with the text used for map and directions queries.
+	/// </summary>
 	[Windows.UI.Xaml.Data.Bindable]
 	[GeneratedImmutable, Immutable, GeneratedEquality, ImmutableBuilder(typeof(Builder))]
 	public partial class Address : IEquatable<Address>

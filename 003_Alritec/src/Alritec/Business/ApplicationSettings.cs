@@ -7,6 +7,9 @@ using Uno.Equality;
 
 namespace Alritec.Business
 {
+	/// <summary>
+	/// What the app keeps between launches: the sign-in, the e-mail, the profile and two one-time flags.
+	/// </summary>
 	[Windows.UI.Xaml.Data.Bindable]
 	[GeneratedImmutable, Immutable, GeneratedEquality, ImmutableBuilder(typeof(Builder))]
 	public partial class ApplicationSettings : IEquatable<ApplicationSettings>

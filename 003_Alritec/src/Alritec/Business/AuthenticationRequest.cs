@@ -7,6 +7,9 @@ using Uno.Equality;
 
 namespace Alritec.Business
 {
+	/// <summary>
+	/// An e-mail and a password to sign in with.
+	/// </summary>
 	[GeneratedImmutable, Immutable, GeneratedEquality, ImmutableBuilder(typeof(Builder))]
 	public partial class AuthenticationRequest : IEquatable<AuthenticationRequest>
 	{

@@ -8,6 +8,9 @@ using Alritec.Client;
 
 namespace Alritec.Business
 {
+	/// <summary>
+	/// A points cycle: its number, the points it takes and its milestones.
+	/// </summary>
 	[Windows.UI.Xaml.Data.Bindable]
 	[GeneratedImmutable, Immutable, GeneratedEquality, ImmutableBuilder(typeof(Builder))]
 	public partial class Cycle : IEquatable<Cycle>

@@ -8,6 +8,9 @@ using Alritec.Client;
 
 namespace Alritec.Business
 {
+	/// <summary>
+	/// A milestone of a cycle: its kind, the cycle points where it is reached and the reward it unlocks.
+	/// </summary>
 	[Windows.UI.Xaml.Data.Bindable]
 	[GeneratedImmutable, Immutable, GeneratedEquality, ImmutableBuilder(typeof(Builder))]
 	public partial class CycleMilestone : IEquatable<CycleMilestone>

@@ -8,6 +8,9 @@ using Alritec.Client;
 
 namespace Alritec.Business
 {
+	/// <summary>
+	/// The member's points: the current cycle, the tier, the monthly earning average and when they were last updated.
+	/// </summary>
 	[Windows.UI.Xaml.Data.Bindable]
 	[GeneratedImmutable, Immutable, GeneratedEquality, ImmutableBuilder(typeof(Builder))]
 	public partial class PointsInfo : IEquatable<PointsInfo>

@@ -8,6 +8,9 @@ using Alritec.Client;
 
 namespace Alritec.Business
 {
+	/// <summary>
+	/// The rewards as last received from the API, with the time they were received.
+	/// </summary>
 	[GeneratedImmutable, Immutable, GeneratedEquality, ImmutableBuilder(typeof(Builder))]
 	public partial class RewardsInfo : IEquatable<RewardsInfo>
 	{

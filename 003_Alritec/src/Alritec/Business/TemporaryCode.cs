@@ -8,6 +8,9 @@ using Alritec.Client;
 
 namespace Alritec.Business
 {
+	/// <summary>
+	/// The temporary code shown on the member card, and when it expires.
+	/// </summary>
 	[Windows.UI.Xaml.Data.Bindable]
 	[GeneratedImmutable, Immutable, GeneratedEquality, ImmutableBuilder(typeof(Builder))]
 	public partial class TemporaryCode : IEquatable<TemporaryCode>, IKeyEquatable<TemporaryCode>, IKeyEquatable

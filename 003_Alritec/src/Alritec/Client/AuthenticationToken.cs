@@ -7,6 +7,9 @@ using Uno.Equality;
 
 namespace Alritec.Client
 {
+	/// <summary>
+	/// The payload of an access token: the member's e-mail, and when the token was issued and when it expires.
+	/// </summary>
 	[GeneratedImmutable, Immutable, GeneratedEquality, ImmutableBuilder(typeof(Builder))]
 	public partial class AuthenticationToken : IEquatable<AuthenticationToken>, IKeyEquatable<AuthenticationToken>, IKeyEquatable
 	{

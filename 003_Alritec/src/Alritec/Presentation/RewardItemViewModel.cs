@@ -25,6 +25,11 @@ namespace Alritec.Presentation
             return Reward.GetHashCode();
         }
 
+        public bool KeyEquals(object other)
+        {
+            return KeyEquals(other as RewardItemViewModel);
+        }
+
         /// <summary>
         /// Delegates to the Reward's key comparison; a null other passes a null Reward through.
         /// </summary>

@@ -96,7 +96,7 @@ namespace Alritec.__Resources
 				IsParsing = true,
 			};
 			__element2.Name = "ContentPresenter";
-			_ = __elements2.Add(FieldValidationView_0ccd38f940142cef2b053cc48b985d32XamlApplyExtensions.FieldValidationView_0ccd38f940142cef2b053cc48b985d32_XamlApply(__element2
+			__elements2.Add(FieldValidationView_0ccd38f940142cef2b053cc48b985d32XamlApplyExtensions.FieldValidationView_0ccd38f940142cef2b053cc48b985d32_XamlApply(__element2
 				, new FieldValidationView_0ccd38f940142cef2b053cc48b985d32XamlApplyExtensions.XamlApplyHandler1(__that =>
 				{
 					__rootScope.RegisterName("ContentPresenter", __that);
@@ -124,7 +124,7 @@ namespace Alritec.__Resources
 			__element3.SetValue(global::Windows.UI.Xaml.Controls.Border.CornerRadiusProperty, (object)new global::Windows.UI.Xaml.CornerRadius(5d));
 			// Added after the ContentPresenter in the same Grid cell, so the border draws on top
 			// of the input and frames it.
-			_ = __elements2.Add(FieldValidationView_0ccd38f940142cef2b053cc48b985d32XamlApplyExtensions.FieldValidationView_0ccd38f940142cef2b053cc48b985d32_XamlApply(__element3
+			__elements2.Add(FieldValidationView_0ccd38f940142cef2b053cc48b985d32XamlApplyExtensions.FieldValidationView_0ccd38f940142cef2b053cc48b985d32_XamlApply(__element3
 				, new FieldValidationView_0ccd38f940142cef2b053cc48b985d32XamlApplyExtensions.XamlApplyHandler2(__that =>
 				{
 					__rootScope.RegisterName("ErrorBorder", __that);
@@ -144,7 +144,7 @@ namespace Alritec.__Resources
 					((global::Windows.UI.Xaml.FrameworkElement)__that).CreationComplete();
 				}));
 
-			_ = __elements0.Add(FieldValidationView_0ccd38f940142cef2b053cc48b985d32XamlApplyExtensions.FieldValidationView_0ccd38f940142cef2b053cc48b985d32_XamlApply(__element0
+			__elements0.Add(FieldValidationView_0ccd38f940142cef2b053cc48b985d32XamlApplyExtensions.FieldValidationView_0ccd38f940142cef2b053cc48b985d32_XamlApply(__element0
 				, new FieldValidationView_0ccd38f940142cef2b053cc48b985d32XamlApplyExtensions.XamlApplyHandler4(__that =>
 				{
 					((global::Windows.UI.Xaml.FrameworkElement)__that).CreationComplete();
@@ -160,7 +160,7 @@ namespace Alritec.__Resources
 			__element4.SetValue(global::Windows.UI.Xaml.UIElement.OpacityProperty, (object)0d);
 			__element4.SetValue(global::Windows.UI.Xaml.FrameworkElement.MarginProperty, (object)new global::Windows.UI.Xaml.Thickness(16d, 4d, 16d, 0d));
 			__element4.SetValue(global::Windows.UI.Xaml.FrameworkElement.HorizontalAlignmentProperty, (object)global::Windows.UI.Xaml.HorizontalAlignment.Left);
-			_ = __elements0.Add(FieldValidationView_0ccd38f940142cef2b053cc48b985d32XamlApplyExtensions.FieldValidationView_0ccd38f940142cef2b053cc48b985d32_XamlApply(__element4
+			__elements0.Add(FieldValidationView_0ccd38f940142cef2b053cc48b985d32XamlApplyExtensions.FieldValidationView_0ccd38f940142cef2b053cc48b985d32_XamlApply(__element4
 				, new FieldValidationView_0ccd38f940142cef2b053cc48b985d32XamlApplyExtensions.XamlApplyHandler5(__that =>
 				{
 					__rootScope.RegisterName("ErrorMessage", __that);

@@ -11,48 +11,48 @@ namespace Alritec {
 		public delegate void XamlApplyHandler8 (global::Windows.UI.Xaml.VisualState instance);
 		public delegate void XamlApplyHandler9 (global::Windows.UI.Xaml.VisualStateGroup instance);
 
-		public static global::Windows.UI.Xaml.Controls.TextBlock FeedView_6bda96c8b00b5c7a4cb9721829888a6a_XamlApply(this global::Windows.UI.Xaml.Controls.TextBlock instance, XamlApplyHandler0 applier) {
-			applier?.Invoke(instance);
+		public static global::Windows.UI.Xaml.Controls.TextBlock FeedView_6bda96c8b00b5c7a4cb9721829888a6a_XamlApply(this global::Windows.UI.Xaml.Controls.TextBlock instance, XamlApplyHandler0 props) {
+			props?.Invoke(instance);
 			return instance;
 		}
 
-		public static global::Windows.UI.Xaml.Controls.Grid FeedView_6bda96c8b00b5c7a4cb9721829888a6a_XamlApply(this global::Windows.UI.Xaml.Controls.Grid instance, XamlApplyHandler1 applier) {
-			applier?.Invoke(instance);
+		public static global::Windows.UI.Xaml.Controls.Grid FeedView_6bda96c8b00b5c7a4cb9721829888a6a_XamlApply(this global::Windows.UI.Xaml.Controls.Grid instance, XamlApplyHandler1 props) {
+			props?.Invoke(instance);
 			return instance;
 		}
 
-		public static global::Windows.UI.Xaml.Controls.ProgressRing FeedView_6bda96c8b00b5c7a4cb9721829888a6a_XamlApply(this global::Windows.UI.Xaml.Controls.ProgressRing instance, XamlApplyHandler2 applier) {
-			applier?.Invoke(instance);
+		public static global::Windows.UI.Xaml.Controls.ProgressRing FeedView_6bda96c8b00b5c7a4cb9721829888a6a_XamlApply(this global::Windows.UI.Xaml.Controls.ProgressRing instance, XamlApplyHandler2 props) {
+			props?.Invoke(instance);
 			return instance;
 		}
 
-		public static global::Windows.UI.Xaml.Controls.StackPanel FeedView_6bda96c8b00b5c7a4cb9721829888a6a_XamlApply(this global::Windows.UI.Xaml.Controls.StackPanel instance, XamlApplyHandler3 applier) {
-			applier?.Invoke(instance);
+		public static global::Windows.UI.Xaml.Controls.StackPanel FeedView_6bda96c8b00b5c7a4cb9721829888a6a_XamlApply(this global::Windows.UI.Xaml.Controls.StackPanel instance, XamlApplyHandler3 props) {
+			props?.Invoke(instance);
 			return instance;
 		}
 
-		public static global::Fenmerix.View.Controls.PathControl FeedView_6bda96c8b00b5c7a4cb9721829888a6a_XamlApply(this global::Fenmerix.View.Controls.PathControl instance, XamlApplyHandler4 applier) {
-			applier?.Invoke(instance);
+		public static global::Fenmerix.View.Controls.PathControl FeedView_6bda96c8b00b5c7a4cb9721829888a6a_XamlApply(this global::Fenmerix.View.Controls.PathControl instance, XamlApplyHandler4 props) {
+			props?.Invoke(instance);
 			return instance;
 		}
 
-		public static global::Fenmerix.View.Controls.ActiveButton FeedView_6bda96c8b00b5c7a4cb9721829888a6a_XamlApply(this global::Fenmerix.View.Controls.ActiveButton instance, XamlApplyHandler5 applier) {
-			applier?.Invoke(instance);
+		public static global::Fenmerix.View.Controls.ActiveButton FeedView_6bda96c8b00b5c7a4cb9721829888a6a_XamlApply(this global::Fenmerix.View.Controls.ActiveButton instance, XamlApplyHandler5 props) {
+			props?.Invoke(instance);
 			return instance;
 		}
 
-		public static global::Windows.UI.Xaml.Controls.ContentPresenter FeedView_6bda96c8b00b5c7a4cb9721829888a6a_XamlApply(this global::Windows.UI.Xaml.Controls.ContentPresenter instance, XamlApplyHandler7 applier) {
-			applier?.Invoke(instance);
+		public static global::Windows.UI.Xaml.Controls.ContentPresenter FeedView_6bda96c8b00b5c7a4cb9721829888a6a_XamlApply(this global::Windows.UI.Xaml.Controls.ContentPresenter instance, XamlApplyHandler7 props) {
+			props?.Invoke(instance);
 			return instance;
 		}
 
-		public static global::Windows.UI.Xaml.VisualState FeedView_6bda96c8b00b5c7a4cb9721829888a6a_XamlApply(this global::Windows.UI.Xaml.VisualState instance, XamlApplyHandler8 applier) {
-			applier?.Invoke(instance);
+		public static global::Windows.UI.Xaml.VisualState FeedView_6bda96c8b00b5c7a4cb9721829888a6a_XamlApply(this global::Windows.UI.Xaml.VisualState instance, XamlApplyHandler8 props) {
+			props?.Invoke(instance);
 			return instance;
 		}
 
-		public static global::Windows.UI.Xaml.VisualStateGroup FeedView_6bda96c8b00b5c7a4cb9721829888a6a_XamlApply(this global::Windows.UI.Xaml.VisualStateGroup instance, XamlApplyHandler9 applier) {
-			applier?.Invoke(instance);
+		public static global::Windows.UI.Xaml.VisualStateGroup FeedView_6bda96c8b00b5c7a4cb9721829888a6a_XamlApply(this global::Windows.UI.Xaml.VisualStateGroup instance, XamlApplyHandler9 props) {
+			props?.Invoke(instance);
 			return instance;
 		}
 	}

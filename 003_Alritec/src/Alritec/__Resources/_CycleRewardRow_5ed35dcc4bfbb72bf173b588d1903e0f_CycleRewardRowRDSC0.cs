@@ -58,7 +58,7 @@ namespace Alritec.__Resources
 		/// Static resources are looked up against this shared parse context. A key missing from it
 		/// yields null through ResolveStaticResource, not an exception.
 		/// </summary>
-		private static object ParseContext => global::Alritec.GlobalStaticResources.ResourceDictionarySingleton__33.Instance.__ParseContext_;
+		private static global::Uno.UI.Xaml.XamlParseContext ParseContext => global::Alritec.GlobalStaticResources.ResourceDictionarySingleton__33.Instance.__ParseContext_;
 
 		/// <summary>
 		/// Returns null when the key cannot be found. A null converter leaves the bound value

@@ -218,7 +218,7 @@ namespace Alritec.__Resources
 
 						// Column 1 is the Star column; without this the panel would default to
 						// column 0 and overlap the badge.
-						Windows.UI.Xaml.Controls.Grid.SetColumn((global::Android.Views.View)c, 1);
+						Windows.UI.Xaml.Controls.Grid.SetColumn(c, 1);
 						c.CreationComplete();
 					})),
 
@@ -336,7 +336,7 @@ namespace Alritec.__Resources
 					{
 
 						// Column 2 is the right-hand Auto column holding points and amount.
-						Windows.UI.Xaml.Controls.Grid.SetColumn((global::Android.Views.View)c, 2);
+						Windows.UI.Xaml.Controls.Grid.SetColumn(c, 2);
 						c.CreationComplete();
 					})),
 				},

@@ -34,8 +34,8 @@ namespace Alritec.__Resources
 				ResolveConverter(@"EnumerableHasAnyToVisible")
 				}
 				);
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c50, global::Windows.UI.Xaml.Controls.ItemsControl.ItemTemplateProperty, @"MonthTransactionHistoryItemTemplate", isThemeResourceExtension: false, __ParseContext: global::Alritec.__Resources.GlobalStaticResources.ResourceDictionarySingleton__76.Instance.__ParseContext_);
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c50, global::Windows.UI.Xaml.Controls.ItemsControl.ItemContainerStyleProperty, @"TransactionListViewStyle", isThemeResourceExtension: false, __ParseContext: global::Alritec.__Resources.GlobalStaticResources.ResourceDictionarySingleton__76.Instance.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c50, global::Windows.UI.Xaml.Controls.ItemsControl.ItemTemplateProperty, @"MonthTransactionHistoryItemTemplate", isThemeResourceExtension: false, __ParseContext: global::Alritec.GlobalStaticResources.ResourceDictionarySingleton__76.Instance.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c50, global::Windows.UI.Xaml.Controls.ItemsControl.ItemContainerStyleProperty, @"TransactionListViewStyle", isThemeResourceExtension: false, __ParseContext: global::Alritec.GlobalStaticResources.ResourceDictionarySingleton__76.Instance.__ParseContext_);
 				c50.CreationComplete();
 			}),
 					global::Alritec.__Resources.SharedTemplates_e1e82af32d6a8d560f99bc14d93c3606XamlApplyExtensions.SharedTemplates_e1e82af32d6a8d560f99bc14d93c3606_XamlApply(new global::Windows.UI.Xaml.Controls.StackPanel() {IsParsing = true,Children = 
@@ -46,7 +46,7 @@ namespace Alritec.__Resources
 	c51 =>
 			{
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid(c51, "TransactionsHistoryPage_EmptyTemplate_Message");
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c51, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, @"Typo22", isThemeResourceExtension: false, __ParseContext: global::Alritec.__Resources.GlobalStaticResources.ResourceDictionarySingleton__76.Instance.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c51, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, @"Typo22", isThemeResourceExtension: false, __ParseContext: global::Alritec.GlobalStaticResources.ResourceDictionarySingleton__76.Instance.__ParseContext_);
 				c51.CreationComplete();
 			})
 			}}, 
@@ -58,7 +58,7 @@ namespace Alritec.__Resources
 				ResolveConverter(@"EnumerableHasAnyToCollapsed")
 				}
 				);
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c52, global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, @"Color04Brush", isThemeResourceExtension: false, __ParseContext: global::Alritec.__Resources.GlobalStaticResources.ResourceDictionarySingleton__76.Instance.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c52, global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, @"Color04Brush", isThemeResourceExtension: false, __ParseContext: global::Alritec.GlobalStaticResources.ResourceDictionarySingleton__76.Instance.__ParseContext_);
 				c52.CreationComplete();
 			})
 			}}, 
@@ -83,7 +83,7 @@ namespace Alritec.__Resources
 		private static global::Windows.UI.Xaml.Data.IValueConverter ResolveConverter(string key)
 		{
 			object value;
-			if (!global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(key, out value, global::Alritec.__Resources.GlobalStaticResources.ResourceDictionarySingleton__76.Instance.__ParseContext_))
+			if (!global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(key, out value, global::Alritec.GlobalStaticResources.ResourceDictionarySingleton__76.Instance.__ParseContext_))
 			{
 				return null;
 			}

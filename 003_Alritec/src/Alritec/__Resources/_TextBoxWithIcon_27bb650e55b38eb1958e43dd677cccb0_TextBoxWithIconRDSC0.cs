@@ -17,7 +17,7 @@ namespace Alritec.__Resources
 	using global::System.Collections.Generic;
 	using global::Windows.UI;
 	using global::Fenmerix.View.Controls;
-	using GlobalStaticResources = Alritec;
+	using GlobalStaticResources = Alritec.GlobalStaticResources;
 
 	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("uno-xaml-generator","3.0")]
 	internal class _TextBoxWithIcon_27bb650e55b38eb1958e43dd677cccb0_TextBoxWithIconRDSC0

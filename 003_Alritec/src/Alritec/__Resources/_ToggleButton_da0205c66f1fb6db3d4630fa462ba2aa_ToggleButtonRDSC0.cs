@@ -74,7 +74,7 @@ namespace Alritec.__Resources
 									// The chevron shape comes from a shared style looked up by
 									// key. If the key is missing from that dictionary, the icon
 									// gets no style.
-									global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__owner, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "UpwardChevronPathControlStyle", isThemeResourceExtension: false, GlobalStaticResources.ResourceDictionarySingleton__87.Instance.__ParseContext_);
+									global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__owner, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "UpwardChevronPathControlStyle", isThemeResourceExtension: false, global::Alritec.GlobalStaticResources.ResourceDictionarySingleton__87.Instance.__ParseContext_);
 									__owner.CreationComplete();
 								}
 							));
@@ -85,7 +85,7 @@ namespace Alritec.__Resources
 								{
 									nameScope.RegisterName("ClosedIcon", __owner);
 									__that.ClosedIcon = __owner;
-									global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__owner, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "DownwardChevronPathControlStyle", isThemeResourceExtension: false, GlobalStaticResources.ResourceDictionarySingleton__87.Instance.__ParseContext_);
+									global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__owner, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "DownwardChevronPathControlStyle", isThemeResourceExtension: false, global::Alritec.GlobalStaticResources.ResourceDictionarySingleton__87.Instance.__ParseContext_);
 									__owner.CreationComplete();
 								}
 							));

@@ -5,11 +5,9 @@ using System.Reactive.Linq;
 using Alritec.Client;
 using Fenmerix.Patterns;
 using Fenmerix.Feeds;
-using Fenmerix.Collections;
 using Fenmerix.Location;
 using Microsoft.Extensions.Logging;
 using Uno.Extensions;
-using Fenmerix.Settings.ValueTypes;
 
 namespace Alritec.Gen.Feeds
 {

@@ -75,7 +75,8 @@ namespace Alritec.Views.Content
 			storeSummaryBanner.SetBinding(global::Fenmerix.View.Controls.ActiveButton.ActiveCommandProperty, new global::Windows.UI.Xaml.Data.Binding(){ Path = "[NavigateToCurrentStoreDetails]" } );
 			global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource( storeSummaryBanner, global::Windows.UI.Xaml.FrameworkElement.StyleProperty , "ActiveButton04", isThemeResourceExtension: false , context:GlobalStaticResources.__ParseContext_);
 			_component_19 = storeSummaryBanner;
-			var distanceTextBlock = (global::Windows.UI.Xaml.Controls.TextBlock)storeSummaryBanner.FindName("DistanceTextBlock");
+			var storeSummaryDetails = (global::Windows.UI.Xaml.Controls.StackPanel)((global::Windows.UI.Xaml.Controls.Grid)storeSummaryBanner.Content).Children[1];
+			var distanceTextBlock = (global::Windows.UI.Xaml.Controls.TextBlock)storeSummaryDetails.Children[2];
 			nameScope.RegisterName("DistanceTextBlock", distanceTextBlock);
 			DistanceTextBlock = distanceTextBlock;
 			global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource( distanceTextBlock, global::Windows.UI.Xaml.FrameworkElement.StyleProperty , "Typo42", isThemeResourceExtension: false , context:GlobalStaticResources.__ParseContext_);

@@ -2,8 +2,6 @@
 #pragma warning disable 114 // new keyword hiding
 namespace Alritec.Views.Content
 {
-    using Alritec.Views.Feeds.Banners;
-
     public sealed partial class MorePage : global::Windows.UI.Xaml.Controls.Page
     {
         #region generated anonymous controls

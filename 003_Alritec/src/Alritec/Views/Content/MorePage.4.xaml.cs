@@ -2,7 +2,6 @@ namespace Alritec.Views.Content
 {
     #pragma warning disable  0105
     using System.Collections.Immutable;
-    using Microsoft.Extensions.Logging.Abstractions.Properties;
     using System;
     using System.Reactive;
     using Fenmerix.Media.Scan;
@@ -10,14 +9,9 @@ namespace Alritec.Views.Content
     using System.Reactive.Disposables;
     using System.Reactive.Concurrency;
     using FenmerixApp.Modules.Views;
-    using CommonServiceLocator.Properties;
-    using System.Net.Http.Properties;
     using System.IO;
-    using System.Windows.Input.Properties;
     using Uno;
-    using System.Numerics.Properties;
     using Uno.UI;
-    using System.ComponentModel.Properties;
     using Windows.UI.Xaml;
     using Windows.UI.Xaml.Controls;
     using Windows.UI.Xaml.Controls.Primitives;
@@ -39,7 +33,6 @@ namespace Alritec.Views.Content
     using Uno.Logging;
     using System.Collections.Concurrent;
     using System.Collections.Immutable;
-    using Microsoft.Extensions.Logging.Abstractions.Properties;
     using System;
     using System.Reactive;
     using Fenmerix.Media.Scan;
@@ -47,14 +40,9 @@ namespace Alritec.Views.Content
     using System.Reactive.Subjects;
     using System.Reactive.Disposables;
     using FenmerixApp.Modules.Views;
-    using CommonServiceLocator.Properties;
-    using System.Net.Http.Properties;
     using System.IO;
-    using System.Windows.Input.Properties;
     using Uno;
-    using System.Numerics.Properties;
     using Uno.UI;
-    using System.ComponentModel.Properties;
     using Windows.UI.Xaml;
     using Windows.UI.Xaml.Controls;
     using Windows.UI.Xaml.Controls.Primitives;

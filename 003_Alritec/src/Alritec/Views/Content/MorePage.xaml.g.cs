@@ -348,7 +348,7 @@ namespace Alritec.Views.Content
 		public delegate void XamlApplyHandler20(global::Windows.UI.Xaml.DataTemplate instance);
 		public delegate void XamlApplyHandler21(global::Uno.UI.Toolkit.ElevatedView instance);
 		public delegate void XamlApplyHandler22(global::Windows.UI.Xaml.Controls.ContentPresenter instance);
-		public delegate void XamlApplyHandler23(global::Alritec.Views.Feeds.Banners.IXMERIAAquisitionBanner instance);
+		public delegate void XamlApplyHandler23(global::Alritec.Views.Content.IXMERIAAquisitionBanner instance);
 
 		/// <summary>
 		/// Each overload runs the handler synchronously on the same instance and returns it, so
@@ -373,6 +373,6 @@ namespace Alritec.Views.Content
 		public static T MorePage_eb75a3d0bbc80f96a69234fc4a0468ce_XamlApply<T>(this T instance, XamlApplyHandler18 handler) where T : global::Alritec.Views.Controls.Menu { handler(instance); return instance; }
 		public static T MorePage_eb75a3d0bbc80f96a69234fc4a0468ce_XamlApply<T>(this T instance, XamlApplyHandler19 handler) where T : global::Windows.UI.Xaml.Documents.Run { handler(instance); return instance; }
 		public static T MorePage_eb75a3d0bbc80f96a69234fc4a0468ce_XamlApply<T>(this T instance, XamlApplyHandler21 handler) where T : global::Uno.UI.Toolkit.ElevatedView { handler(instance); return instance; }
-		public static T MorePage_eb75a3d0bbc80f96a69234fc4a0468ce_XamlApply<T>(this T instance, XamlApplyHandler23 handler) where T : global::Alritec.Views.Feeds.Banners.IXMERIAAquisitionBanner { handler(instance); return instance; }
+		public static global::Alritec.Views.Content.IXMERIAAquisitionBanner MorePage_eb75a3d0bbc80f96a69234fc4a0468ce_XamlApply(this global::Alritec.Views.Content.IXMERIAAquisitionBanner instance, XamlApplyHandler23 handler) { handler(instance); return instance; }
 	}
 }

@@ -2,6 +2,7 @@ namespace Alritec.Views.Content
 {
 	using System;
 
+	using Windows.UI.Xaml;
 	using Windows.UI.Xaml.Data;
 
 	using Uno.Extensions;

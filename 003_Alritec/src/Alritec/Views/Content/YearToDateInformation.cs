@@ -8,7 +8,7 @@ namespace Alritec.Views.Content
 	/// YearTransactionHistoryItemTemplate, a tap opening their details through
 	/// NavigateToYearTransactionDetails, and shows the empty message when there are none.
 	/// </summary>
-	public sealed partial class YearToDateInformation : global::Windows.UI.Xaml.Controls.UserControl
+	public partial class YearToDateInformation : global::Windows.UI.Xaml.Controls.UserControl
 	{
 		public YearToDateInformation() => this.InitializeComponent();
 

@@ -8,9 +8,13 @@ namespace Fenmerix.Modules.Activities
 	{
 		static partial void RegisterServices(Container container)
 		{
-			container.Register<IActivityTracker>(c => new ActivityTracker(
-				c.ResolveNamed<IScheduler>("Background"),
-				(global::Android.App.Application)global::Android.App.Application.Context));
+			// Built while registering, so the tracker follows the activities from the start of the
+			// application on (the launcher activity starts and resumes right after the modules are
+			// set up), not from its first resolution.
+			var tracker = new ActivityTracker(
+				container.ResolveNamed<IScheduler>("Background"),
+				(global::Android.App.Application)global::Android.App.Application.Context);
+			container.Register<IActivityTracker>(c => tracker);
 		}
 	}
 }

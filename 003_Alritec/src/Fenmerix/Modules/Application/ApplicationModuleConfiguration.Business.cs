@@ -12,6 +12,7 @@ using Fenmerix.Navigation.Presentation.Multi;
 using Uno.Serialization;
 using Alritec.Business;
 using Alritec.Client;
+using Alritec.AppFramework;
 
 namespace Fenmerix.Modules.Application
 {
@@ -72,6 +73,10 @@ namespace Fenmerix.Modules.Application
 			container.Register<IStoresService>(c => new StoresService(
 				c.Resolve<IStoresEndpoint>,
 				c.Resolve<IAuthenticationService>));
+
+			container.Register<IPlaceService>(c => new PlaceService(c.Resolve<IPlaceEndpoint>));
+
+			container.Register<IClipboardService>(c => new ClipboardService(c.ResolveNamed<IScheduler>("DispatcherNormal")));
 
 			container.Register<IFirebaseRemoteConfigService>(c => new FirebaseRemoteConfigService());
 

@@ -10,7 +10,7 @@ namespace velneNex.Fenmerix.Views.Extensions
 	{
 		/// <summary>
 		/// The visual state group of that name: the control's own, or (when <paramref name="autoSeekFirstChild"/>)
-		/// those of its template root, where the templates declare them. Null when there is none.
+		/// those of its first child (its template root or content), where the templates declare them. Null when there is none.
 		/// </summary>
 		public static VisualStateGroup FindVisualStateGroup(this Control control, string groupName, bool autoSeekFirstChild = true)
 		{
@@ -18,7 +18,7 @@ namespace velneNex.Fenmerix.Views.Extensions
 			if (group == null && autoSeekFirstChild)
 			{
 				control.ApplyTemplate();
-				if (control.TemplateRoot is FrameworkElement root)
+				if (control.GetChildAt(0) is FrameworkElement root)
 				{
 					group = VisualStateManager.GetVisualStateGroups(root).FirstOrDefault(g => g.Name == groupName);
 				}
