@@ -36,6 +36,8 @@ namespace velneNex.Fenmerix.Presentation.Feeds
 		SomeOverridesError = 1 << 0,
 		NoneOverridesError = 1 << 1,
 		SomeOrNoneOverridesError = SomeOverridesError | NoneOverridesError,
+		/// <summary>The values the view writes are not converted back to the source (the adapter is read-only).</summary>
+		NoConvertBack = 1 << 2,
 		Default = None,
 	}
 }

@@ -5,6 +5,7 @@ using System.Reactive;
 using System.Reactive.Concurrency;
 using System.Reactive.Linq;
 using System.Reactive.Subjects;
+using System.Reactive.Threading.Tasks;
 using System.Threading;
 using System.Threading.Tasks;
 using Fenmerix.Feeds;
@@ -51,6 +52,29 @@ namespace Alritec.Tests
 
 			public IEnumerable<IMutator> GetMutators<T>(params MutatorKind[] kinds)
 				=> RefreshTrigger.ToMutator<Unit, T>().GetMutators<T>(kinds);
+
+			long IFeedStore.Id { get; } = FeedStoreId.Next();
+
+			IScheduler IFeedStore.Scheduler => Schedulers.Default;
+		}
+
+		/// <summary>
+		/// An owner whose feeds are subscribed (as a page does in Build) before its Initialize sets their owner.
+		/// </summary>
+		[GeneratedFeeds]
+		private sealed class LateOwner : IFeedStore
+		{
+			private static Feeds<LateOwner> _feeds;
+
+			public Feed<int> Count { get; } = _feeds.GetFeed(that => that.FeedFromAsync(async ct => 42));
+
+			public State<string> Email { get; } = _feeds.GetState(that => _feeds.StateFromValue("a@b.c"));
+
+			public void Initialize()
+			{
+				((ISupportLazyOwnership<LateOwner>)Count).SetOwner(this);
+				((ISupportLazyOwnership<LateOwner>)Email).SetOwner(this);
+			}
 
 			long IFeedStore.Id { get; } = FeedStoreId.Next();
 
@@ -135,6 +159,21 @@ namespace Alritec.Tests
 
 			var error = await Assert.ThrowsAsync<InvalidOperationException>(() => intent.Execute(CancellationToken.None, "boom").WaitAsync(Timeout));
 			Assert.Equal("boom", error.Message);
+		}
+
+		[Fact]
+		public async Task Feeds_observed_before_their_owner_is_set_deliver_once_it_is()
+		{
+			var owner = new LateOwner();
+			var counts = owner.Count.ToObservable().Replay(1);
+			var emails = owner.Email.Get.ToObservable().Replay(1);
+
+			owner.Initialize();
+			using var countsConnection = counts.Connect();
+			using var emailsConnection = emails.Connect();
+
+			Assert.Equal(42, await counts.FirstAsync().ToTask().WaitAsync(Timeout));
+			Assert.Equal("a@b.c", await emails.FirstAsync().ToTask().WaitAsync(Timeout));
 		}
 
 		private static async Task<int> WaitForError(Feed<int> feed)

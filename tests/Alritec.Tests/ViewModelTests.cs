@@ -1,65 +1,243 @@
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Linq;
+using System.Collections.Immutable;
+using System.Reactive;
 using System.Reactive.Concurrency;
+using System.Reflection;
 using System.Threading;
 using System.Threading.Tasks;
+using Alritec.Business;
+using Alritec.Client;
+using Alritec.Presentation;
+using CommonServiceLocator;
+using Fenmerix;
+using Fenmerix.Analytics.Core;
 using Fenmerix.Feeds.Building;
+using Fenmerix.Modules.Navigation;
+using Fenmerix.Modules.UISchedulers;
+using Fenmerix.Modules.UnoModule;
+using Fenmerix.Navigation.Presentation;
+using Fenmerix.Navigation.View;
+using Fenmerix.View.MessageDialog;
 using Fenmerix.View.Validation;
+using Uno.UI;
 using velneNex.Fenmerix.Concurrency;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Patterns.Feeds.Building;
+using velneNex.Fenmerix.Patterns.IoC;
 using velneNex.Fenmerix.Presentation.ActiveCommands;
-using velneNex.Fenmerix.Presentation.Light;
+using Windows.UI.Core;
+using Windows.UI.Xaml.Controls;
 using Xunit;
 
 namespace Alritec.Tests
 {
+	// The view models reach their services through the one global service locator.
+	[CollectionDefinition(nameof(ViewModelTests), DisableParallelization = true)]
+	public class ViewModelTestsCollection
+	{
+	}
+
 	/// <summary>
-	/// View models as the pages build them (parts 004 and 022): dynamic properties read and written by
-	/// name through the indexer, active commands, and field validation.
+	/// The profile edition page's view model as the app builds it (parts 004 and 022): services injected
+	/// from the container, states read and written by name through the indexer, its active command and
+	/// its field validation, shown by the frame navigation.
 	/// </summary>
+	[Collection(nameof(ViewModelTests))]
 	public class ViewModelTests
 	{
 		private static readonly TimeSpan Timeout = TimeSpan.FromSeconds(5);
 
-		private sealed class Store : IFeedStore
+		private readonly Dialogs _dialogs = new Dialogs();
+		private readonly Analytics _analytics = new Analytics();
+		private readonly Profiles _profiles = new Profiles();
+		private readonly Container _container = new Container();
+
+		public ViewModelTests()
 		{
+			UnoModule.Initialize(_container);
+			UISchedulersModule.Initialize(_container);
+			FrameNavigationModule.Initialize(_container);
+			_container.Register<IMessageDialogService>(_ => _dialogs);
+			_container.Register<IAnalyticsService>(_ => _analytics);
+			_container.Register<IResourcesService>(_ => new Keys());
+			_container.Register<IProfileService>(_ => _profiles);
+			var locator = new ContainerServiceLocator(_container);
+			ServiceLocator.SetLocatorProvider(() => locator);
+		}
+
+		[Fact]
+		public async Task Shown_by_the_navigation_its_fields_start_from_the_profile_and_a_typed_postal_code_is_validated_live()
+		{
+			using var vm = await Show();
+			Assert.Equal("Ann", vm["FirstName"]);
+
+			vm["PostalCode"] = "H2X 1Y";
+
+			Assert.Equal("H2X 1Y", vm["PostalCode"]);
+			await WaitUntil(() => State(vm, "PostalCode") == "H2X 1Y");
+			await WaitUntil(() => ValidationState(vm, "PostalCodeValidation").StateType == FieldValidationStateType.Error);
+			Assert.Equal("FieldValidation_InvalidPostalCode_Message", ValidationState(vm, "PostalCodeValidation").ErrorMessage);
+		}
+
+		[Fact]
+		public async Task An_active_command_runs_its_action_once_and_reports_running_then_its_result()
+		{
+			using var vm = await Show();
+			vm["FirstName"] = "";
+			await WaitUntil(() => ValidationState(vm, "FirstNameValidation").IsError());
+			var host = new Host();
+			var command = new ActiveCommandProxy((IActiveCommand)vm["ValidateAndUpdateProfile"], null, host);
+			await WaitUntil(() => command.CanExecute(null));
+
+			command.Execute(null);
+			command.Execute(null);
+
+			Assert.True(command.IsExecuting);
+			await WaitUntil(() => _dialogs.Shown.Count == 1);
+			Assert.False(command.CanExecute(null));
+
+			_dialogs.Close.SetResult(MessageDialogResult.Close);
+
+			await WaitUntil(() => !command.IsExecuting);
+			Assert.Single(_dialogs.Shown);
+			Assert.Equal(new[] { ActiveCommandResult.Success }, host.Results);
+		}
+
+		[Fact]
+		public async Task Update_is_refused_with_an_invalid_postal_code_before_the_service_is_asked_and_sent_once_fixed()
+		{
+			using var vm = await Show();
+			_dialogs.Close.SetResult(MessageDialogResult.Close);
+			vm["PostalCode"] = "D2X 1Y4";
+			await WaitUntil(() => ValidationState(vm, "PostalCodeValidation").IsError());
+			var host = new Host();
+			var command = new ActiveCommandProxy((IActiveCommand)vm["ValidateAndUpdateProfile"], null, host);
+			await WaitUntil(() => command.CanExecute(null));
+
+			command.Execute(null);
+
+			await WaitUntil(() => host.Results.Count == 1);
+			Assert.Equal("FieldValidation_Error_Title", Assert.Single(_dialogs.Shown).TitleText.Value);
+			Assert.Empty(_profiles.Updates);
+
+			vm["PostalCode"] = "h2x1y4";
+			vm["FirstName"] = " Anne ";
+			await WaitUntil(() => State(vm, "PostalCode") == "h2x1y4" && State(vm, "FirstName") == " Anne ");
+			await WaitUntil(() => command.CanExecute(null));
+			command.Execute(null);
+
+			await WaitUntil(() => _profiles.Updates.Count == 1);
+			var request = _profiles.Updates.Single();
+			Assert.Equal(("Anne", "Smith", "h2x1y4", "q1"), (request.FirstName, request.LastName, request.PostalCode, request.SecurityQuestionId));
+		}
+
+		// The page's view model, as the frame navigation shows it, once its fields have the profile's values.
+		private async Task<EditProfilePageViewModel> Show()
+		{
+			var frame = new Frame();
+			var navigation = new FrameNavigationController(frame, _container.Resolve<IViewModelFactory>(), _container.ResolveNamed<IScheduler>("DispatcherHigh"));
+			navigation.Register(typeof(EditProfilePageViewModel), typeof(Page));
+			await Pump(navigation.NavigateToAsync(CancellationToken.None, () => new EditProfilePageViewModel()));
+			var vm = Assert.IsType<EditProfilePageViewModel>(((Page)frame.Content).DataContext);
+			await WaitUntil(() => "H2X 1Y4".Equals(vm["PostalCode"]));
+			return vm;
+		}
+
+		// The current value of a private State<string> of the view model.
+		private static string State(object vm, string name)
+			=> ((State<string>)vm.GetType().GetProperty(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(vm)).Get.ToTask(CancellationToken.None).Result;
+
+		private static FieldValidationState ValidationState(EditProfilePageViewModel vm, string field)
+			=> (FieldValidationState)((FieldValidationViewModel)vm[field])["ValidationState"];
+
+		private static async Task Pump(Task task)
+		{
+			await WaitUntil(() => task.IsCompleted);
+			await task;
+		}
+
+		private static async Task WaitUntil(Func<bool> condition)
+		{
+			var end = DateTime.UtcNow + Timeout;
+			while (!condition())
+			{
+				Assert.True(DateTime.UtcNow < end, "timed out");
+				CoreDispatcher.Main.ProcessEvents();
+				await Task.Delay(10);
+			}
+		}
+
+		private sealed class Dialogs : IMessageDialogService
+		{
+			public readonly List<MessageDialogBuilder> Shown = new List<MessageDialogBuilder>();
+			public readonly TaskCompletionSource<MessageDialogResult> Close = new TaskCompletionSource<MessageDialogResult>();
+
+			public Task<MessageDialogResult> ShowMessage(CancellationToken ct, Func<MessageDialogBuilder, MessageDialogBuilder> builder, MessageDialogResult defaultResult = MessageDialogResult.None)
+			{
+				lock (Shown) Shown.Add(builder(MessageDialogBuilder.Empty));
+				return Close.Task;
+			}
+		}
+
+		private sealed class Analytics : IAnalyticsService
+		{
+			public readonly List<IAnalyticsEntry> Entries = new List<IAnalyticsEntry>();
+
+			public void Log(IAnalyticsEntry entry) => Entries.Add(entry);
+
+			public void SetLocation(double latitude, double longitude, float accuracy) { }
+		}
+
+		// The signed-in member's profile; the updates asked are kept.
+		private sealed class Profiles : IProfileService, IFeedStore
+		{
+			public readonly List<UpdateProfileRequest> Updates = new List<UpdateProfileRequest>();
+
+			public Profiles()
+			{
+				Profile = this.FeedFromValue<Profile>(new Profile.Builder
+				{
+					FirstName = "Ann",
+					LastName = "Smith",
+					PostalCode = "H2X 1Y4",
+					SecurityQuestion = new SecurityQuestion.Builder { Id = "q1" }.ToImmutable(),
+				}.ToImmutable());
+				UpdateProfile = this.IntentFromAsync<UpdateProfileRequest, Unit>(async (ct, request) =>
+				{
+					lock (Updates) Updates.Add(request);
+					return Unit.Default;
+				});
+			}
+
 			public long Id { get; } = FeedStoreId.Next();
 
 			public IScheduler Scheduler => Schedulers.Default;
+
+			public Feed<Profile> Profile { get; }
+
+			public Intent<UpdateProfileRequest, Unit> UpdateProfile { get; }
+
+			public Feed<ImmutableList<TransactionHistory>> TransactionsHistory => throw new NotSupportedException();
+
+			public Feed<Savings> Savings => throw new NotSupportedException();
+
+			public Intent<ResetPasswordRequest, Unit> ResetPassword => throw new NotSupportedException();
+
+			public Intent<RegistrationRequest, Unit> Register => throw new NotSupportedException();
+
+			public Intent<ChangePasswordRequest, Unit> ChangePassword => throw new NotSupportedException();
+
+			public Feed<bool> HasProfileAndIsAuthenticated => throw new NotSupportedException();
+
+			public IObservable<Unit> ObserveIxmeriaCardNewlyLinked() => throw new NotSupportedException();
 		}
 
-		/// <summary>
-		/// Built like the sign-in page's view model: an editable email, its validation, and a command.
-		/// </summary>
-		private sealed class SignInViewModel : ViewModelBase
+		// The resources give their keys back.
+		private sealed class Keys : IResourcesService
 		{
-			public readonly State<string> Email = new Store().StateFromValue("", name: "Email");
-			public readonly TaskCompletionSource<bool> Release = new TaskCompletionSource<bool>();
-			public int SignIns;
-
-			public SignInViewModel()
-			{
-				Build(b => b
-					.Properties(pb => pb
-						.Attach(Email)
-						.AttachValidation(EmailValidation, Email.Get, ValidateEmail))
-					.ActiveCommands(acb => acb
-						.Attach(acbb => acbb.Name("SignIn").Execute(SignIn))));
-			}
-
-			private IDynamicProperty<FieldValidationViewModel> EmailValidation => this.GetProperty<FieldValidationViewModel>();
-
-			private async Task SignIn(CancellationToken ct)
-			{
-				Interlocked.Increment(ref SignIns);
-				await Release.Task;
-			}
-
-			private static Task<FieldValidationState> ValidateEmail(CancellationToken ct, string value, ValidationTriggerType trigger, FieldValidationState previous)
-				=> Task.FromResult(value != null && value.Contains("@") ? FieldValidationState.Valid : FieldValidationState.Error("Invalid email"));
+			public string Get(string key) => key;
 		}
 
 		private sealed class Host : IActiveCommandHost
@@ -78,77 +256,6 @@ namespace Alritec.Tests
 			{
 				lock (Results) Results.Add(result);
 			}
-		}
-
-		private static async Task WaitUntil(Func<bool> condition)
-		{
-			var end = DateTime.UtcNow + Timeout;
-			while (!condition())
-			{
-				Assert.True(DateTime.UtcNow < end, "timed out");
-				await Task.Delay(10);
-			}
-		}
-
-		[Fact]
-		public async Task The_indexer_shows_an_attached_state_by_name_and_sets_the_value_the_view_writes_on_it()
-		{
-			using var vm = new SignInViewModel();
-			var changes = new List<string>();
-			vm.PropertyChanged += (s, e) => { lock (changes) changes.Add(e.PropertyName); };
-
-			await WaitUntil(() => "".Equals(vm["Email"]));
-
-			vm["Email"] = "ann@example.com";
-
-			Assert.Equal("ann@example.com", vm["Email"]);
-			Assert.Contains("Item[Email]", changes);
-			await WaitUntil(() => vm.Email.Get.ToTask(CancellationToken.None).Result == "ann@example.com");
-		}
-
-		[Fact]
-		public async Task An_active_command_runs_its_action_once_and_reports_running_then_its_result()
-		{
-			using var vm = new SignInViewModel();
-			var host = new Host();
-			var command = new ActiveCommandProxy((IActiveCommand)vm["SignIn"], null, host);
-			await WaitUntil(() => command.CanExecute(null));
-
-			command.Execute(null);
-			command.Execute(null);
-
-			Assert.True(command.IsExecuting);
-			Assert.False(command.CanExecute(null));
-			await WaitUntil(() => vm.SignIns == 1);
-
-			vm.Release.SetResult(true);
-
-			await WaitUntil(() => !command.IsExecuting);
-			Assert.Equal(1, vm.SignIns);
-			Assert.Equal(new[] { ActiveCommandResult.Success }, host.Results);
-			await WaitUntil(() => command.CanExecute(null));
-		}
-
-		[Fact]
-		public async Task Validating_all_fields_fails_on_an_invalid_field_until_it_is_fixed()
-		{
-			using var vm = new SignInViewModel();
-			vm["Email"] = "not an email";
-			await WaitUntil(() => vm.Email.Get.ToTask(CancellationToken.None).Result == "not an email");
-
-			var results = await vm.ValidateAllFields(CancellationToken.None).WaitAsync(Timeout);
-
-			Assert.True(results.Single().IsError());
-			var field = (FieldValidationViewModel)vm["EmailValidation"];
-			Assert.Equal(FieldValidationStateType.Error, ((FieldValidationState)field["ValidationState"]).StateType);
-
-			vm["Email"] = "ann@example.com";
-			await WaitUntil(() => vm.Email.Get.ToTask(CancellationToken.None).Result == "ann@example.com");
-
-			results = await vm.ValidateAllFields(CancellationToken.None).WaitAsync(Timeout);
-
-			Assert.True(results.Single().IsValid());
-			Assert.True(((FieldValidationState)field["ValidationState"]).IsValid());
 		}
 	}
 }

@@ -4,7 +4,6 @@ namespace Alritec
 
 	public partial class BindableMetadataProvider : Uno.UI.DataBinding.IBindableMetadataProvider
 	{
-		private static Hashtable _bindableTypeCacheByFullName;
 
 		/// <summary>
 		/// Wraps builder so it runs once per wrapper; later calls return the first non-null result

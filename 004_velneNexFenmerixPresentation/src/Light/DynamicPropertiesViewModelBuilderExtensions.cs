@@ -31,13 +31,6 @@ namespace velneNex.Fenmerix.Presentation.Light
 		}
 
 		/// <summary>
-		/// A property whose first value the factory builds on first read; the view model then
-		/// changes it through the property's Value.
-		/// </summary>
-		public static IDynamicPropertiesViewModelBuilder Attach<T>(this IDynamicPropertiesViewModelBuilder builder, IDynamicProperty<T> property, Func<T> defaultValue)
-			=> builder.Attach(property.Name, defaultValue);
-
-		/// <summary>
 		/// A property whose value the async getter gets, once, when first read.
 		/// </summary>
 		public static IDynamicPropertiesViewModelBuilder Attach<T>(this IDynamicPropertiesViewModelBuilder builder, string name, FuncAsync<T> getter)

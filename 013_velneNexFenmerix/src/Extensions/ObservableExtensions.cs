@@ -49,6 +49,21 @@ namespace velneNex.Fenmerix.Extensions
 		public static IObservable<bool> WhereTrue(this IObservable<bool> source)
 			=> source.Where(value => value);
 
+		/// <summary>
+		/// Projects each value with the value before it (the default value for the first one), per subscription.
+		/// </summary>
+		public static IObservable<TResult> SelectWithPreviousValue<T, TResult>(this IObservable<T> source, Func<T, T, TResult> selector)
+			=> Observable.Defer(() =>
+			{
+				var previous = default(T);
+				return source.Select(current =>
+				{
+					var result = selector(previous, current);
+					previous = current;
+					return result;
+				});
+			});
+
 		public static IObservable<Unit> SelectUnit<T>(this IObservable<T> source)
 			=> source.Select(_ => Unit.Default);
 

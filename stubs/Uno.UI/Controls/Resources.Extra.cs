@@ -1,6 +1,6 @@
 // Stand-in for framework members the app's generated resources and behaviors call that the other stand-in
-// files don't have: Uno.UI.ResourceHelper (finding a converter or any resource by key in the resources the
-// application and its generated GlobalStaticResources hold), and FrameworkElement.MeasureOverride (the stand-in
+// files don't have: Uno.UI.ResourceHelper (the generated resources import its members; none of them is called),
+// FrameworkElement.MeasureOverride (the stand-in
 // lays nothing out: an element measures to no size unless a control overrides it), and the call forms the
 // generated resources use: Style.RegisterDefaultStyleForType with a resource dictionary provider (the style is
 // the implicit style of the type in that dictionary), SetterHelper.GetPropertySetterWithResourceValue with the
@@ -11,23 +11,17 @@
 // typed object, and ListViewBase.ScrollIntoView with an alignment (the stand-in has no viewport: the
 // item to bring into view is recorded); IsParsing/CreationComplete on the DependencyObjects that are not views
 // (the generated code opens and closes their parsing as it does for elements), and DataTemplateSelector as a
-// DependencyObject (the generated templates bind its properties).
+// DependencyObject (the generated templates bind its properties); DependencyObjectCollectionBase, which the
+// generated binding metadata names.
 using System;
 using System.Globalization;
 using Uno.UI.Xaml;
 using Windows.UI.Xaml;
-using Windows.UI.Xaml.Data;
 
 namespace Uno.UI
 {
 	public static partial class ResourceHelper
 	{
-		/// <summary>The resource of that key, or null when none has it.</summary>
-		public static object FindResource(string resourceName)
-			=> resourceName != null && ResourceResolver.ResolveResourceStatic(resourceName, out var value) ? value : null;
-
-		/// <summary>The converter of that key, or null when no resource of that key is a converter.</summary>
-		public static IValueConverter FindConverter(string converterName) => FindResource(converterName) as IValueConverter;
 	}
 }
 
@@ -218,6 +212,13 @@ namespace Windows.UI.Xaml
 namespace Windows.UI.Xaml.Controls
 {
 	public partial class DataTemplateSelector : DependencyObjectBase
+	{
+	}
+}
+
+namespace Windows.UI.Xaml
+{
+	public abstract partial class DependencyObjectCollectionBase : DependencyObjectBase
 	{
 	}
 }

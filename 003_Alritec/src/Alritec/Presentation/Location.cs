@@ -49,7 +49,7 @@ namespace Alritec.Presentation
         [EqualityIgnore]
 		public GeoCoordinate Coordinates { get; }
 
-		private static GeoCoordinate GetCoordinates(Business.Address address) => new GeoCoordinate(address.Latitude, address.Longitude);
+		private static GeoCoordinate GetCoordinates(Business.Address address) => new GeoCoordinate((double)address.Latitude, (double)address.Longitude);
 
 	}
 }

@@ -217,7 +217,7 @@ namespace Alritec.Presentation
 				var collection = new List<BannerItemViewModel>();
 				if (IxmeriaHelper.GetIsIxmeriaCardUnlinked(isLinked))
 				{ 
-					collection.Add(new BannerItemViewModel(type: BannerType.IxmeriaNotlinked, index: 0, that, that._resourcesService.Invoke().Get("DashboardPage_Banner1_IXMERIAText")));
+					collection.Add(new BannerItemViewModel(type: BannerType.IxmeriaLinking, index: 0, that, that._resourcesService.Invoke().Get("DashboardPage_Banner1_IXMERIAText")));
 				}
 				if (isAcquisitionVisible)
 				{

@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Immutable;
+using System.Linq;
+using System.Runtime.CompilerServices;
 using Fenmerix.Patterns.Laziness;
 using Uno.Equality;
 using velneNex.Fenmerix.Patterns.Feeds.Collections;
@@ -7,12 +9,21 @@ using velneNex.Fenmerix.Patterns.Feeds.Collections;
 namespace velneNex.Fenmerix.Patterns.Feeds
 {
 	/// <summary>
-	/// A feed of a collection of items.
+	/// A feed of a collection of items, whatever their type.
 	/// </summary>
-	public interface ICollectionFeed<T>
+	public interface ICollectionFeed
 	{
 		/// <summary>The feed of the collection.</summary>
-		Feed<ImmutableList<T>> Source { get; }
+		IFeed Source { get; }
+	}
+
+	/// <summary>
+	/// A feed of a collection of items.
+	/// </summary>
+	public interface ICollectionFeed<T> : ICollectionFeed
+	{
+		/// <summary>The feed of the collection.</summary>
+		new Feed<ImmutableList<T>> Source { get; }
 	}
 
 	/// <summary>
@@ -41,6 +52,22 @@ namespace velneNex.Fenmerix.Patterns.Feeds
 		internal Feed<ImmutableList<T>> Source => _lazy != null ? ((ICollectionFeed<T>)_lazy.Value).Source : _source;
 
 		Feed<ImmutableList<T>> ICollectionFeed<T>.Source => Source;
+
+		IFeed ICollectionFeed.Source => Source;
+
+		/// <summary>
+		/// Projects each item of each collection of this feed.
+		/// </summary>
+		public CollectionFeed<TResult> Select<TResult>(Func<T, TResult> selector, [CallerFilePath] string fileName = null, [CallerLineNumber] int lineNumber = 0)
+			where TResult : class, IKeyEquatable<TResult>
+		{
+			if (selector == null)
+			{
+				throw new ArgumentNullException(nameof(selector));
+			}
+
+			return new CollectionFeed<TResult>(Source.Select(items => items.Select(selector).ToImmutableList(), "Select", fileName, lineNumber));
+		}
 	}
 
 	/// <summary>

@@ -24,7 +24,7 @@ namespace velneNex.Fenmerix.Patterns.Feeds
 		/// <summary>
 		/// Creates a feed whose source is an asynchronous function: it runs once subscribed, and again when refreshed.
 		/// </summary>
-		public static Feed<T> FeedFromAsync<T>(this IFeedStore store, FuncAsync<T> source, [CallerMemberName] string name = null, [CallerFilePath] string filePath = null, [CallerLineNumber] int lineNumber = 0)
+		public static Feed<T> FeedFromAsync<T>(this IFeedStore store, FuncAsync<T> source, [CallerFilePath] string filePath = null, [CallerLineNumber] int lineNumber = 0, [CallerMemberName] string name = null)
 		{
 			if (source == null)
 			{
@@ -46,7 +46,7 @@ namespace velneNex.Fenmerix.Patterns.Feeds
 		/// <summary>
 		/// Creates a feed whose source is an asynchronous function of an input: it becomes a feed once given a feed of its input.
 		/// </summary>
-		public static Feed<TIn, TOut> FeedFromAsync<TIn, TOut>(this IFeedStore store, FuncAsync<TIn, TOut> source, [CallerMemberName] string name = null, [CallerFilePath] string filePath = null, [CallerLineNumber] int lineNumber = 0)
+		public static Feed<TIn, TOut> FeedFromAsync<TIn, TOut>(this IFeedStore store, FuncAsync<TIn, TOut> source, [CallerFilePath] string filePath = null, [CallerLineNumber] int lineNumber = 0, [CallerMemberName] string name = null)
 		{
 			if (source == null)
 			{
@@ -69,9 +69,16 @@ namespace velneNex.Fenmerix.Patterns.Feeds
 		}
 
 		/// <summary>
+		/// Creates a feed whose source is an asynchronous function of a flag (the form the generated feeds of the
+		/// loaded handlers use, whose lambda does not state the type of its input).
+		/// </summary>
+		public static Feed<bool, TOut> FeedFromAsync<TOut>(this IFeedStore store, FuncAsync<bool, TOut> source, [CallerFilePath] string filePath = null, [CallerLineNumber] int lineNumber = 0, [CallerMemberName] string name = null)
+			=> store.FeedFromAsync<bool, TOut>(source, filePath, lineNumber, name);
+
+		/// <summary>
 		/// Creates an intent whose action is an asynchronous function.
 		/// </summary>
-		public static Intent<TResult> IntentFromAsync<TResult>(this IFeedStore store, FuncAsync<TResult> action, [CallerMemberName] string name = null, [CallerFilePath] string filePath = null, [CallerLineNumber] int lineNumber = 0)
+		public static Intent<TResult> IntentFromAsync<TResult>(this IFeedStore store, FuncAsync<TResult> action, [CallerFilePath] string filePath = null, [CallerLineNumber] int lineNumber = 0, [CallerMemberName] string name = null)
 		{
 			if (action == null)
 			{
@@ -93,7 +100,7 @@ namespace velneNex.Fenmerix.Patterns.Feeds
 		/// <summary>
 		/// Creates an intent whose action is an asynchronous action.
 		/// </summary>
-		public static Intent<Unit> IntentFromAsync(this IFeedStore store, ActionAsync action, [CallerMemberName] string name = null, [CallerFilePath] string filePath = null, [CallerLineNumber] int lineNumber = 0)
+		public static Intent<Unit> IntentFromAsync(this IFeedStore store, ActionAsync action, [CallerFilePath] string filePath = null, [CallerLineNumber] int lineNumber = 0, [CallerMemberName] string name = null)
 		{
 			if (action == null)
 			{
@@ -104,13 +111,20 @@ namespace velneNex.Fenmerix.Patterns.Feeds
 			{
 				await action(ct);
 				return Unit.Default;
-			}, name, filePath, lineNumber);
+			}, filePath, lineNumber, name);
 		}
+
+		/// <summary>
+		/// Creates an intent whose action is an asynchronous function of a flag (the form the generated intents of the
+		/// loaded handlers use, whose lambda does not state the type of its parameter).
+		/// </summary>
+		public static Intent<bool, TResult> IntentFromAsync<TResult>(this IFeedStore store, FuncAsync<bool, TResult> action, [CallerFilePath] string filePath = null, [CallerLineNumber] int lineNumber = 0, [CallerMemberName] string name = null)
+			=> store.IntentFromAsync<bool, TResult>(action, filePath, lineNumber, name);
 
 		/// <summary>
 		/// Creates an intent whose action is an asynchronous function of a parameter.
 		/// </summary>
-		public static Intent<TParam, TResult> IntentFromAsync<TParam, TResult>(this IFeedStore store, FuncAsync<TParam, TResult> action, [CallerMemberName] string name = null, [CallerFilePath] string filePath = null, [CallerLineNumber] int lineNumber = 0)
+		public static Intent<TParam, TResult> IntentFromAsync<TParam, TResult>(this IFeedStore store, FuncAsync<TParam, TResult> action, [CallerFilePath] string filePath = null, [CallerLineNumber] int lineNumber = 0, [CallerMemberName] string name = null)
 		{
 			if (action == null)
 			{
@@ -144,6 +158,15 @@ namespace velneNex.Fenmerix.Patterns.Feeds
 			=> ObservableFeed<T>.FromObservable(
 				FeedMetadata.Create(name, filePath, lineNumber, store.Scheduler),
 				Observable.Defer(source));
+
+		/// <summary>
+		/// Creates a state that has no value yet (None), until it is set.
+		/// </summary>
+		public static State<T> State<T>(this IFeedStore store, [CallerMemberName] string name = null, [CallerFilePath] string filePath = null, [CallerLineNumber] int lineNumber = 0)
+		{
+			var meta = FeedMetadata.Create(name, filePath, lineNumber, store.Scheduler);
+			return new ValueState<T>(meta.Name, filePath, lineNumber, meta.Property.Scheduler, Option.None<T>());
+		}
 
 		/// <summary>
 		/// Creates a state that holds the given value.

@@ -102,6 +102,19 @@ namespace velneNex.Fenmerix.Patterns.Feeds
 				null);
 
 		/// <summary>
+		/// Projects each value of the feed, None and Some alike, to a value (each result is a value, Some).
+		/// </summary>
+		public Feed<TResult> SelectWithOptions<TResult>(Func<Option<T>, TResult> selector, [CallerMemberName] string name = null, [CallerFilePath] string fileName = null, [CallerLineNumber] int lineNumber = 0)
+		{
+			if (selector == null)
+			{
+				throw new ArgumentNullException(nameof(selector));
+			}
+
+			return SelectWithOptions<TResult>(option => Option.Some(selector(option)), name, fileName, lineNumber);
+		}
+
+		/// <summary>
 		/// Runs the source of this feed again each time the signal publishes a new value.
 		/// </summary>
 		public Feed<T> RefreshedBy<TSignal>(Feed<TSignal> signal)

@@ -77,10 +77,16 @@ namespace velneNex.Fenmerix.Patterns.Feeds
 		}
 
 		/// <summary>
+		/// Subscribes to the feed: its current notification (if any), then every new one.
+		/// </summary>
+		public static IObservable<IFeedNotification> GetAndObserveNotifications(this IFeed feed)
+			=> (feed ?? throw new ArgumentNullException(nameof(feed))).GetAndObserveNotifications(null);
+
+		/// <summary>
 		/// Converts the feed into an observable sequence of its values; the errors of the feed go to <paramref name="onError"/>
 		/// and do not end the sequence.
 		/// </summary>
-		public static IObservable<T> ToObservable<T>(this Feed<T> feed, FeedToObservableOptions feedOptions, Action<Exception> onError)
+		public static IObservable<T> ToObservable<T>(this Feed<T> feed, FeedToObservableOptions feedOptions = FeedToObservableOptions.Default, Action<Exception> onError = null)
 		{
 			var notifications = feed.GetAndObserveNotifications(null);
 			if ((feedOptions & FeedToObservableOptions.NoReplay) != 0)

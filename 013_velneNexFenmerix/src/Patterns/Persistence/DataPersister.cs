@@ -16,8 +16,9 @@ namespace velneNex.Fenmerix.Patterns.Persistence
 		/// The folder of each <see cref="FolderType"/>; by default, folders under the application's
 		/// files directory.
 		/// </summary>
-		public static Func<FolderType, string> GetFolderPath { get; set; } = folder =>
-			Path.Combine(global::Android.App.Application.Context.FilesDir.AbsolutePath, folder.ToString());
+		public static Func<FolderType, string> GetFolderPath { get; set; } = folder => folder == FolderType.Private
+			? global::Android.App.Application.Context.FilesDir.AbsolutePath
+			: Path.Combine(global::Android.App.Application.Context.FilesDir.AbsolutePath, folder.ToString());
 
 		/// <summary>
 		/// A persister of the file <paramref name="filename"/> in <paramref name="folder"/>; the

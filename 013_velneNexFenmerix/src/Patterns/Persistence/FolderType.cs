@@ -9,5 +9,7 @@ namespace velneNex.Fenmerix.Patterns.Persistence
 		RoamingData,
 		LocalCache,
 		Temporary,
+		/// <summary>The application's private files directory itself.</summary>
+		Private,
 	}
 }

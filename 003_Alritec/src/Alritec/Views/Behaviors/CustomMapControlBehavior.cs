@@ -5,6 +5,7 @@ using System.Globalization;
 using System.Text;
 using Fenmerix.Location.DynamicMap;
 using Uno.Extensions;
+using Fenmerix.Presentation.Converters;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Media;

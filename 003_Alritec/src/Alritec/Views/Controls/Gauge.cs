@@ -272,7 +272,7 @@ namespace Alritec.Views.Controls
 
             // Only switches to the loaded state. No path in this method goes back to the loading
             // state.
-            gauge.UpdateLoadingState(feedNotification.Status != velneNex.Fenmerix.Patterns.Feeds.FeedStatus.UnAvailable);
+            gauge.UpdateLoadingState(feedNotification.Status != velneNex.Fenmerix.Patterns.Feeds.FeedNotificationStatus.Initial);
         }
 
         private void UpdateLoadingState(bool isDataAvailable)

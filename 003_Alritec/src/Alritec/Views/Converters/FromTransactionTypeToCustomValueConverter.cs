@@ -14,7 +14,7 @@ namespace Alritec.Views.Converters
 		/// non-TransactionType value yields AdjustedValue. ErrorValue is never returned here.
 		/// </summary>
 		protected override object Convert( object value, System.Type targetType, object parameter ) =>
-		    value is TransactionType transactionType && transactionType == TransactionType.Earned
+		    value is TransactionType transactionType && transactionType == TransactionType.PointsEarned
 			    ? EarnedValue
 			    : AdjustedValue;
 	}

@@ -9,6 +9,7 @@ using System.Reactive.Threading.Tasks;
 using System.Threading;
 using System.Threading.Tasks;
 using Fenmerix.Navigation.Presentation;
+using velneNex.Fenmerix.Presentation.Light;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
 
@@ -28,6 +29,7 @@ namespace Fenmerix.Navigation.View
 		private readonly SemaphoreSlim _oneAtATime = new SemaphoreSlim(1, 1);
 		private readonly Subject<NavigationNotification> _navigations = new Subject<NavigationNotification>();
 		private ImmutableList<NavigationEntry> _history = ImmutableList<NavigationEntry>.Empty;
+		private object _shown;
 
 		public FrameNavigationController(Frame frame, IViewModelFactory viewModelFactory, IScheduler dispatcher)
 		{
@@ -245,8 +247,20 @@ namespace Fenmerix.Navigation.View
 
 		private void Publish() => _navigations.OnNext(new NavigationNotification(_history));
 
-		private static void Release(IEnumerable<NavigationEntry> entries)
+		/// <summary>
+		/// The view model of the page now on screen is told its view is loaded, the one it replaces
+		/// that its view is unloaded (before the view models that leave are disposed).
+		/// </summary>
+		private void Release(IEnumerable<NavigationEntry> entries)
 		{
+			var previous = _shown;
+			_shown = _history.LastOrDefault()?.ViewModel;
+			if (previous != _shown)
+			{
+				(previous as ViewModelBase)?.NotifyViewUnloaded();
+				(_shown as ViewModelBase)?.NotifyViewLoaded();
+			}
+
 			foreach (var entry in entries)
 			{
 				if (entry.View is FrameworkElement page)

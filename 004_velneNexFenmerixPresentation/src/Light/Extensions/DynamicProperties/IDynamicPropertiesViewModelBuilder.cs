@@ -1,3 +1,5 @@
+using System;
+
 namespace velneNex.Fenmerix.Presentation.Light.Extensions.DynamicProperties
 {
 	/// <summary>
@@ -6,6 +8,13 @@ namespace velneNex.Fenmerix.Presentation.Light.Extensions.DynamicProperties
 	public interface IDynamicPropertiesViewModelBuilder
 	{
 		IViewModelBuilder ParentBuilder { get; }
+
+		/// <summary>
+		/// A property whose first value the factory builds on first read; the view model then
+		/// changes it through the property's Value. (A member, so that it is chosen before the
+		/// observable overload when the factory gives null: "() => null".)
+		/// </summary>
+		IDynamicPropertiesViewModelBuilder Attach<T>(IDynamicProperty<T> property, Func<T> defaultValue);
 	}
 
 	internal sealed class DynamicPropertiesViewModelBuilder : IDynamicPropertiesViewModelBuilder
@@ -16,5 +25,8 @@ namespace velneNex.Fenmerix.Presentation.Light.Extensions.DynamicProperties
 		}
 
 		public IViewModelBuilder ParentBuilder { get; }
+
+		public IDynamicPropertiesViewModelBuilder Attach<T>(IDynamicProperty<T> property, Func<T> defaultValue)
+			=> this.Attach(property.Name, defaultValue);
 	}
 }

@@ -96,5 +96,8 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Building
 		StickyInstance,
 		Core,
 		Injected,
+		Feed_TIn_TOut,
+		CollectionFeed_TIn_TOut,
+		Intent_TParam_TResult,
 	}
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Reactive.Concurrency;
+using System.Reactive.Linq;
 using velneNex.Fenmerix.Patterns.Feeds.Decorators;
 using Fenmerix.Feeds.Diagnostics;
 using Fenmerix.Patterns.Laziness;
@@ -28,6 +29,13 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Building
 
 		/// <inheritdoc />
 		internal override IFeed<T> Inner => _property.Value;
+
+		/// <summary>
+		/// The inner feed is created when subscribed, not when the observable is asked for: views may ask for it
+		/// before the owner of the property is set.
+		/// </summary>
+		internal override IObservable<IFeedNotification<T>> GetAndObserveNotifications(IProgressReporter child)
+			=> Observable.Defer(() => Inner.GetAndObserveNotifications(child));
 
 		/// <summary>
 		/// SetOwner on the property throws if called twice or with null, so this can run only once

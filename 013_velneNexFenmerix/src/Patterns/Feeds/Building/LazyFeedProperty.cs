@@ -55,13 +55,13 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Building
 		/// <summary>
 		/// Creates a new property for a lazy feed.
 		/// </summary>
-		/// <param name="name">Name of the property.</param>
+		/// <param name="store">Name of the property in its store.</param>
 		/// <param name="kind">Kind of the feed associated to this property.</param>
 		/// <param name="factory">Factory of the feed to use.</param>
 		/// <param name="filePath">Name of the file that declares this property.</param>
 		/// <param name="lineNumber">Line number of the file that declares this property.</param>
-		public LazyFeedProperty(string name, FeedKind kind, Factory factory, string filePath, int lineNumber)
-			: this(name, kind, factory, filePath, lineNumber, null)
+		public LazyFeedProperty(string store, FeedKind kind, Factory factory, string filePath, int lineNumber)
+			: this(store, kind, factory, filePath, lineNumber, null)
 		{
 		}
 

@@ -1,0 +1,19 @@
+namespace Alritec
+{
+	/// <summary>
+	/// Binding metadata for Transition. Its dependency properties are found through the property system, so it
+	/// adds no members of its own.
+	/// </summary>
+	static class MetadataBuilder_674
+	{
+		public static global::Uno.UI.DataBinding.IBindableType Build()
+		{
+			return Build(null);
+		}
+		public static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
+		{
+			var metadata = parent ?? new global::Uno.UI.DataBinding.BindableType(674, typeof(global::Windows.UI.Xaml.Media.Animation.Transition));
+			return metadata;
+		}
+	}
+}

@@ -1,0 +1,19 @@
+namespace Alritec
+{
+	/// <summary>
+	/// Binding metadata for NavigationTransitionInfo. Its dependency properties are found through the property system, so it
+	/// adds no members of its own.
+	/// </summary>
+	static class MetadataBuilder_685
+	{
+		public static global::Uno.UI.DataBinding.IBindableType Build()
+		{
+			return Build(null);
+		}
+		public static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
+		{
+			var metadata = parent ?? new global::Uno.UI.DataBinding.BindableType(685, typeof(global::Windows.UI.Xaml.Media.Animation.NavigationTransitionInfo));
+			return metadata;
+		}
+	}
+}
