@@ -44,7 +44,7 @@ public sealed class BindableCollection : TrackerObservableCollection<object>
 	/// Makes the items of this collection the items of the source.
 	/// </summary>
 	public void Switch<T>(IEnumerable<T> source, TrackingMode mode)
-		=> Switch(source?.Cast<object>(), mode);
+		=> base.Switch(source?.Cast<object>(), mode);
 
 	private sealed class Comparer<T> : IEqualityComparer<object>
 	{

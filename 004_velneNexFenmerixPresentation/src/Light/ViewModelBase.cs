@@ -58,6 +58,11 @@ namespace velneNex.Fenmerix.Presentation.Light
 
 		public bool IsDisposed => _isDisposed != 0;
 
+		/// <summary>
+		/// The application's service locator.
+		/// </summary>
+		protected CommonServiceLocator.IServiceLocator ServiceLocator => CommonServiceLocator.ServiceLocator.Current;
+
 		internal DynamicPropertyCollection DynamicProperties => _properties;
 
 		DynamicPropertyCollection IViewModelExtensionSource.DynamicProperties => _properties;

@@ -21,10 +21,16 @@ namespace Windows.UI.Xaml
 			: base(javaReference, transfer)
 		{
 			_appBuilder = appBuilder;
-			Current = this;
+			Instance = this;
 		}
 
-		internal static NativeApplication Current { get; private set; }
+		internal static NativeApplication Instance { get; private set; }
+
+		/// <summary>
+		/// The running App: code inside the app's namespace that names the UI Application as "Application"
+		/// finds the Android application class first, and reaches the App through it.
+		/// </summary>
+		public static new global::Windows.UI.Xaml.Application Current => global::Windows.UI.Xaml.Application.Current;
 
 		/// <summary>The App built by the app builder.</summary>
 		public Application App => EnsureApp();
@@ -62,7 +68,7 @@ namespace Windows.UI.Xaml
 		protected override void OnCreate(Bundle savedInstanceState)
 		{
 			base.OnCreate(savedInstanceState);
-			var app = NativeApplication.Current?.EnsureApp() ?? global::Windows.UI.Xaml.Application.Current;
+			var app = NativeApplication.Instance?.EnsureApp() ?? global::Windows.UI.Xaml.Application.Current;
 			if (app != null && !_launched)
 			{
 				_launched = true;

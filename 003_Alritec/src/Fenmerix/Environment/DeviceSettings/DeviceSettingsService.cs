@@ -27,5 +27,16 @@ namespace Fenmerix.Environment.DeviceSettings
 
 			return Task.CompletedTask;
 		}
+
+		public Task OpenApplicationNotificationSettings(CancellationToken ct)
+		{
+			var intent = new Intent("android.settings.APP_NOTIFICATION_SETTINGS")
+				.PutExtra("android.provider.extra.APP_PACKAGE", _context.PackageName);
+			intent.AddFlags(ActivityFlags.NewTask);
+
+			_context.StartActivity(intent);
+
+			return Task.CompletedTask;
+		}
 	}
 }

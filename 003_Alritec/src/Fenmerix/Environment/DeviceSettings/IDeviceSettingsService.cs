@@ -12,5 +12,10 @@ namespace Fenmerix.Environment.DeviceSettings
 		/// Opens the settings of this application (its permissions, notifications, storage).
 		/// </summary>
 		Task OpenApplicationSettings(CancellationToken ct);
+
+		/// <summary>
+		/// Opens the notification settings of this application.
+		/// </summary>
+		Task OpenApplicationNotificationSettings(CancellationToken ct);
 	}
 }
