@@ -11,6 +11,13 @@ namespace Fenmerix.View.Controls
 		public AnimatedContentControl()
 		{
 			DefaultStyleKey = typeof(AnimatedContentControl);
+			Unloaded += (s, e) =>
+			{
+				if (DisableOnUnload)
+				{
+					IsAnimating = false;
+				}
+			};
 		}
 
 		public bool IsAnimating
@@ -21,5 +28,17 @@ namespace Fenmerix.View.Controls
 
 		public static readonly DependencyProperty IsAnimatingProperty =
 			DependencyProperty.Register(nameof(IsAnimating), typeof(bool), typeof(AnimatedContentControl), new PropertyMetadata(false));
+
+		/// <summary>
+		/// Whether the animation stops when the control leaves the tree (true by default).
+		/// </summary>
+		public bool DisableOnUnload
+		{
+			get => (bool)GetValue(DisableOnUnloadProperty);
+			set => SetValue(DisableOnUnloadProperty, value);
+		}
+
+		public static readonly DependencyProperty DisableOnUnloadProperty =
+			DependencyProperty.Register(nameof(DisableOnUnload), typeof(bool), typeof(AnimatedContentControl), new PropertyMetadata(true));
 	}
 }

@@ -32,6 +32,18 @@ namespace Fenmerix.View.Controls
 		public static readonly DependencyProperty DelayAfterDataContextProperty =
 			DependencyProperty.Register(nameof(DelayAfterDataContext), typeof(TimeSpan), typeof(DelayControl), new PropertyMetadata(TimeSpan.Zero));
 
+		/// <summary>
+		/// The time to wait after the control is loaded before its inner view is built.
+		/// </summary>
+		public TimeSpan DelayAfterLoad
+		{
+			get => (TimeSpan)GetValue(DelayAfterLoadProperty);
+			set => SetValue(DelayAfterLoadProperty, value);
+		}
+
+		public static readonly DependencyProperty DelayAfterLoadProperty =
+			DependencyProperty.Register(nameof(DelayAfterLoad), typeof(TimeSpan), typeof(DelayControl), new PropertyMetadata(TimeSpan.Zero));
+
 		public bool WaitForInnerView
 		{
 			get => (bool)GetValue(WaitForInnerViewProperty);

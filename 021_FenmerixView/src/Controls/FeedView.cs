@@ -40,6 +40,18 @@ namespace Fenmerix.View.Controls
 		public static readonly DependencyProperty StateProperty =
 			DependencyProperty.Register(nameof(State), typeof(FeedViewState), typeof(FeedView), new PropertyMetadata(null));
 
+		/// <summary>
+		/// The template of the feed's data (the Some state).
+		/// </summary>
+		public DataTemplate ContentTemplate
+		{
+			get => (DataTemplate)GetValue(ContentTemplateProperty);
+			set => SetValue(ContentTemplateProperty, value);
+		}
+
+		public static readonly DependencyProperty ContentTemplateProperty =
+			DependencyProperty.Register(nameof(ContentTemplate), typeof(DataTemplate), typeof(FeedView), new PropertyMetadata(null));
+
 		public DataTemplate EmptyTemplate
 		{
 			get => (DataTemplate)GetValue(EmptyTemplateProperty);

@@ -12,9 +12,11 @@
 // item to bring into view is recorded); IsParsing/CreationComplete on the DependencyObjects that are not views
 // (the generated code opens and closes their parsing as it does for elements), and DataTemplateSelector as a
 // DependencyObject (the generated templates bind its properties); DependencyObjectCollectionBase, which the
-// generated binding metadata names.
+// generated binding metadata names; ListViewBase.SelectedItems (the items chosen in a multiple selection: a change
+// of the list raises SelectionChanged).
 using System;
 using System.Globalization;
+using System.Linq;
 using Uno.UI.Xaml;
 using Windows.UI.Xaml;
 
@@ -194,6 +196,33 @@ namespace Windows.UI.Xaml.Controls
 			ScrolledIntoViewItem = item;
 			ScrolledIntoViewAlignment = alignment;
 		}
+
+		private System.Collections.ObjectModel.ObservableCollection<object> _selectedItems;
+
+		/// <summary>The selected items; adding or removing one raises SelectionChanged.</summary>
+		public System.Collections.Generic.IList<object> SelectedItems
+		{
+			get
+			{
+				if (_selectedItems == null)
+				{
+					_selectedItems = new System.Collections.ObjectModel.ObservableCollection<object>();
+					_selectedItems.CollectionChanged += (s, e) => RaiseSelectionChanged(
+						e.OldItems?.Cast<object>().ToList() ?? new System.Collections.Generic.List<object>(),
+						e.NewItems?.Cast<object>().ToList() ?? new System.Collections.Generic.List<object>());
+				}
+				return _selectedItems;
+			}
+		}
+	}
+}
+
+namespace Windows.UI.Xaml.Controls.Primitives
+{
+	public partial class Selector
+	{
+		private protected void RaiseSelectionChanged(System.Collections.Generic.IList<object> removed, System.Collections.Generic.IList<object> added)
+			=> SelectionChanged?.Invoke(this, new Windows.UI.Xaml.Controls.SelectionChangedEventArgs(removed, added));
 	}
 }
 

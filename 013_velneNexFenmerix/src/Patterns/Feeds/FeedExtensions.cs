@@ -148,6 +148,23 @@ namespace velneNex.Fenmerix.Patterns.Feeds
 				null);
 
 		/// <summary>
+		/// Projects each value of a parameterized feed: the result still needs the same input.
+		/// </summary>
+		public static Feed<TIn, TResult> Select<TIn, TOut, TResult>(this Feed<TIn, TOut> feed, Func<TOut, TResult> selector, [CallerMemberName] string name = null, [CallerFilePath] string fileName = null, [CallerLineNumber] int lineNumber = 0)
+		{
+			if (feed == null)
+			{
+				throw new ArgumentNullException(nameof(feed));
+			}
+			if (selector == null)
+			{
+				throw new ArgumentNullException(nameof(selector));
+			}
+
+			return new Feed<TIn, TResult>(feed.Input, input => feed.Close(input).Select(selector, name, fileName, lineNumber));
+		}
+
+		/// <summary>
 		/// Filters the values of the feed: a rejected value is published as None.
 		/// </summary>
 		public static Feed<T> Where<T>(this Feed<T> feed, Func<T, bool> predicate, [CallerMemberName] string name = null, [CallerFilePath] string fileName = null, [CallerLineNumber] int lineNumber = 0)

@@ -10,7 +10,7 @@ namespace Alritec.Views.Converters
 		public object ErrorValue { get; set; }
 
 		/// <summary>
-		/// Only TransactionType.Earned yields EarnedValue; every other type, a null or a
+		/// Only TransactionType.PointsEarned yields EarnedValue; every other type, a null or a
 		/// non-TransactionType value yields AdjustedValue. ErrorValue is never returned here.
 		/// </summary>
 		protected override object Convert( object value, System.Type targetType, object parameter ) =>
