@@ -81,6 +81,7 @@ namespace Alritec.Tests
 			Android.Stub.Device.IsNetworkUp = false;
 			await WaitFor(() => Count(values) == 3);
 
+			Android.Stub.Device.IsNetworkUp = true;
 			lock (values)
 			{
 				Assert.Equal(new[] { false, true, false }, values);

@@ -176,6 +176,18 @@ namespace Alritec.Tests
 			Assert.Equal("a@b.c", await emails.FirstAsync().ToTask().WaitAsync(Timeout));
 		}
 
+		[Fact]
+		public async Task Select_on_a_parameterized_feed_gives_each_new_subscriber_the_value_for_the_current_input()
+		{
+			var store = new Store();
+			var input = store.StateFromValue("ab");
+			var lengths = store.FeedFromAsync<string, int>(async (ct, text) => text.Length).Select(length => length * 10).With(input.Get);
+
+			Assert.Equal(20, await lengths.ToTask(CancellationToken.None).WaitAsync(Timeout));
+			await input.Set.Execute(CancellationToken.None, "abcd").WaitAsync(Timeout);
+			Assert.Equal(40, await lengths.ToTask(CancellationToken.None).WaitAsync(Timeout));
+		}
+
 		private static async Task<int> WaitForError(Feed<int> feed)
 		{
 			var deadline = DateTime.UtcNow + Timeout;

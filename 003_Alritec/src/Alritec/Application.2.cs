@@ -152,7 +152,7 @@ namespace Alritec
 			global::Alritec.GlobalStaticResources.Initialize();
 			global::Alritec.GlobalStaticResources.RegisterResourceDictionariesBySourceLocal();
 			global::Uno.UI.DataBinding.BindableMetadata.Provider = new global::Alritec.BindableMetadataProvider();
-			global::Uno.Helpers.DrawableHelper.Drawables = typeof(global::Resource.Drawable);
+			global::Uno.Helpers.DrawableHelper.Drawables = typeof(global::Alritec.Resource.Drawable);
 			Resources.MergedDictionaries.Add(global::Alritec.GlobalStaticResources._Styles_78bf15d4bdbe74eccf40d21b70cce3b1_ResourceDictionary);
 		}
 

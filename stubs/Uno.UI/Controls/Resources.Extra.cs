@@ -13,7 +13,8 @@
 // (the generated code opens and closes their parsing as it does for elements), and DataTemplateSelector as a
 // DependencyObject (the generated templates bind its properties); DependencyObjectCollectionBase, which the
 // generated binding metadata names; ListViewBase.SelectedItems (the items chosen in a multiple selection: a change
-// of the list raises SelectionChanged).
+// of the list raises SelectionChanged); the Setter whose value is given by a provider lambda (called each time the
+// setter is applied); ImageSource.FindResourceId (the app's drawable id of an image name, null when it has none).
 using System;
 using System.Globalization;
 using System.Linq;
@@ -45,6 +46,30 @@ namespace Windows.UI.Xaml
 				type,
 				() => dictionaryProvider.GetResourceDictionary().TryGetValue(type, out var style) ? style as Style : null,
 				isNativeStyle);
+	}
+}
+
+namespace Windows.UI.Xaml
+{
+	public sealed partial class Setter
+	{
+		public Setter(DependencyProperty property, SetterValueProviderHandler valueProvider)
+		{
+			Property = property;
+			Value = valueProvider;
+		}
+	}
+}
+
+namespace Windows.UI.Xaml.Media
+{
+	public partial class ImageSource
+	{
+		public static int? FindResourceId(string imageName)
+		{
+			var id = Uno.Helpers.DrawableHelper.FindResourceId(imageName);
+			return id == 0 ? (int?)null : id;
+		}
 	}
 }
 

@@ -20,15 +20,17 @@ namespace Fenmerix.Modules.Application
 
 			var window = Window.Current;
 			var shell = (FrameworkElement)Activator.CreateInstance(shellType);
-			shell.DataContext = shellViewModel?.Invoke();
-			window.Content = shell;
 
 			// The shell provides the frames, the root panel and the splash screen, so it is
-			// registered under each interface it adds to its base control.
+			// registered under each interface it adds to its base control, before its view model
+			// binds (the view model's properties reach the navigation, which needs the frames).
 			foreach (var shellInterface in shellType.GetInterfaces().Except(shellType.BaseType.GetInterfaces()))
 			{
 				container.Register(shellInterface, null, c => shell);
 			}
+
+			shell.DataContext = shellViewModel?.Invoke();
+			window.Content = shell;
 
 			StartModules(container);
 

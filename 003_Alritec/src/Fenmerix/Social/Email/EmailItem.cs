@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 
@@ -9,12 +10,12 @@ namespace Fenmerix.Social.Email
 	/// </summary>
 	public class EmailItem
 	{
-		public EmailItem(string subject, string body, IEnumerable<string> recipients = null, IEnumerable<string> attachmentPaths = null, string title = null)
+		public EmailItem(string subject, string body, IEnumerable<string> recipients = null, IEnumerable<Uri> attachmentPaths = null, string title = null)
 		{
 			Subject = subject;
 			Body = body;
 			Recipients = recipients?.ToArray() ?? new string[0];
-			AttachmentPaths = attachmentPaths?.ToArray() ?? new string[0];
+			AttachmentPaths = attachmentPaths?.ToArray() ?? new Uri[0];
 			Title = title;
 		}
 
@@ -24,7 +25,7 @@ namespace Fenmerix.Social.Email
 
 		public string[] Recipients { get; }
 
-		public string[] AttachmentPaths { get; }
+		public Uri[] AttachmentPaths { get; }
 
 		public string Title { get; }
 	}

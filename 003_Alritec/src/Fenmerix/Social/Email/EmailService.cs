@@ -28,7 +28,7 @@ namespace Fenmerix.Social.Email
 			intent.PutExtra(Intent.ExtraText, email.Body);
 			if (email.AttachmentPaths.Any())
 			{
-				intent.PutExtra(ExtraStream, email.AttachmentPaths.Select(path => "file://" + path).ToArray());
+				intent.PutExtra(ExtraStream, email.AttachmentPaths.Select(path => path.AbsoluteUri).ToArray());
 			}
 
 			var chooser = Intent.CreateChooser(intent, email.Title);

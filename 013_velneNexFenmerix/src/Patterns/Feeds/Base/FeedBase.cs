@@ -2,7 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Collections.Immutable;
 using System.Reactive.Concurrency;
+using System.Reactive.Disposables;
 using System.Reactive.Linq;
+using System.Reactive.Subjects;
 using velneNex.Fenmerix.Patterns.Feeds.Diagnostics;
 
 namespace velneNex.Fenmerix.Patterns.Feeds.Base
@@ -76,8 +78,53 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Base
 		{
 			var source = Observable.Defer(create);
 			_shared = mode == PublicationMode.Replay
-				? source.Replay(1).RefCount()
+				? ReplayWhileConnected(source)
 				: source.Publish().RefCount();
+		}
+
+		/// <summary>
+		/// Like Replay(1).RefCount(), but each connection gets a new subject: once the last subscriber has left,
+		/// the notification of the previous run is not replayed to the next subscriber as if it were current.
+		/// </summary>
+		private static IObservable<IFeedNotification<T>> ReplayWhileConnected(IObservable<IFeedNotification<T>> source)
+		{
+			var gate = new object();
+			var count = 0;
+			var subject = default(ReplaySubject<IFeedNotification<T>>);
+			var connection = default(SingleAssignmentDisposable);
+
+			return Observable.Create<IFeedNotification<T>>(observer =>
+			{
+				IDisposable subscription;
+				lock (gate)
+				{
+					if (count++ == 0)
+					{
+						subject = new ReplaySubject<IFeedNotification<T>>(1);
+						connection = new SingleAssignmentDisposable();
+						subscription = subject.Subscribe(observer);
+						connection.Disposable = source.Subscribe(subject);
+					}
+					else
+					{
+						subscription = subject.Subscribe(observer);
+					}
+				}
+
+				return Disposable.Create(() =>
+				{
+					subscription.Dispose();
+					lock (gate)
+					{
+						if (--count == 0)
+						{
+							connection.Dispose();
+							subject = null;
+							connection = null;
+						}
+					}
+				});
+			});
 		}
 
 		public IObservable<IFeedNotification<T>> GetAndObserveNotifications(IProgressReporter child) => _shared;

@@ -62,11 +62,30 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Sources
 					return n.Data.SomeOrDefault();
 				}));
 
+		/// <summary>
+		/// Converts the notifications of a feed into functions that return its data as an option (so that a feed
+		/// with no value gives None, not Some(null)), or throw its error.
+		/// </summary>
+		internal static IObservable<Func<Option<TValue>>> OptionValues<TValue>(Feed<TValue> feed, IProgressReporter child)
+			=> feed
+				.GetAndObserveNotifications(child)
+				.Where(n => n.HasData() || n.HasError())
+				.Select(n => (Func<Option<TValue>>)(() =>
+				{
+					if (n.Error != null)
+					{
+						ExceptionDispatchInfo.Capture(n.Error).Throw();
+					}
+
+					return n.Data ?? Option.None<TValue>();
+				}));
+
 		private IFeedNotification<T> ToNotification(Func<T> value)
 		{
 			try
 			{
-				return new FeedNotification<T>(this, Option.Some(value()), null, FeedProgress.Completed);
+				var current = value();
+				return new FeedNotification<T>(this, current == null ? Option.None<T>() : Option.Some(current), null, FeedProgress.Completed);
 			}
 			catch (Exception error)
 			{

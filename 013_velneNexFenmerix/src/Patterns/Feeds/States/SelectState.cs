@@ -48,7 +48,7 @@ namespace velneNex.Fenmerix.Patterns.Feeds.States
 			=> new ObservableFeed<T>(
 				FeedMetadata.Create(name, FileName, LineNumber, _scheduler),
 				ObservableFeed<TParent>
-					.Values(_parent.Get, null)
+					.OptionValues(_parent.Get, null)
 					.Select(parent => (Func<T>)(() => _read(parent()).SomeOrDefault()))
 					.DistinctUntilChanged(get =>
 					{
