@@ -115,7 +115,7 @@ namespace Device
 			Console.WriteLine("------------------");
 		}
 
-		/// <summary>Carries out one line; returns why it can't, or null once done.</summary>
+		/// <summary>Carries out one line; returns why it can't, or null once done. Elements are found by name, x:Uid or text.</summary>
 		private static string Execute(string line)
 		{
 			var space = line.IndexOf(' ');
@@ -170,6 +170,7 @@ namespace Device
 		{
 			var elements = Window.Current.GetVisibleElements().ToList();
 			return elements.FirstOrDefault(e => e is FrameworkElement f && f.Name == nameOrText)
+				?? elements.FirstOrDefault(e => global::Uno.UI.Helpers.MarkupHelper.GetXUid(e) == nameOrText)
 				?? elements.FirstOrDefault(e => string.Equals(TextOf(e), nameOrText, StringComparison.OrdinalIgnoreCase));
 		}
 

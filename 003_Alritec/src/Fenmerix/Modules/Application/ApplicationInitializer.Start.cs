@@ -35,6 +35,7 @@ namespace Fenmerix.Modules.Application
 			StartModules(container);
 
 			window.Activate();
+			(shell.DataContext as global::velneNex.Fenmerix.Presentation.Light.ViewModelBase)?.NotifyViewLoaded();
 		}
 	}
 }
