@@ -53,6 +53,27 @@ namespace Alritec.Tests
 		}
 
 		/// <summary>
+		/// The start's module initializer and container build register the services the view models inject;
+		/// analytics resolve to the one composite that sends to every analytics back end.
+		/// </summary>
+		[Fact]
+		public void Modules_initializer_registers_the_services_the_view_models_inject()
+		{
+			new Android.App.Application(IntPtr.Zero, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			ModulesInitializer.Initialize();
+			var container = ApplicationInitializer.BuildContainer();
+
+			Assert.NotNull(container.Resolve<Alritec.Business.IAuthenticationService>());
+			Assert.NotNull(container.Resolve<Alritec.Business.IProfileService>());
+			Assert.NotNull(container.Resolve<Alritec.Business.IRewardsService>());
+			Assert.NotNull(container.Resolve<Alritec.Business.IStoresService>());
+			Assert.NotNull(container.Resolve<Alritec.Business.IPointsService>());
+			Assert.NotNull(container.Resolve<Alritec.Business.IApplicationSettingsService>());
+			Assert.NotNull(container.Resolve<IMessageDialogService>());
+			Assert.Same(container.Resolve<Alritec.Business.CompositeAnalyticsService>(), container.Resolve<Fenmerix.Analytics.Core.IAnalyticsService>());
+		}
+
+		/// <summary>
 		/// The message dialog service the view models inject, registered by the message dialog module of the
 		/// view module's After list: the dialog shows in a popup on the UI thread, and the button tapped gives
 		/// its command's result.
