@@ -35,10 +35,10 @@ namespace Alritec.Tests
 			var memory = new MemoryTarget("memory") { Layout = "${logger}|${message}" };
 			var configuration = new LoggingConfiguration();
 			configuration.AddRuleForAllLevels(memory);
-			NLog.LogManager.Configuration = configuration;
 
 			CoreModuleConfiguration.Initialize();
 			var container = ApplicationInitializer.BuildContainer();
+			NLog.LogManager.Configuration = configuration;
 
 			Assert.Same(container, ServiceLocator.Current.GetInstance<Container>());
 			Assert.Same(velneNex.Fenmerix.Concurrency.Schedulers.Default, ServiceLocator.Current.GetInstance<IScheduler>("Background"));

@@ -111,6 +111,12 @@ namespace Windows.UI.Xaml
 			}
 
 			Refresh(dp, entry);
+
+			// A binding of DataContext starts from the inherited DataContext, which its own local value hides.
+			if (precedence == DependencyPropertyValuePrecedences.Inheritance && entry.Binding != null && dp == UIElement.DataContextProperty)
+			{
+				entry.Binding.UpdateTarget();
+			}
 		}
 
 		public void ClearValue(DependencyProperty dp, DependencyPropertyValuePrecedences precedence)
