@@ -27,15 +27,7 @@ namespace Device
 
 		public static int Main(string[] args)
 		{
-			ApplySettings();
-
-			var dispatcher = CoreDispatcher.Main;
-			dispatcher.SetUIThread();
-			Android.Stub.Device.MainThreadDispatcher = action => _ = dispatcher.RunAsync(CoreDispatcherPriority.Normal, () => action());
-
-			Android.Stub.Device.CreateApplication(typeof(Alritec.Application));
-			Android.Stub.Device.LaunchActivity(typeof(Alritec.MainActivity));
-			RunUntilIdle(TimeSpan.FromSeconds(20), LaunchIdle);
+			Start();
 			PrintScreen();
 
 			string line;
@@ -50,23 +42,48 @@ namespace Device
 				{
 					break;
 				}
-				try
+				var error = Run(line);
+				if (error != null)
 				{
-					var error = Execute(line);
-					if (error != null)
-					{
-						Console.WriteLine("! " + error);
-						continue;
-					}
+					Console.WriteLine("! " + error);
+					continue;
 				}
-				catch (Exception e)
-				{
-					Console.WriteLine("! " + e.GetType().Name + ": " + e.Message);
-				}
-				RunUntilIdle(TimeSpan.FromSeconds(10), Idle);
 				PrintScreen();
 			}
 			return 0;
+		}
+
+		/// <summary>Applies the device settings, creates the app's Android application, launches its activity and waits until the app is idle.</summary>
+		public static void Start()
+		{
+			ApplySettings();
+
+			var dispatcher = CoreDispatcher.Main;
+			dispatcher.SetUIThread();
+			Android.Stub.Device.MainThreadDispatcher = action => _ = dispatcher.RunAsync(CoreDispatcherPriority.Normal, () => action());
+
+			Android.Stub.Device.CreateApplication(typeof(Alritec.Application));
+			Android.Stub.Device.LaunchActivity(typeof(Alritec.MainActivity));
+			RunUntilIdle(TimeSpan.FromSeconds(20), LaunchIdle);
+		}
+
+		/// <summary>Carries out one line (tap, type, back, push, screen) and waits until the app is idle; returns why it can't, or null.</summary>
+		public static string Run(string line)
+		{
+			try
+			{
+				var error = Execute(line);
+				if (error != null)
+				{
+					return error;
+				}
+			}
+			catch (Exception e)
+			{
+				return e.GetType().Name + ": " + e.Message;
+			}
+			RunUntilIdle(TimeSpan.FromSeconds(10), Idle);
+			return null;
 		}
 
 		/// <summary>DEVICE_DATA, DEVICE_NETWORK (up|down), DEVICE_LOCATION (lat,lon) and DEVICE_HOSTS (host=target;...).</summary>
