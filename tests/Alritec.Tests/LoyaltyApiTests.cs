@@ -6,19 +6,9 @@ using System.Threading;
 using System.Threading.Tasks;
 using Alritec.Business;
 using Alritec.Client;
-using Fenmerix.Environment.Environment;
-using Fenmerix.Environment.Network;
-using Fenmerix.Modules.Core;
-using Fenmerix.Modules.Environment;
-using Fenmerix.Modules.Network;
-using Fenmerix.Modules.Query;
-using Fenmerix.Modules.Serialization;
-using Fenmerix.Web.Query.Interpreters;
+using Fenmerix.Modules.Application;
 using velneNex.Fenmerix.Patterns.Feeds;
 using velneNex.Fenmerix.Patterns.IoC;
-using velneNex.Fenmerix.Patterns.Persistence;
-using velneNex.Fenmerix.Services.Settings;
-using Uno.Serialization;
 using Xunit;
 
 namespace Alritec.Tests
@@ -39,8 +29,6 @@ namespace Alritec.Tests
 	[Collection(nameof(LoyaltyApiTests))]
 	public class LoyaltyApiTests
 	{
-		private const string DefaultInterpretersKey = "DefaultInterpretersKey";
-
 		/// <summary>
 		/// A member registered through the profile endpoint signs in with the registered password
 		/// only (a wrong one is refused with invalid_grant); the authentication service stores the
@@ -78,57 +66,13 @@ namespace Alritec.Tests
 			Assert.Equal(offers.OrderBy(id => id), rewards.Select(r => r.RewardId).OrderBy(id => id));
 		}
 
-		/// <summary>
-		/// The core module, the modules of the application's Before and After lists the client uses,
-		/// and the client and business registrations of ApplicationModuleConfiguration
-		/// (InitializeInterpretersPipeline, InitializeClient, InitializeBusiness), the settings kept in
-		/// a key-store file as InitializeBusinessPartial keeps them.
-		/// </summary>
+		/// <summary>The container as the application's start builds it, on a new phone.</summary>
 		private static Container BuildClientContainer()
 		{
+			Android.Stub.Device.DataFolder = Path.Combine(Path.GetTempPath(), $"loyalty-device-{Guid.NewGuid():N}");
 			new Android.App.Application(IntPtr.Zero, Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			var container = new Container();
-			CoreModuleConfiguration.Initialize();
-			CoreModule.Initialize(container);
-			EnvironmentModuleConfiguration.Initialize();
-			EnvironmentModule.Initialize(container);
-			NetworkModuleConfiguration.Initialize();
-			NetworkModule.Initialize(container);
-			SerializationModuleConfiguration.Initialize();
-			SerializationModule.Initialize(container);
-			QueryModuleConfiguration.Initialize();
-			QueryModule.Initialize(container);
-
-			container.Register<InterpreterBuilder>(DefaultInterpretersKey, c => InterpreterBuilder.Empty
-				.AppendHttp204ToEmptyInterpreter()
-				.AppendInterpreter(new HtmlErrorResponseInterpreter())
-				.AppendInterpreter(new HttpErrorResponseInterpreter())
-				.AppendCallInterpreter()
-				.AppendEndpointInterpretOverride()
-				.AppendHttpErrorInterpreter());
-			container.Register<IConfigurationService>(c => new ConfigurationService(
-				networkService: c.Resolve<INetworkService>,
-				defaultSerializer: c.Resolve<IObjectSerializer>,
-				environmentService: c.Resolve<IEnvironmentService>));
-			container.Register<IRewardsEndpoint>(c => new RewardsEndpoint(c.Resolve<IConfigurationService>().Configuration, c.ResolveNamed<InterpreterBuilder>(DefaultInterpretersKey)));
-			container.Register<IProfileEndpoint>(c => new ProfileEndpoint(c.Resolve<IConfigurationService>().Configuration, c.ResolveNamed<InterpreterBuilder>(DefaultInterpretersKey)));
-			container.Register<IAuthenticationEndpoint>(c => new AuthenticationEndpoint(c.Resolve<IConfigurationService>().Configuration, c.ResolveNamed<InterpreterBuilder>(DefaultInterpretersKey)));
-
-			var settingsStorage = new KeyStoreSettingsStorage(container.Resolve<IObjectSerializer>(), Path.Combine(Path.GetTempPath(), $"loyalty-settings-{Guid.NewGuid():N}"), "SETTINGS_STORAGE_KEY_PLACEHOLDER");
-			container.Register<IObservableDataPersister<ApplicationSettings>>(c => settingsStorage.ToDataPersister<ApplicationSettings>("settings"));
-			container.Register<IOneSignalService>(c => OneSignalService.Instance);
-			container.Register<IApplicationSettingsService>(c => new ApplicationSettingsService(
-				c.Resolve<IObservableDataPersister<ApplicationSettings>>,
-				c.Resolve<IAuthenticationService>));
-			container.Register<IAuthenticationService>(c => new AuthenticationService(
-				c.Resolve<IApplicationSettingsService>,
-				c.Resolve<IOneSignalService>,
-				c.Resolve<Fenmerix.Analytics.Core.IAnalyticsService>,
-				c.Resolve<IAuthenticationEndpoint>,
-				() => c.ResolveNamed<IAuthenticationEndpoint>("MockAuthentication"),
-				c.Resolve<INotificationsEndpoint>,
-				c.Resolve<IProfileEndpoint>));
-			return container;
+			ModulesInitializer.Initialize();
+			return ApplicationInitializer.BuildContainer();
 		}
 	}
 }

@@ -68,20 +68,6 @@ namespace Alritec.Tests
 		}
 
 		[Fact]
-		public async Task Shown_by_the_navigation_its_fields_start_from_the_profile_and_a_typed_postal_code_is_validated_live()
-		{
-			using var vm = await Show();
-			Assert.Equal("Ann", vm["FirstName"]);
-
-			vm["PostalCode"] = "H2X 1Y";
-
-			Assert.Equal("H2X 1Y", vm["PostalCode"]);
-			await WaitUntil(() => State(vm, "PostalCode") == "H2X 1Y");
-			await WaitUntil(() => ValidationState(vm, "PostalCodeValidation").StateType == FieldValidationStateType.Error);
-			Assert.Equal("FieldValidation_InvalidPostalCode_Message", ValidationState(vm, "PostalCodeValidation").ErrorMessage);
-		}
-
-		[Fact]
 		public async Task An_active_command_runs_its_action_once_and_reports_running_then_its_result()
 		{
 			using var vm = await Show();

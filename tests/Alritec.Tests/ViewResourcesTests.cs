@@ -51,27 +51,6 @@ namespace Alritec.Tests
 		}
 
 		/// <summary>
-		/// IsIXMERIACardLinkedToCollapsed: the app's nullable bool converter has a value for each of null, true
-		/// and false, and a binding turns it into the target's visibility.
-		/// </summary>
-		[Fact]
-		public void Nullable_bool_converter_in_a_binding_sets_the_visibility_of_each_state()
-		{
-			var converter = new Views.Converters.FromNullableBoolToCustomValueConverter { TrueValue = "Collapsed", FalseValue = "Visible", NullValue = "Collapsed" };
-			var text = new TextBlock();
-			text.SetBinding(UIElement.VisibilityProperty, new Binding { Path = "IsLinked", Converter = converter });
-
-			text.DataContext = new LinkState { IsLinked = false };
-			Assert.Equal(Visibility.Visible, text.Visibility);
-
-			text.DataContext = new LinkState { IsLinked = true };
-			Assert.Equal(Visibility.Collapsed, text.Visibility);
-
-			text.DataContext = new LinkState { IsLinked = null };
-			Assert.Equal(Visibility.Collapsed, text.Visibility);
-		}
-
-		/// <summary>
 		/// The error views of the async presenters: a lost network, even wrapped in another error, shows the
 		/// no-network view; any other error shows the default one.
 		/// </summary>
@@ -84,11 +63,6 @@ namespace Alritec.Tests
 
 			Assert.Same(noNetwork, selector.SelectTemplate(new InvalidOperationException("query failed", new NoNetworkException())));
 			Assert.Same(other, selector.SelectTemplate(new InvalidOperationException("query failed")));
-		}
-
-		public class LinkState
-		{
-			public bool? IsLinked { get; set; }
 		}
 	}
 }

@@ -1,0 +1,92 @@
+using System;
+using System.IO;
+using System.Net.Http;
+using System.Reflection;
+using System.Runtime.Loader;
+using System.Text;
+using Alritec.Client;
+using Xunit;
+
+namespace Alritec.Tests
+{
+	/// <summary>
+	/// The app as the device starts it (stubs/Device: the Android application, the launcher activity, the
+	/// app's start), on a new phone whose API host reaches the loyalty API replacement started in-process on a
+	/// free port of 127.0.0.1. Lines are carried out as the device carries them out. Each start loads the app,
+	/// its stand-ins and the device into a load context of their own, so that it begins as a phone does, with
+	/// none of the process-wide state (service locator, window, device settings) of an earlier start.
+	/// </summary>
+	internal sealed class AppHarness : IDisposable
+	{
+		private static readonly string[] PhoneAssemblies = { "Alritec", "Stubs", "Device" };
+		private static readonly LoyaltyApi.Server Api = new LoyaltyApi.Server().Start(0);
+		private readonly Assembly _device;
+		private readonly Assembly _stubs;
+
+		public AppHarness(string dataFolder = null)
+		{
+			DataFolder = dataFolder ?? Path.Combine(Path.GetTempPath(), "alritec-test-" + Guid.NewGuid().ToString("N"));
+			var phone = new Phone();
+			_device = phone.LoadFromAssemblyName(new AssemblyName("Device"));
+			_stubs = phone.LoadFromAssemblyName(new AssemblyName("Stubs"));
+			var device = _stubs.GetType("Android.Stub.Device");
+			device.GetProperty("DataFolder").SetValue(null, DataFolder);
+			device.GetMethod("MapHost").Invoke(null, new object[] { ClientConstants.AlritecApiUri.Host, ApiAddress });
+			Program("Start");
+		}
+
+		public string DataFolder { get; }
+
+		public static string ApiAddress => $"http://127.0.0.1:{Api.Port}";
+
+		public string Screen
+		{
+			get
+			{
+				var window = _stubs.GetType("Windows.UI.Xaml.Window");
+				return (string)window.GetMethod("DescribeScreen").Invoke(window.GetProperty("Current").GetValue(null), null);
+			}
+		}
+
+		/// <summary>Carries out the lines as the device does, and returns the screen after the last.</summary>
+		public string Run(params string[] lines)
+		{
+			foreach (var line in lines)
+			{
+				var error = (string)Program("Run", line);
+				Assert.True(error == null, line + ": " + error + "\n" + Screen);
+			}
+			return Screen;
+		}
+
+		/// <summary>Registers a member with the API replacement, as a till or the create-account page would.</summary>
+		public static string Register(string firstName, string password = "Secret123")
+		{
+			var email = $"{firstName.ToLowerInvariant()}.{Guid.NewGuid():N}@example.com";
+			Post("Loyalty/Api/Registration/Register", $"{{\"Email\":\"{email}\",\"Password\":\"{password}\",\"FirstName\":\"{firstName}\",\"LastName\":\"Lee\",\"PostalCode\":\"H2X 1Y4\",\"SecurityQuestionId\":\"2\",\"SecurityQuestionAnswer\":\"Montreal\",\"PilotCity\":\"Saguenay\",\"IsEmailCommunicationEnabled\":true}}");
+			return email;
+		}
+
+		public static string Post(string path, string json)
+		{
+			using var client = new HttpClient();
+			var response = client.PostAsync(ApiAddress + "/" + path, new StringContent(json, Encoding.UTF8, "application/json")).Result;
+			return response.Content.ReadAsStringAsync().Result;
+		}
+
+		private object Program(string method, params object[] arguments)
+			=> _device.GetType("Device.Program").GetMethod(method).Invoke(null, arguments);
+
+		public void Dispose()
+		{
+		}
+
+		private sealed class Phone : AssemblyLoadContext
+		{
+			protected override Assembly Load(AssemblyName name)
+				=> Array.IndexOf(PhoneAssemblies, name.Name) >= 0
+					? LoadFromAssemblyPath(Path.Combine(AppContext.BaseDirectory, name.Name + ".dll"))
+					: null;
+		}
+	}
+}
