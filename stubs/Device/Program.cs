@@ -149,6 +149,8 @@ namespace Device
 					return Tap(rest);
 				case "push":
 					return Push(rest);
+				case "scan":
+					return Scan(rest);
 				case "type":
 					var split = rest.IndexOf(' ');
 					return split < 0 ? "type needs a name and a text" : Type(rest.Substring(0, split), rest.Substring(split + 1));
@@ -181,6 +183,30 @@ namespace Device
 			return Com.OneSignal.OneSignal.Device.Deliver(parts[0], null, data)
 				? null
 				: "the app did not subscribe to notifications";
+		}
+
+		/// <summary>
+		/// The person holds a barcode of the text (CODE_128, drawn with ZXing.Net in black on white) in front of the
+		/// device's camera: "scan TEXT". It stays there until another is shown.
+		/// </summary>
+		private static string Scan(string text)
+		{
+			if (text.Length == 0)
+			{
+				return "scan needs a text";
+			}
+			var matrix = new ZXing.MultiFormatWriter().encode(text, ZXing.BarcodeFormat.CODE_128, 480, 160,
+				new System.Collections.Generic.Dictionary<ZXing.EncodeHintType, object> { { ZXing.EncodeHintType.MARGIN, 10 } });
+			var image = new byte[matrix.Width * matrix.Height];
+			for (var y = 0; y < matrix.Height; y++)
+			{
+				for (var x = 0; x < matrix.Width; x++)
+				{
+					image[y * matrix.Width + x] = matrix[x, y] ? (byte)0 : (byte)255;
+				}
+			}
+			Android.Stub.Device.ShowCamera(matrix.Width, matrix.Height, image);
+			return null;
 		}
 
 		private static UIElement Find(string nameOrText)

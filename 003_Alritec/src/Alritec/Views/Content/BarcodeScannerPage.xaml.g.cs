@@ -8,7 +8,7 @@ namespace Alritec.Views.Content
 	{
 		/// <summary>
 		/// Builds the scanner page: the command bar and the Scanner on black, bound to the view
-		/// model's dummy mode, start delay, dummy result and CompleteScanning; its error content
+		/// model's dummy mode, start delay, dummy result, barcode formats and CompleteScanning; its error content
 		/// offers a retry running the scanner's RetryCommand, its camera overlay frames the barcode
 		/// and its starting overlay shows a progress ring.
 		/// </summary>
@@ -72,6 +72,7 @@ namespace Alritec.Views.Content
 									c2.SetBinding(global::Fenmerix.Media.Scan.BarcodeScanner.IsDummyModeEnabledProperty, new global::Windows.UI.Xaml.Data.Binding(){ Path = "[IsDummyModeEnabled]" } );
 									c2.SetBinding(global::Fenmerix.Media.Scan.BarcodeScanner.DelayBeforeStartingCameraProperty, new global::Windows.UI.Xaml.Data.Binding(){ Path = "[DelayBeforeStartingCamera]" } );
 									c2.SetBinding(global::Fenmerix.Media.Scan.BarcodeScanner.DummyBarcodeResultProperty, new global::Windows.UI.Xaml.Data.Binding(){ Path = "[DummyBarcodeResult]" } );
+									c2.SetBinding(global::Fenmerix.Media.Scan.BarcodeScanner.SupportedBarcodeFormatsProperty, new global::Windows.UI.Xaml.Data.Binding(){ Path = "[SupportedBarcodeFormats]" } );
 									c2.SetBinding(global::Fenmerix.Media.Scan.BarcodeScanner.CompleteCommandProperty, new global::Windows.UI.Xaml.Data.Binding(){ Path = "[CompleteScanning]" } );
 									c2.CreationComplete();
 								})
