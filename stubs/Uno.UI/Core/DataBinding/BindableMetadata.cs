@@ -11,7 +11,7 @@ namespace Uno.UI.DataBinding
 
 	public delegate void PropertySetterHandler(object instance, object value, DependencyPropertyValuePrecedences? precedence);
 
-	public delegate object ActivatorHandler();
+	public delegate object ActivatorDelegate();
 
 	public partial interface IBindableMetadataProvider
 	{
@@ -34,7 +34,7 @@ namespace Uno.UI.DataBinding
 
 		IBindableProperty GetProperty(string name);
 
-		ActivatorHandler CreateInstance();
+		ActivatorDelegate CreateInstance();
 	}
 
 	public partial interface IBindableProperty
@@ -53,7 +53,7 @@ namespace Uno.UI.DataBinding
 	public partial class BindableType : IBindableType
 	{
 		private readonly Dictionary<string, IBindableProperty> _properties;
-		private ActivatorHandler _activator;
+		private ActivatorDelegate _activator;
 
 		public BindableType(int id, Type type, IBindableType baseType = null)
 		{
@@ -69,7 +69,7 @@ namespace Uno.UI.DataBinding
 
 		public IBindableType BaseType { get; }
 
-		public BindableType AddActivator(ActivatorHandler activator)
+		public BindableType AddActivator(ActivatorDelegate activator)
 		{
 			_activator = activator;
 			return this;
@@ -95,7 +95,7 @@ namespace Uno.UI.DataBinding
 		public IBindableProperty GetProperty(string name)
 			=> _properties.TryGetValue(name, out var property) ? property : BaseType?.GetProperty(name);
 
-		public ActivatorHandler CreateInstance() => _activator;
+		public ActivatorDelegate CreateInstance() => _activator;
 	}
 
 	public partial class BindableProperty : IBindableProperty

@@ -52,7 +52,7 @@ namespace Windows.UI.Xaml
 		}
 	}
 
-	public partial class ApplicationActivity : global::Android.App.Activity
+	public partial class ApplicationActivity : global::Windows.UI.Xaml.Controls.NativePage
 	{
 		private bool _launched;
 
