@@ -1,6 +1,6 @@
 // Stands in for the loyalty web API's reference data (ClientConstants.AlritecApiUri): the store list
 // (stores.json) and the programme catalogue (catalog.json: security questions, the points cycle and its
-// milestones, the tier rule, earning rates and the reward templates), both read from the server's data files.
+// milestones, the tier rule, earning rates, the partner card's rates and the reward templates), both read from the server's data files.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -20,6 +20,7 @@ namespace LoyaltyApi
 		public string Product;
 		public string OfferDetails;
 		public string LegalDetails;
+		public string ImageUrl;
 		public decimal Discount;
 		public decimal DiscountPerLitre;
 		public decimal MaxLitres;
@@ -53,6 +54,8 @@ namespace LoyaltyApi
 		public int VelocityDays { get; private set; }
 		public decimal PointsPerLitre { get; private set; }
 		public decimal PointsPerDollar { get; private set; }
+		public decimal PartnerDiscountPerLitre { get; private set; }
+		public decimal PartnerPromotionRate { get; private set; }
 		public Dictionary<string, RewardTemplate> Rewards { get; } = new Dictionary<string, RewardTemplate>(StringComparer.OrdinalIgnoreCase);
 
 		public static Catalog Load(string storesPath, string catalogPath)
@@ -82,6 +85,8 @@ namespace LoyaltyApi
 			catalog.VelocityDays = (int)root["Tier"]["VelocityDays"];
 			catalog.PointsPerLitre = (decimal)root["Earning"]["PointsPerLitre"];
 			catalog.PointsPerDollar = (decimal)root["Earning"]["PointsPerDollar"];
+			catalog.PartnerDiscountPerLitre = (decimal)root["Partner"]["DiscountPerLitre"];
+			catalog.PartnerPromotionRate = (decimal)root["Partner"]["MerchandisePromotionRate"];
 
 			foreach (var r in root["Rewards"].AsArray())
 			{
@@ -95,6 +100,7 @@ namespace LoyaltyApi
 					Product = (string)r["Product"],
 					OfferDetails = (string)r["OfferDetails"],
 					LegalDetails = (string)r["LegalDetails"],
+					ImageUrl = (string)r["ImageUrl"],
 					Discount = (decimal?)r["Discount"] ?? 0m,
 					DiscountPerLitre = (decimal?)r["DiscountPerLitre"] ?? 0m,
 					MaxLitres = (decimal?)r["MaxLitres"] ?? 0m,

@@ -1,6 +1,7 @@
 // Stands in for the loyalty web API's member store (ClientConstants.AlritecApiUri): accounts with their
 // password and security question, card numbers, temporary codes, the points cycle and tier, the member's
-// rewards and their activation, and the transactions and savings that purchases at the stores produce.
+// rewards and their activation, the partner card linked to a member, and the transactions and savings
+// that purchases at the stores produce.
 // Everything is kept in memory.
 using System;
 using System.Collections.Generic;
@@ -50,6 +51,10 @@ namespace LoyaltyApi
 		public int ClaimedMerchandiseCount;
 		public string BrandName;
 		public decimal Spent;
+		public decimal PartnerDiscountAmount;
+		public decimal PartnerDiscountValue;
+		public decimal PartnerPromotionDiscountAmount;
+		public decimal PartnerPromotionDiscountValue;
 	}
 
 	public sealed class Member
@@ -69,6 +74,7 @@ namespace LoyaltyApi
 		public DateTimeOffset JoinProgramDate;
 		public int SecurityStamp;
 		public string PlayerId;
+		public string PartnerCardNumber;
 		public string TemporaryCode;
 		public DateTimeOffset TemporaryCodeExpiration;
 		public int CyclePoints;
@@ -395,10 +401,52 @@ namespace LoyaltyApi
 				reward.IsClaimed = true;
 			}
 
+			// Paid with the linked partner card: the partner's discount per litre of fuel and its
+			// promotion on merchandise.
+			var payment = Text(request, "PaymentCardNumber")?.Replace(" ", "");
+			if (member.PartnerCardNumber != null && payment == member.PartnerCardNumber)
+			{
+				if (litres > 0 && (bool)store["EarnFuel"])
+				{
+					transaction.PartnerDiscountValue = _catalog.PartnerDiscountPerLitre;
+					transaction.PartnerDiscountAmount = Math.Round(litres * _catalog.PartnerDiscountPerLitre, 2);
+				}
+				if (merchandise > 0 && (bool)store["EarnMerchandise"])
+				{
+					transaction.PartnerPromotionDiscountValue = _catalog.PartnerPromotionRate;
+					transaction.PartnerPromotionDiscountAmount = Math.Round(merchandise * _catalog.PartnerPromotionRate, 2);
+				}
+			}
+
 			transaction.Points = (int)Math.Floor(points);
 			member.Transactions.Add(transaction);
 			AddPoints(member, transaction.Points);
 			return transaction;
+		}
+
+		/// <summary>
+		/// The partner's side links its payment card to a member's loyalty card: from then on, the
+		/// member's purchases paid with that card earn the partner's discount.
+		/// </summary>
+		public Member LinkPartnerCard(JsonNode request)
+		{
+			var card = Required(request, "CardNumber").Replace(" ", "");
+			var member = _byEmail.Values.FirstOrDefault(m => m.CardNumber == card);
+			if (member == null)
+			{
+				throw new ApiError("No member for this card number.", "NotFound", "CardNumber");
+			}
+			var partnerCard = Required(request, "PartnerCardNumber").Replace(" ", "");
+			if (!partnerCard.All(char.IsDigit) || partnerCard.Length < 12 || partnerCard.Length > 19)
+			{
+				throw new ApiError("The partner card number is not valid.", "Validation", "PartnerCardNumber");
+			}
+			if (_byEmail.Values.Any(m => m != member && m.PartnerCardNumber == partnerCard))
+			{
+				throw new ApiError("This partner card is already linked to another member.", "DuplicateCard", "PartnerCardNumber");
+			}
+			member.PartnerCardNumber = partnerCard;
+			return member;
 		}
 
 		public (string Type, int Velocity) Tier(Member member)

@@ -152,6 +152,8 @@ namespace LoyaltyApi
 					return Answer(() => { _members.ResetPassword(Parse(content)); return new JsonObject(); });
 				case "POST loyalty/api/pos/purchase":
 					return Answer(() => new JsonObject { ["Transaction"] = TransactionJson(_members.Purchase(Parse(content))) });
+				case "POST loyalty/api/partner/linkcard":
+					return Answer(() => { var linked = _members.LinkPartnerCard(Parse(content)); return new JsonObject { ["CardNumber"] = linked.CardNumber, ["IsCIBCLinked"] = true }; });
 			}
 
 			var member = Authenticate(request);
@@ -164,7 +166,7 @@ namespace LoyaltyApi
 				"GET loyalty/api/v3/customer/gettransactionhistory" => () => new JsonObject { ["Transactions"] = new JsonArray(member.Transactions.OrderByDescending(t => t.Date).Select(t => (JsonNode)TransactionJson(t)).ToArray()) },
 				"GET loyalty/api/customer/getsavings" => () => new JsonObject { ["Savings"] = SavingsJson(member) },
 				"GET loyalty/api/customer/getpoints" => () => new JsonObject { ["PointsInfo"] = PointsJson(member) },
-				"GET loyalty/api/reward/getrewards" => () => new JsonObject { ["Items"] = new JsonArray(_members.CurrentRewards(member).Select(r => (JsonNode)RewardJson(r)).ToArray()) },
+				"GET loyalty/api/reward/getrewards" => () => new JsonObject { ["Items"] = new JsonArray(_members.CurrentRewards(member).Where(r => !r.IsClaimed).Select(r => (JsonNode)RewardJson(r)).ToArray()) },
 				"GET loyalty/api/reward/getrewardchildren" => () => new JsonObject { ["Items"] = ChildrenJson(_members.FindReward(member, query["CustomerRewardId"])) },
 				"GET loyalty/api/itemextension/getreward" => () => new JsonObject { ["Item"] = RewardJson(_members.FindReward(member, query["CustomerRewardId"])) },
 				"POST loyalty/api/reward/activatereward" => () => new JsonObject { ["Item"] = RewardJson(_members.Activate(member, Parse(content))) },
@@ -319,15 +321,19 @@ namespace LoyaltyApi
 				["PilotCity"] = member.PilotCity,
 				["SecurityQuestion"] = new JsonObject { ["Code"] = member.SecurityQuestionCode, ["Name"] = _catalog.QuestionName(member.SecurityQuestionCode, "en") },
 				["IsEmailCommunicationEnabled"] = member.IsEmailCommunicationEnabled,
-				["IsCIBCLinked"] = false,
+				["IsCIBCLinked"] = member.PartnerCardNumber != null,
 			};
-			// The preferred brand is the one the member bought from most often.
+			// The preferred brand is the one the member bought from most often; before a purchase, the
+			// brand of most stores in the member's city (of all stores when the city has none).
 			var preferred = member.Transactions.Where(t => t.BrandName != null).GroupBy(t => t.BrandName)
-				.OrderByDescending(g => g.Count()).FirstOrDefault();
-			if (preferred != null)
+				.OrderByDescending(g => g.Count()).Select(g => (Brand: g.Key, Count: g.Count())).FirstOrDefault();
+			if (preferred.Brand == null)
 			{
-				profile["PreferredBrand"] = new JsonObject { ["BrandId"] = preferred.Key.ToLowerInvariant(), ["BrandName"] = preferred.Key, ["Value"] = preferred.Count() };
+				var stores = _catalog.Stores.OfType<JsonObject>().ToList();
+				var local = stores.Where(s => string.Equals((string)s["Address"]["City"], member.PilotCity, StringComparison.OrdinalIgnoreCase)).ToList();
+				preferred = ((local.Count > 0 ? local : stores).GroupBy(s => (string)s["BrandName"]).OrderByDescending(g => g.Count()).First().Key, 0);
 			}
+			profile["PreferredBrand"] = new JsonObject { ["BrandId"] = preferred.Brand.ToLowerInvariant(), ["BrandName"] = preferred.Brand, ["Value"] = preferred.Count };
 			return profile;
 		}
 
@@ -390,6 +396,7 @@ namespace LoyaltyApi
 				["OfferDetails"] = shown.OfferDetails,
 				["LegalDetails"] = shown.LegalDetails,
 				["Icon"] = shown.Icon,
+				["ImageUrl"] = shown.ImageUrl,
 				["BrandValues"] = new JsonArray(brands.Select(b => (JsonNode)new JsonObject { ["BrandId"] = b.ToLowerInvariant(), ["BrandName"] = b, ["Value"] = value }).ToArray()),
 				["BonusPointsAmount"] = shown.BonusPointsAmount,
 			};
@@ -423,10 +430,10 @@ namespace LoyaltyApi
 				["TELVODEXDiscountValue"] = t.DiscountValue,
 				["TELVODEXPromotionDiscountAmount"] = t.PromotionDiscountAmount,
 				["TELVODEXPromotionDiscountValue"] = t.PromotionDiscountValue,
-				["CIBCDiscountAmount"] = 0m,
-				["CIBCDiscountValue"] = 0m,
-				["CIBCPromotionDiscountAmount"] = 0m,
-				["CIBCPromotionDiscountValue"] = 0m,
+				["CIBCDiscountAmount"] = t.PartnerDiscountAmount,
+				["CIBCDiscountValue"] = t.PartnerDiscountValue,
+				["CIBCPromotionDiscountAmount"] = t.PartnerPromotionDiscountAmount,
+				["CIBCPromotionDiscountValue"] = t.PartnerPromotionDiscountValue,
 				["ClaimedMerchandiseCount"] = t.ClaimedMerchandiseCount,
 			};
 		}
@@ -436,17 +443,18 @@ namespace LoyaltyApi
 			var now = DateTimeOffset.Now;
 			var months = member.Transactions
 				.GroupBy(t => (t.Date.Year, t.Date.Month))
-				.ToDictionary(g => g.Key, g => (Savings: g.Sum(t => t.DiscountAmount), Promotion: g.Sum(t => t.PromotionDiscountAmount)));
+				.ToDictionary(g => g.Key, g => (Savings: g.Sum(t => t.DiscountAmount), Promotion: g.Sum(t => t.PromotionDiscountAmount),
+					PartnerSavings: g.Sum(t => t.PartnerDiscountAmount), PartnerPromotion: g.Sum(t => t.PartnerPromotionDiscountAmount)));
 			if (!months.ContainsKey((now.Year, now.Month)))
 			{
-				months[(now.Year, now.Month)] = (0m, 0m);
+				months[(now.Year, now.Month)] = (0m, 0m, 0m, 0m);
 			}
 			return new JsonObject
 			{
 				["AllTimeSavings"] = new JsonObject
 				{
 					["AllTimeTelvodexSavings"] = months.Values.Sum(m => m.Savings + m.Promotion),
-					["AllTimeCIBCSavings"] = 0m,
+					["AllTimeCIBCSavings"] = months.Values.Sum(m => m.PartnerSavings + m.PartnerPromotion),
 				},
 				["MonthlySavings"] = new JsonArray(months.OrderByDescending(m => m.Key).Select(m => (JsonNode)new JsonObject
 				{
@@ -454,8 +462,8 @@ namespace LoyaltyApi
 					["Year"] = m.Key.Year,
 					["TelvodexSavings"] = m.Value.Savings,
 					["TelvodexPromotionSavings"] = m.Value.Promotion,
-					["CIBCSavings"] = 0m,
-					["CIBCPromotionSavings"] = 0m,
+					["CIBCSavings"] = m.Value.PartnerSavings,
+					["CIBCPromotionSavings"] = m.Value.PartnerPromotion,
 				}).ToArray()),
 			};
 		}

@@ -30,9 +30,9 @@ namespace Alritec.Business
 
 		public BrandValue(BrandValueData data)
 		{
-			BrandId = data?.BrandId;
-			BrandName = data?.BrandName;
-			Value = data?.Value ?? 0m;
+			BrandId = data.BrandId;
+			BrandName = data.BrandName;
+			Value = data.Value;
 		}
 
 		protected BrandValue()

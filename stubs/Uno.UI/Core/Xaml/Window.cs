@@ -56,7 +56,7 @@ namespace Windows.UI.Xaml
 
 		/// <summary>
 		/// The current screen as text: each visible element of the content's tree, in tree order, indented by
-		/// depth, with its type, name, x:Uid and text or content.
+		/// depth, with its type, name, x:Uid and text or content (an image: its source's address).
 		/// </summary>
 		public string DescribeScreen()
 		{
@@ -106,6 +106,10 @@ namespace Windows.UI.Xaml
 					continue;
 				}
 				line.Append(' ').Append(name).Append("=\"").Append(Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture)).Append('"');
+			}
+			if (element is Controls.Image { Source: Media.Imaging.BitmapImage { UriSource: { } uri } })
+			{
+				line.Append(" Source=\"").Append(uri.OriginalString).Append('"');
 			}
 			writer.WriteLine(line.ToString());
 
