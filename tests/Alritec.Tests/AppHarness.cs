@@ -1,9 +1,12 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Net.Http;
+using System.Net.Http.Headers;
 using System.Reflection;
 using System.Runtime.Loader;
 using System.Text;
+using System.Text.Json.Nodes;
 using Alritec.Client;
 using Xunit;
 
@@ -67,11 +70,46 @@ namespace Alritec.Tests
 			return email;
 		}
 
-		public static string Post(string path, string json)
+		/// <summary>Signs in on the login page that the welcome page opens; returns the screen.</summary>
+		public string SignIn(string email, string password = "Secret123")
+			=> Run("tap Sign in", "type Login_Email " + email, "type PasswordBox " + password, "tap LoginButton");
+
+		public static string Post(string path, string json, string email = null)
 		{
-			using var client = new HttpClient();
+			using var client = Client(email);
 			var response = client.PostAsync(ApiAddress + "/" + path, new StringContent(json, Encoding.UTF8, "application/json")).Result;
 			return response.Content.ReadAsStringAsync().Result;
+		}
+
+		/// <summary>What the API answers the member (signed in with the password Secret123) for the path.</summary>
+		public static JsonNode Get(string path, string email)
+		{
+			using var client = Client(email);
+			return JsonNode.Parse(client.GetStringAsync(ApiAddress + "/" + path).Result);
+		}
+
+		/// <summary>A till's purchase with the member's card; returns the API's answer.</summary>
+		public static string Purchase(string email, string store, decimal litres, decimal merchandise = 0, string paymentCard = null)
+			=> Post("Loyalty/Api/Pos/Purchase", new JsonObject { ["CardNumber"] = CardNumber(email), ["StoreNumber"] = store, ["Litres"] = litres, ["MerchandiseAmount"] = merchandise, ["PaymentCardNumber"] = paymentCard }.ToJsonString());
+
+		public static string CardNumber(string email) => (string)Get("Loyalty/Api/Customer/GetProfile", email)["Customer"]["CardNumber"];
+
+		private static HttpClient Client(string email)
+		{
+			var client = new HttpClient();
+			if (email != null)
+			{
+				var token = client.PostAsync(ApiAddress + "/LoyaltyAuthenticationApi/Authentication/GetToken", new FormUrlEncodedContent(new Dictionary<string, string>
+				{
+					["grant_type"] = "password",
+					["username"] = email,
+					["password"] = "Secret123",
+					["client_id"] = LoyaltyApi.Server.DefaultClientId,
+					["client_secret"] = LoyaltyApi.Server.DefaultClientSecret,
+				})).Result.Content.ReadAsStringAsync().Result;
+				client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", (string)JsonNode.Parse(token)["access_token"]);
+			}
+			return client;
 		}
 
 		private object Program(string method, params object[] arguments)

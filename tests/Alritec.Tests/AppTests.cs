@@ -37,5 +37,47 @@ namespace Alritec.Tests
 			using var other = new AppHarness();
 			Assert.Contains("LoginPage", other.Run("tap Sign in"));
 		}
+
+		/// <summary>The menu's sections show their pages, and Home shows the dashboard again.</summary>
+		[Fact]
+		public void Menu_switches_between_the_sections()
+		{
+			using var app = new AppHarness();
+			app.SignIn(AppHarness.Register("Menu"));
+
+			Assert.Contains("CardPage", app.Run("tap Card"));
+			Assert.Contains("MapPage", app.Run("tap Stores"));
+			Assert.Contains("MorePage", app.Run("tap More"));
+			Assert.Contains("DashboardPage", app.Run("tap Home"));
+		}
+
+		/// <summary>
+		/// The partner page shows the member's card number in its steps; once the partner links the card and the
+		/// member pays with it twice, the dashboard shows the linked state and the More page the partner's savings.
+		/// </summary>
+		[Fact]
+		public void Partner_page_then_linked_card_and_its_savings()
+		{
+			var email = AppHarness.Register("Pat");
+			var card = AppHarness.CardNumber(email);
+			using (var app = new AppHarness())
+			{
+				app.SignIn(email);
+				Assert.Contains("Text=\"Link\"", app.Screen);
+				var partner = app.Run("tap IXMERIALinkButton");
+				Assert.Contains("IXMERIAPartnershipPage", partner);
+				Assert.Contains(card, partner);
+			}
+
+			AppHarness.Post("Loyalty/Api/Partner/LinkCard", $"{{\"CardNumber\":\"{card}\",\"PartnerCardNumber\":\"4500 1234 5678 9012\"}}");
+			AppHarness.Purchase(email, "50101", 40, 10, "4500123456789012");
+			AppHarness.Purchase(email, "60201", 50, 0, "4500123456789012");
+			var savings = (decimal)AppHarness.Get("Loyalty/Api/Customer/GetSavings", email)["Savings"]["AllTimeCIBCSavings"];
+			Assert.Equal(40 * 0.03m + 10 * 0.05m + 50 * 0.03m, savings);
+
+			using var again = new AppHarness();
+			Assert.Contains("Text=\"Linked\"", again.SignIn(email));
+			Assert.Contains(savings.ToString("C2", System.Globalization.CultureInfo.GetCultureInfo("en-US")), again.Run("tap More"));
+		}
 	}
 }
