@@ -1,6 +1,7 @@
 // The device program: plays Android and the person holding the phone. It creates the app's Android application
 // as the system does, launches its launcher activity, runs the UI thread, prints the screen, then carries out
-// the lines it reads (tap, type, back, push, screen, quit). Everything the app shows comes from its own code.
+// the lines it reads (tap, type, back, push, screen, quit), and below the screen what the app handed to the phone
+// (Program.Phone.cs). Everything the app shows comes from its own code.
 // Device settings come from environment variables (see README.md, "The start").
 using System;
 using System.Globalization;
@@ -15,7 +16,7 @@ using Windows.UI.Xaml.Input;
 
 namespace Device
 {
-	public static class Program
+	public static partial class Program
 	{
 		/// <summary>
 		/// How long the UI thread stays without work before the app counts as idle. At launch the app
@@ -64,6 +65,7 @@ namespace Device
 
 			Android.Stub.Device.CreateApplication(typeof(Alritec.Application));
 			Android.Stub.Device.LaunchActivity(typeof(Alritec.MainActivity));
+			WatchPhone();
 			RunUntilIdle(TimeSpan.FromSeconds(20), LaunchIdle);
 		}
 
@@ -86,9 +88,10 @@ namespace Device
 			return null;
 		}
 
-		/// <summary>DEVICE_DATA, DEVICE_NETWORK (up|down), DEVICE_LOCATION (lat,lon) and DEVICE_HOSTS (host=target;...).</summary>
+		/// <summary>DEVICE_DATA, DEVICE_NETWORK (up|down), DEVICE_LOCATION (lat,lon) and DEVICE_HOSTS (host=target;...); the device facts.</summary>
 		private static void ApplySettings()
 		{
+			ApplyDeviceFacts();
 			var data = Environment.GetEnvironmentVariable("DEVICE_DATA");
 			if (!string.IsNullOrEmpty(data))
 			{
@@ -128,8 +131,9 @@ namespace Device
 		private static void PrintScreen()
 		{
 			Console.WriteLine("----- screen -----");
-			Console.Write(Window.Current.DescribeScreen());
+			Console.Write(Android.Stub.Device.CurrentActivity == null ? "(the home screen: the app has no activity)\n" : Window.Current.DescribeScreen());
 			Console.WriteLine("------------------");
+			PrintHandedToPhone();
 		}
 
 		/// <summary>Carries out one line; returns why it can't, or null once done. Elements are found by name, x:Uid or text.</summary>
@@ -138,6 +142,10 @@ namespace Device
 			var space = line.IndexOf(' ');
 			var verb = space < 0 ? line : line.Substring(0, space);
 			var rest = space < 0 ? "" : line.Substring(space + 1).Trim();
+			if (verb != "screen" && Android.Stub.Device.CurrentActivity == null)
+			{
+				return "the app has no activity on the screen";
+			}
 			switch (verb)
 			{
 				case "screen":
@@ -151,7 +159,7 @@ namespace Device
 					return Push(rest);
 				case "type":
 					var split = rest.IndexOf(' ');
-					return split < 0 ? "type needs a name and a text" : Type(rest.Substring(0, split), rest.Substring(split + 1));
+					return rest.Length == 0 ? "type needs a name" : split < 0 ? Type(rest, "") : Type(rest.Substring(0, split), rest.Substring(split + 1));
 				default:
 					return "unknown command: " + verb + " (tap, type, back, push, screen, quit)";
 			}
@@ -191,6 +199,22 @@ namespace Device
 				?? elements.FirstOrDefault(e => string.Equals(TextOf(e), nameOrText, StringComparison.OrdinalIgnoreCase));
 		}
 
+		/// <summary>
+		/// "LIST N": the Nth item (from 1) of the list of that name, for an item that has neither name nor text;
+		/// the first button in it, or the item itself.
+		/// </summary>
+		private static UIElement FindListItem(string target)
+		{
+			var space = target.LastIndexOf(' ');
+			if (space < 0 || !int.TryParse(target.Substring(space + 1), out var position)
+				|| !(Find(target.Substring(0, space)) is ItemsControl list)
+				|| !(list.ContainerFromIndex(position - 1) is UIElement item))
+			{
+				return null;
+			}
+			return Window.Current.GetVisibleElements(item).OfType<ButtonBase>().FirstOrDefault() ?? item;
+		}
+
 		private static string TextOf(UIElement element)
 		{
 			switch (element)
@@ -206,7 +230,7 @@ namespace Device
 
 		private static string Tap(string target)
 		{
-			var element = Find(target);
+			var element = Find(target) ?? FindListItem(target);
 			if (element == null)
 			{
 				return "nothing named or showing \"" + target + "\" on the screen";

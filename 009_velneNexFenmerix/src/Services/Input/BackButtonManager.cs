@@ -7,18 +7,29 @@ using System.Reactive.Linq;
 using System.Reactive.Threading.Tasks;
 using System.Threading;
 using System.Threading.Tasks;
+using Windows.UI.Core;
 
 namespace velneNex.Fenmerix.Services.Input
 {
 	/// <summary>
 	/// Keeps the registered handlers and whether each can handle now; a press goes to the one of
-	/// highest priority that can (the last registered first among equals).
+	/// highest priority that can (the last registered first among equals). The presses are the
+	/// system's back requests; one that no handler can take is left to the system.
 	/// </summary>
 	public class BackButtonManager : IBackButtonManager
 	{
 		private readonly object _gate = new object();
 		private readonly List<Handler> _handlers = new List<Handler>();
 		private long _order;
+
+		public BackButtonManager()
+		{
+			SystemNavigationManager.GetForCurrentView().BackRequested += (s, e) =>
+			{
+				var handling = HandleBackButton(CancellationToken.None);
+				e.Handled = handling.Status != TaskStatus.RanToCompletion || handling.Result;
+			};
+		}
 
 		public IDisposable RegisterHandler(BackButtonHandlerPriority priority, IObservable<bool> canHandle, Func<CancellationToken, Task> handle, IScheduler scheduler)
 		{

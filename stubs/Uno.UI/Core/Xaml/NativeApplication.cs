@@ -1,7 +1,7 @@
 // Stand-in for Uno's Android host classes Windows.UI.Xaml.NativeApplication (the Android application that
 // builds the app) and ApplicationActivity (the activity showing the window): when Android creates the
 // application the App is built; when the launcher activity is created, the calling thread becomes the UI
-// thread and the App is launched.
+// thread and the App is launched; the back button raises the system's back request.
 using System;
 using Android.OS;
 using Android.Runtime;
@@ -90,6 +90,15 @@ namespace Windows.UI.Xaml
 		{
 			base.OnPause();
 			global::Windows.UI.Xaml.Application.Current?.RaiseSuspending();
+		}
+
+		/// <summary>The back button raises the system's back request; when nothing handles it, Android's default (the activity ends).</summary>
+		public override void OnBackPressed()
+		{
+			if (!SystemNavigationManager.GetForCurrentView().RequestBack())
+			{
+				base.OnBackPressed();
+			}
 		}
 	}
 }

@@ -1,5 +1,6 @@
 // Stand-in for Windows.UI.Xaml.Window (Uno's Windows.UI.Xaml API): the one window whose content is the app's
-// tree; elements under it are loaded. It can write its screen as text for the device program.
+// tree; elements under it are loaded. It can write its screen as text for the device program: the content, then
+// the open popups and dialogs above it.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -56,7 +57,8 @@ namespace Windows.UI.Xaml
 
 		/// <summary>
 		/// The current screen as text: each visible element of the content's tree, in tree order, indented by
-		/// depth, with its type, name, x:Uid and text or content.
+		/// depth, with its type, name, x:Uid and text or content; then each open popup (a dialog's title, text
+		/// and buttons), oldest first.
 		/// </summary>
 		public string DescribeScreen()
 		{
@@ -70,6 +72,14 @@ namespace Windows.UI.Xaml
 			if (_content != null)
 			{
 				Write(writer, _content, 0);
+			}
+			foreach (var popup in global::Windows.UI.Xaml.Controls.Primitives.Popup.OpenPopups)
+			{
+				writer.WriteLine("Popup (open)");
+				if (popup.Child != null)
+				{
+					Write(writer, popup.Child, 1);
+				}
 			}
 		}
 
