@@ -200,15 +200,20 @@ namespace Device
 		}
 
 		/// <summary>
-		/// "LIST N": the Nth item (from 1) of the list of that name, for an item that has neither name nor text;
-		/// the first button in it, or the item itself.
+		/// "LIST N": the Nth item (from 1) of the list of that name, x:Uid or type (the first one shown), for an item
+		/// that has neither name nor text; the first button in it, or the item itself.
 		/// </summary>
 		private static UIElement FindListItem(string target)
 		{
 			var space = target.LastIndexOf(' ');
-			if (space < 0 || !int.TryParse(target.Substring(space + 1), out var position)
-				|| !(Find(target.Substring(0, space)) is ItemsControl list)
-				|| !(list.ContainerFromIndex(position - 1) is UIElement item))
+			if (space < 0 || !int.TryParse(target.Substring(space + 1), out var position))
+			{
+				return null;
+			}
+			var name = target.Substring(0, space);
+			var list = Find(name) as ItemsControl
+				?? Window.Current.GetVisibleElements().OfType<ItemsControl>().FirstOrDefault(e => e.GetType().Name == name);
+			if (!(list?.ContainerFromIndex(position - 1) is UIElement item))
 			{
 				return null;
 			}
