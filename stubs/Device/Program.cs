@@ -86,7 +86,7 @@ namespace Device
 			return null;
 		}
 
-		/// <summary>DEVICE_DATA, DEVICE_NETWORK (up|down), DEVICE_LOCATION (lat,lon) and DEVICE_HOSTS (host=target;...).</summary>
+		/// <summary>DEVICE_DATA, DEVICE_NETWORK (up|down), DEVICE_LOCATION (lat,lon), DEVICE_HOSTS (host=target;...) and DEVICE_SCREEN (widthxheight).</summary>
 		private static void ApplySettings()
 		{
 			var data = Environment.GetEnvironmentVariable("DEVICE_DATA");
@@ -102,6 +102,10 @@ namespace Device
 				var parts = location.Split(',');
 				Android.Stub.Device.SetLocation(double.Parse(parts[0], CultureInfo.InvariantCulture), double.Parse(parts[1], CultureInfo.InvariantCulture));
 			}
+
+			var screen = (Environment.GetEnvironmentVariable("DEVICE_SCREEN") ?? "360x640").Split('x');
+			Android.Stub.Device.ScreenWidth = int.Parse(screen[0], CultureInfo.InvariantCulture);
+			Android.Stub.Device.ScreenHeight = int.Parse(screen[1], CultureInfo.InvariantCulture);
 
 			var hosts = Environment.GetEnvironmentVariable("DEVICE_HOSTS") ?? "";
 			foreach (var entry in hosts.Split(';', StringSplitOptions.RemoveEmptyEntries))

@@ -1,3 +1,7 @@
+using System.Collections;
+using System.Collections.Specialized;
+using System.ComponentModel;
+using velneNex.Fenmerix.Presentation.Feeds;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
 
@@ -7,12 +11,35 @@ namespace Fenmerix.View.Controls
 	/// Presents a value that may not be there yet: the waiting template while there is none and
 	/// ShowLoadingOnInit is set, the empty template when the data source holds nothing, the content
 	/// template for the value, the error template (chosen by ErrorTemplateSelector) for an exception.
+	/// Each state shows in the template part that its name gives (PART_WaitingPresenter, PART_EmptyPresenter,
+	/// PART_ErrorPresenter, PART_ValuePresenter), with an AsyncValuePresenterContext as data context.
 	/// </summary>
+	[TemplatePart(Name = WaitingPresenterPartName, Type = typeof(ContentPresenter))]
+	[TemplatePart(Name = EmptyPresenterPartName, Type = typeof(ContentPresenter))]
+	[TemplatePart(Name = ErrorPresenterPartName, Type = typeof(ContentPresenter))]
+	[TemplatePart(Name = ValuePresenterPartName, Type = typeof(ContentPresenter))]
 	public partial class AsyncValuePresenter : ContentControl
 	{
+		private const string WaitingPresenterPartName = "PART_WaitingPresenter";
+		private const string EmptyPresenterPartName = "PART_EmptyPresenter";
+		private const string ErrorPresenterPartName = "PART_ErrorPresenter";
+		private const string ValuePresenterPartName = "PART_ValuePresenter";
+
+		private ContentPresenter _waitingPresenter;
+		private ContentPresenter _emptyPresenter;
+		private ContentPresenter _errorPresenter;
+		private ContentPresenter _valuePresenter;
+		private ContentPresenter _shownPresenter;
+		private AsyncValuePresenterContext _shownContext;
+
+		private IAsyncValueViewModel _asyncValue;
+		private bool _hasAsyncValueNotified;
+		private INotifyCollectionChanged _observedCollection;
+
 		public AsyncValuePresenter()
 		{
 			DefaultStyleKey = typeof(AsyncValuePresenter);
+			RegisterPropertyChangedCallback(DataContextProperty, (s, e) => UpdatePresentation());
 		}
 
 		/// <summary>
@@ -25,7 +52,7 @@ namespace Fenmerix.View.Controls
 		}
 
 		public static readonly DependencyProperty DataSourceProperty =
-			DependencyProperty.Register(nameof(DataSource), typeof(object), typeof(AsyncValuePresenter), new PropertyMetadata(null, OnPresentationChanged));
+			DependencyProperty.Register(nameof(DataSource), typeof(object), typeof(AsyncValuePresenter), new PropertyMetadata(null, OnDataSourceChanged));
 
 		public DataTemplate WaitingTemplate
 		{
@@ -44,6 +71,18 @@ namespace Fenmerix.View.Controls
 
 		public static readonly DependencyProperty EmptyTemplateProperty =
 			DependencyProperty.Register(nameof(EmptyTemplate), typeof(DataTemplate), typeof(AsyncValuePresenter), new PropertyMetadata(null, OnPresentationChanged));
+
+		/// <summary>
+		/// The message the empty template shows.
+		/// </summary>
+		public object EmptyMessage
+		{
+			get => GetValue(EmptyMessageProperty);
+			set => SetValue(EmptyMessageProperty, value);
+		}
+
+		public static readonly DependencyProperty EmptyMessageProperty =
+			DependencyProperty.Register(nameof(EmptyMessage), typeof(object), typeof(AsyncValuePresenter), new PropertyMetadata(null));
 
 		public DataTemplate RefreshingTemplate
 		{
@@ -105,28 +144,187 @@ namespace Fenmerix.View.Controls
 		private static void OnPresentationChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
 			=> ((AsyncValuePresenter)d).UpdatePresentation();
 
+		protected override void OnContentTemplateChanged(DataTemplate oldContentTemplate, DataTemplate newContentTemplate)
+		{
+			base.OnContentTemplateChanged(oldContentTemplate, newContentTemplate);
+			UpdatePresentation();
+		}
+
+		private static void OnDataSourceChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
+		{
+			var presenter = (AsyncValuePresenter)d;
+
+			// An async value view model tells when its data or its error changes: until it first does, and
+			// while it holds no data, its value is still loading.
+			if (presenter._asyncValue != null)
+			{
+				presenter._asyncValue.PropertyChanged -= presenter.OnAsyncValueChanged;
+			}
+			presenter._asyncValue = e.NewValue as IAsyncValueViewModel;
+			presenter._hasAsyncValueNotified = false;
+			if (presenter._asyncValue != null)
+			{
+				presenter._asyncValue.PropertyChanged += presenter.OnAsyncValueChanged;
+			}
+
+			presenter.UpdatePresentation();
+		}
+
+		private void OnAsyncValueChanged(object sender, PropertyChangedEventArgs e)
+		{
+			_hasAsyncValueNotified = true;
+			UpdatePresentation();
+		}
+
+		private void OnCollectionChanged(object sender, NotifyCollectionChangedEventArgs e) => UpdatePresentation();
+
+		protected override void OnApplyTemplate()
+		{
+			base.OnApplyTemplate();
+
+			_waitingPresenter = GetTemplateChild(WaitingPresenterPartName) as ContentPresenter;
+			_emptyPresenter = GetTemplateChild(EmptyPresenterPartName) as ContentPresenter;
+			_errorPresenter = GetTemplateChild(ErrorPresenterPartName) as ContentPresenter;
+			_valuePresenter = GetTemplateChild(ValuePresenterPartName) as ContentPresenter;
+			_shownPresenter = null;
+			_shownContext = null;
+
+			UpdatePresentation();
+		}
+
 		private void UpdatePresentation()
 		{
 			var source = DataSource;
+			var data = _asyncValue != null ? _asyncValue.Data : source;
+			var error = _asyncValue != null ? _asyncValue.Error : source as System.Exception;
+			var isLoading = _asyncValue != null ? data == null && !_hasAsyncValueNotified : source == null;
 
-			if (source is System.Exception error)
+			ObserveCollection(data as INotifyCollectionChanged);
+
+			ContentPresenter presenter;
+			if (error != null)
 			{
 				CurrentTemplate = ErrorTemplateSelector?.SelectTemplate(error, this);
+				presenter = _errorPresenter;
 			}
-			else if (source == null)
+			else if (isLoading && ShowLoadingOnInit)
 			{
-				CurrentTemplate = ShowLoadingOnInit ? WaitingTemplate : EmptyTemplate;
+				CurrentTemplate = WaitingTemplate;
+				presenter = _waitingPresenter;
 			}
-			else if (source is System.Collections.IEnumerable items && !(source is string) && !items.GetEnumerator().MoveNext())
+			else if (data == null || (data is IEnumerable items && !(data is string) && !items.GetEnumerator().MoveNext()))
 			{
 				CurrentTemplate = EmptyTemplate;
+				presenter = _emptyPresenter;
 			}
 			else
 			{
 				CurrentTemplate = ContentTemplate;
+				presenter = _valuePresenter;
 			}
 
-			Content = source;
+			Show(presenter, CurrentTemplate, data, error);
+		}
+
+		/// <summary>
+		/// Shows the part of the state, collapses the others. The value's part keeps its tree when only the
+		/// data changed and CanReuseValueTemplateOnDataChanged is set.
+		/// </summary>
+		private void Show(ContentPresenter presenter, DataTemplate template, object data, System.Exception error)
+		{
+			if (presenter != null
+				&& presenter == _shownPresenter
+				&& presenter.ContentTemplate == template
+				&& (presenter != _valuePresenter || CanReuseValueTemplateOnDataChanged)
+				&& _shownContext != null)
+			{
+				_shownContext.Update(data, error, DataContext);
+				return;
+			}
+
+			foreach (var part in new[] { _waitingPresenter, _emptyPresenter, _errorPresenter, _valuePresenter })
+			{
+				if (part != null && part != presenter)
+				{
+					part.Visibility = Visibility.Collapsed;
+					part.Content = null;
+					part.ContentTemplate = null;
+				}
+			}
+
+			_shownPresenter = presenter;
+			_shownContext = null;
+			if (presenter == null)
+			{
+				return;
+			}
+
+			_shownContext = new AsyncValuePresenterContext(this, data, error, DataContext);
+			presenter.Content = null;
+			presenter.ContentTemplate = template;
+			presenter.Content = _shownContext;
+			presenter.Visibility = Visibility.Visible;
+		}
+
+		private void ObserveCollection(INotifyCollectionChanged collection)
+		{
+			if (_observedCollection == collection)
+			{
+				return;
+			}
+			if (_observedCollection != null)
+			{
+				_observedCollection.CollectionChanged -= OnCollectionChanged;
+			}
+			_observedCollection = collection;
+			if (_observedCollection != null)
+			{
+				_observedCollection.CollectionChanged += OnCollectionChanged;
+			}
+		}
+	}
+
+	/// <summary>
+	/// The data context of the part an AsyncValuePresenter shows: the loaded value (Data), the error, the
+	/// presenter's own data context (Parent) and the presenter itself.
+	/// </summary>
+	public class AsyncValuePresenterContext : INotifyPropertyChanged
+	{
+		public AsyncValuePresenterContext(AsyncValuePresenter presenter, object data, System.Exception error, object parent)
+		{
+			Presenter = presenter;
+			Data = data;
+			Error = error;
+			Parent = parent;
+		}
+
+		public event PropertyChangedEventHandler PropertyChanged;
+
+		public AsyncValuePresenter Presenter { get; }
+
+		public object Data { get; private set; }
+
+		public System.Exception Error { get; private set; }
+
+		public object Parent { get; private set; }
+
+		internal void Update(object data, System.Exception error, object parent)
+		{
+			if (!Equals(Data, data))
+			{
+				Data = data;
+				PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(Data)));
+			}
+			if (!Equals(Error, error))
+			{
+				Error = error;
+				PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(Error)));
+			}
+			if (!Equals(Parent, parent))
+			{
+				Parent = parent;
+				PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(Parent)));
+			}
 		}
 	}
 }

@@ -182,6 +182,11 @@ namespace Fenmerix.View.Controls
 		public IFeedNotification Notification { get; }
 
 		/// <summary>
+		/// The data context of the view (its view model), for the templates' commands.
+		/// </summary>
+		public object Parent => FeedView.DataContext;
+
+		/// <summary>
 		/// The data of the feed, or null while there is none.
 		/// </summary>
 		public object Data => Notification?.Data != null && Notification.Data.MatchSome(out var value) ? value : null;

@@ -84,7 +84,8 @@ namespace Fenmerix.View.Converters
 
 		protected override object Convert(object value, Type targetType, object parameter)
 		{
-			if (value == null)
+			// A text that holds no number yet (an empty run) converts as no value.
+			if (value == null || (value is string text && string.IsNullOrEmpty(text)))
 			{
 				return DefaultValue;
 			}

@@ -1,7 +1,6 @@
 // Stand-in for framework members the app's generated resources and behaviors call that the other stand-in
 // files don't have: Uno.UI.ResourceHelper (the generated resources import its members; none of them is called),
-// FrameworkElement.MeasureOverride (the stand-in
-// lays nothing out: an element measures to no size unless a control overrides it), and the call forms the
+// and the call forms the
 // generated resources use: Style.RegisterDefaultStyleForType with a resource dictionary provider (the style is
 // the implicit style of the type in that dictionary), SetterHelper.GetPropertySetterWithResourceValue with the
 // named arguments property/resourceKey/context, ResolveResourceStatic with a parse context typed object, and
@@ -25,14 +24,6 @@ namespace Uno.UI
 {
 	public static partial class ResourceHelper
 	{
-	}
-}
-
-namespace Windows.UI.Xaml
-{
-	public partial class FrameworkElement
-	{
-		protected virtual Windows.Foundation.Size MeasureOverride(Windows.Foundation.Size availableSize) => new Windows.Foundation.Size(0, 0);
 	}
 }
 

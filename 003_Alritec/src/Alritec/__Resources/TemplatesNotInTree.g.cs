@@ -1,4 +1,5 @@
 #pragma warning disable 1591, 612, 618, 114, 108, 109
+using Uno.Extensions;
 namespace Alritec.__Resources
 {
 	/// <summary>
@@ -192,10 +193,6 @@ namespace Alritec.__Resources
 	{
 	}
 
-	internal class _Gauge_733a20f527947150752c00b21b0ec013_GaugeRDSC0 : _TemplatedContentPresenterRDSC
-	{
-	}
-
 	internal class _HyperlinkButton_550984f6f48334228c428c752dcdaca0_HyperlinkButtonRDSC0 : _TemplatedContentPresenterRDSC
 	{
 	}
@@ -298,5 +295,297 @@ namespace Alritec.__Resources
 
 	internal class _SharedTemplates_e1e82af32d6a8d560f99bc14d93c3606_SharedTemplatesRDSC2 : _DataContentPresenterRDSC
 	{
+	}
+	/// <summary>
+	/// The Gauge's template, from NativeLegacy.Droid/Gauge.xaml.
+	/// </summary>
+	internal class _Gauge_733a20f527947150752c00b21b0ec013_GaugeRDSC0
+	{
+		private global::Windows.UI.Xaml.Data.ElementNameSubject _ProgressRingSubject = new global::Windows.UI.Xaml.Data.ElementNameSubject();
+		private global::Windows.UI.Xaml.Data.ElementNameSubject _LoadingRectangleSubject = new global::Windows.UI.Xaml.Data.ElementNameSubject();
+		private global::Windows.UI.Xaml.Data.ElementNameSubject _PointsBalanceSubject = new global::Windows.UI.Xaml.Data.ElementNameSubject();
+
+		private static global::Uno.UI.Xaml.XamlParseContext __ParseContext_ => global::Alritec.GlobalStaticResources.__ParseContext_;
+
+		public global::Android.Views.View Build()
+		{
+			var nameScope = new global::Windows.UI.Xaml.NameScope();
+			var __rootInstance = new global::Windows.UI.Xaml.Controls.Grid
+			{
+				IsParsing = true,
+				Name = "RootGrid",
+			};
+			nameScope.RegisterName("RootGrid", __rootInstance);
+
+			var __dynamicRow = new global::Windows.UI.Xaml.Controls.RowDefinition
+			{
+				Height = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Star),
+			};
+			nameScope.RegisterName("PART_DynamicRow", __dynamicRow);
+			__rootInstance.RowDefinitions.Add(__dynamicRow);
+			__rootInstance.RowDefinitions.Add(new global::Windows.UI.Xaml.Controls.RowDefinition
+			{
+				Height = new global::Windows.UI.Xaml.GridLength(104),
+			});
+
+			__rootInstance.Children.Add(new global::Windows.UI.Xaml.Controls.Canvas
+			{
+				IsParsing = true,
+				Name = "PART_EmptyArcCanvas",
+				Opacity = 0d,
+			}.Apply(instance =>
+			{
+				nameScope.RegisterName("PART_EmptyArcCanvas", instance);
+				instance.CreationComplete();
+			}));
+
+			__rootInstance.Children.Add(new global::Fenmerix.View.Controls.PathControl
+			{
+				IsParsing = true,
+				Margin = new global::Windows.UI.Xaml.Thickness(91, 0, 91, 18),
+				HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Stretch,
+				VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Bottom,
+			}.Apply(instance =>
+			{
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(instance, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "GaugeGradationPathControlStyle", false, __ParseContext_);
+				instance.CreationComplete();
+			}));
+
+			__rootInstance.Children.Add(new global::Windows.UI.Xaml.Controls.Canvas
+			{
+				IsParsing = true,
+				Name = "PART_Canvas",
+			}.Apply(instance =>
+			{
+				nameScope.RegisterName("PART_Canvas", instance);
+				global::Windows.UI.Xaml.Controls.Grid.SetRowSpan(instance, 2);
+				instance.CreationComplete();
+			}));
+
+			__rootInstance.Children.Add(new global::Windows.UI.Xaml.Controls.Canvas
+			{
+				IsParsing = true,
+				Name = "PART_MilestoneCanvas",
+				Visibility = global::Windows.UI.Xaml.Visibility.Collapsed,
+				Opacity = 0d,
+				Children =
+				{
+					BuildMilestone(nameScope, "PART_FirstMilestone", "RewardPathControlStyle"),
+					BuildMilestone(nameScope, "PART_SecondMilestone", "RewardPathControlStyle"),
+					BuildMilestone(nameScope, "PART_ThirdMilestone", "FuelPumpPathControlStyle"),
+					BuildMilestoneValue(nameScope, "Part_FirstMilestoneValue"),
+					BuildMilestoneValue(nameScope, "Part_SecondMilestoneValue"),
+				},
+			}.Apply(instance =>
+			{
+				nameScope.RegisterName("PART_MilestoneCanvas", instance);
+				global::Windows.UI.Xaml.Controls.Grid.SetRowSpan(instance, 2);
+				instance.CreationComplete();
+			}));
+
+			__rootInstance.Children.Add(new global::Windows.UI.Xaml.Controls.TextBlock
+			{
+				IsParsing = true,
+				Name = "Part_ThirdMilestoneValue",
+				HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Right,
+				VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Bottom,
+				Margin = new global::Windows.UI.Xaml.Thickness(0, 0, 68, 8),
+				TextAlignment = global::Windows.UI.Xaml.TextAlignment.Center,
+			}.Apply(instance =>
+			{
+				nameScope.RegisterName("Part_ThirdMilestoneValue", instance);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(instance, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "Typo23", false, __ParseContext_);
+				instance.CreationComplete();
+			}));
+
+			__rootInstance.Children.Add(new global::Fenmerix.View.Controls.PathControl
+			{
+				IsParsing = true,
+				Name = "PART_Needle",
+				VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Bottom,
+				HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Center,
+				Margin = new global::Windows.UI.Xaml.Thickness(0, 0, 57, 10),
+				Opacity = 0d,
+				Stretch = global::Windows.UI.Xaml.Media.Stretch.Uniform,
+				RenderTransform = new global::Windows.UI.Xaml.Media.RotateTransform
+				{
+					Angle = 0d,
+					CenterX = 62d,
+					CenterY = 8d,
+				},
+			}.Apply(instance =>
+			{
+				nameScope.RegisterName("PART_Needle", instance);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(instance, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "GaugeNeedlePathControlStyle", false, __ParseContext_);
+				instance.CreationComplete();
+			}));
+
+			__rootInstance.Children.Add(new global::Windows.UI.Xaml.Controls.StackPanel
+			{
+				IsParsing = true,
+				Name = "PointsBalance",
+				Opacity = 0d,
+				HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Center,
+				VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Bottom,
+				Children =
+				{
+					new global::Windows.UI.Xaml.Controls.TextBlock
+					{
+						IsParsing = true,
+						Name = "PART_PointsBalanceTextBlock",
+						Text = "0",
+						TextAlignment = global::Windows.UI.Xaml.TextAlignment.Center,
+						VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Top,
+						HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Center,
+					}.Apply(instance =>
+					{
+						nameScope.RegisterName("PART_PointsBalanceTextBlock", instance);
+						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(instance, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "Typo19", false, __ParseContext_);
+						instance.CreationComplete();
+					}),
+					new global::Windows.UI.Xaml.Controls.TextBlock
+					{
+						IsParsing = true,
+						Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("Gauge_PointsProgress_Label/Text"),
+						TextAlignment = global::Windows.UI.Xaml.TextAlignment.Center,
+						HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Center,
+						VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Bottom,
+					}.Apply(instance =>
+					{
+						global::Uno.UI.Helpers.MarkupHelper.SetXUid(instance, "Gauge_PointsProgress_Label");
+						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(instance, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "Typo43", false, __ParseContext_);
+						instance.CreationComplete();
+					}),
+				},
+			}.Apply(instance =>
+			{
+				nameScope.RegisterName("PointsBalance", instance);
+				_PointsBalanceSubject.ElementInstance = instance;
+				global::Windows.UI.Xaml.Controls.Grid.SetRow(instance, 1);
+				instance.CreationComplete();
+			}));
+
+			__rootInstance.Children.Add(new global::Windows.UI.Xaml.Shapes.Rectangle
+			{
+				IsParsing = true,
+				Name = "LoadingRectangle",
+				Height = 48d,
+				VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Top,
+				HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Stretch,
+				Opacity = 1d,
+				Margin = new global::Windows.UI.Xaml.Thickness(28, 20, 28, 0),
+			}.Apply(instance =>
+			{
+				nameScope.RegisterName("LoadingRectangle", instance);
+				_LoadingRectangleSubject.ElementInstance = instance;
+				global::Windows.UI.Xaml.Controls.Grid.SetRow(instance, 1);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(instance, global::Windows.UI.Xaml.Shapes.Shape.FillProperty, "Color12Color14GradientBrush", false, __ParseContext_);
+				instance.CreationComplete();
+			}));
+
+			__rootInstance.Children.Add(new global::Windows.UI.Xaml.Controls.ProgressRing
+			{
+				IsParsing = true,
+				Name = "ProgressRing",
+				IsActive = true,
+				Height = 24d,
+				Width = 24d,
+				Margin = new global::Windows.UI.Xaml.Thickness(0, 0, 0, 4),
+				VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Bottom,
+				HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Center,
+			}.Apply(instance =>
+			{
+				nameScope.RegisterName("ProgressRing", instance);
+				_ProgressRingSubject.ElementInstance = instance;
+				global::Windows.UI.Xaml.Controls.Grid.SetRow(instance, 0);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(instance, global::Windows.UI.Xaml.Controls.Control.ForegroundProperty, "Color14Brush", false, __ParseContext_);
+				instance.CreationComplete();
+			}));
+
+			global::Windows.UI.Xaml.VisualStateManager.SetVisualStateGroups(__rootInstance, new global::Windows.UI.Xaml.VisualStateGroup[]
+			{
+				new global::Windows.UI.Xaml.VisualStateGroup()
+				{
+					Name = "LoadingStates",
+					States =
+					{
+						new global::Windows.UI.Xaml.VisualState()
+						{
+							Name = "Loading",
+						},
+						new global::Windows.UI.Xaml.VisualState()
+						{
+							Name = "Loaded",
+							Setters =
+							{
+								new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_ProgressRingSubject, "Visibility"), "Collapsed"),
+							},
+							Storyboard = new global::Windows.UI.Xaml.Media.Animation.Storyboard()
+							{
+								Children =
+								{
+									new global::Windows.UI.Xaml.Media.Animation.DoubleAnimation
+									{
+										To = 0d,
+										Duration = new global::Windows.UI.Xaml.Duration(global::System.TimeSpan.FromSeconds(0.25)),
+									}.Apply(instance_ =>
+									{
+										global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(instance_, "LoadingRectangle");
+										global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(instance_, _LoadingRectangleSubject);
+										global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(instance_, "Opacity");
+									}),
+									new global::Windows.UI.Xaml.Media.Animation.DoubleAnimation
+									{
+										BeginTime = global::System.TimeSpan.FromSeconds(0.25),
+										To = 1d,
+										Duration = new global::Windows.UI.Xaml.Duration(global::System.TimeSpan.FromSeconds(0.25)),
+									}.Apply(instance_ =>
+									{
+										global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(instance_, "PointsBalance");
+										global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(instance_, _PointsBalanceSubject);
+										global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(instance_, "Opacity");
+									}),
+								},
+							},
+						},
+					},
+				}.Apply(instance_ => nameScope.RegisterName("LoadingStates", instance_)),
+			});
+
+			__rootInstance.CreationComplete();
+			global::Windows.UI.Xaml.NameScope.SetNameScope(__rootInstance, nameScope);
+			return __rootInstance;
+		}
+
+		private static global::Alritec.Views.Controls.CycleMilestone BuildMilestone(global::Windows.UI.Xaml.NameScope nameScope, string name, string rewardPathStyleKey)
+		{
+			return new global::Alritec.Views.Controls.CycleMilestone
+			{
+				IsParsing = true,
+				Name = name,
+			}.Apply(instance =>
+			{
+				nameScope.RegisterName(name, instance);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(instance, global::Alritec.Views.Controls.CycleMilestone.RewardPathStylePropretyProperty, rewardPathStyleKey, false, __ParseContext_);
+				instance.CreationComplete();
+			});
+		}
+
+		private static global::Windows.UI.Xaml.Controls.TextBlock BuildMilestoneValue(global::Windows.UI.Xaml.NameScope nameScope, string name)
+		{
+			return new global::Windows.UI.Xaml.Controls.TextBlock
+			{
+				IsParsing = true,
+				Name = name,
+				Width = 22d,
+				Height = 13d,
+				TextAlignment = global::Windows.UI.Xaml.TextAlignment.Center,
+			}.Apply(instance =>
+			{
+				nameScope.RegisterName(name, instance);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(instance, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "Typo23", false, __ParseContext_);
+				instance.CreationComplete();
+			});
+		}
 	}
 }

@@ -177,6 +177,8 @@ namespace Windows.UI.Xaml
 			OnLoading();
 			Loading?.Invoke(this, null);
 			Loaded?.Invoke(this, new RoutedEventArgs(this));
+			// The tree changed: a layout pass follows.
+			QueueLayout();
 		}
 
 		internal void RaiseUnloaded()
