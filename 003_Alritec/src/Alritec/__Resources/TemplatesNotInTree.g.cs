@@ -79,20 +79,6 @@ namespace Alritec.__Resources
 		}
 	}
 
-	internal abstract class _DataContentPresenterRDSC
-	{
-		public global::Android.Views.View Build()
-		{
-			var __rootInstance = new global::Windows.UI.Xaml.Controls.ContentPresenter
-			{
-				IsParsing = true,
-			};
-			__rootInstance.SetBinding(global::Windows.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Windows.UI.Xaml.Data.Binding());
-			__rootInstance.CreationComplete();
-			return __rootInstance;
-		}
-	}
-
 	internal class _ActiveButton_54232234c8dd2207e907062a0f31322f_ActiveButtonRDSC0 : _TemplatedContentPresenterRDSC
 	{
 	}
@@ -293,8 +279,21 @@ namespace Alritec.__Resources
 	{
 	}
 
-	internal class _SharedTemplates_e1e82af32d6a8d560f99bc14d93c3606_SharedTemplatesRDSC2 : _DataContentPresenterRDSC
+	/// <summary>
+	/// MonthTransactionHistoryItemTemplate: a month's item is a TransactionHistoryItemViewModel, whose Entity is the
+	/// transaction; it shows as the year's items do (YearTransactionHistoryItemTemplate), with the entity as data.
+	/// </summary>
+	internal class _SharedTemplates_e1e82af32d6a8d560f99bc14d93c3606_SharedTemplatesRDSC2
 	{
+		public global::Android.Views.View Build()
+		{
+			var __rootInstance = new global::Alritec.__Resources._SharedTemplates_e1e82af32d6a8d560f99bc14d93c3606_SharedTemplatesRDSC1().Build();
+			if (__rootInstance is global::Windows.UI.Xaml.FrameworkElement __element)
+			{
+				__element.SetBinding(global::Windows.UI.Xaml.FrameworkElement.DataContextProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Entity" });
+			}
+			return __rootInstance;
+		}
 	}
 	/// <summary>
 	/// The Gauge's template, from NativeLegacy.Droid/Gauge.xaml.
