@@ -5,7 +5,7 @@ using System.Text;
 
 namespace Uno.Serialization.Json
 {
-	public partial class JwtData<TPayload>
+	public partial class JwtData<TPayload> : IEquatable<JwtData<TPayload>>
 		where TPayload : class
 	{
 		/// <summary>Creates the token from its text; the payload is read with <paramref name="payloadDeserializer"/> (from the JSON text).</summary>
@@ -35,6 +35,13 @@ namespace Uno.Serialization.Json
 		public TPayload Payload { get; }
 
 		public override string ToString() => Token;
+
+		/// <summary>Two tokens are equal when their raw texts are (the header and payload are read from it).</summary>
+		public bool Equals(JwtData<TPayload> other) => other != null && string.Equals(Token, other.Token, StringComparison.Ordinal);
+
+		public override bool Equals(object obj) => Equals(obj as JwtData<TPayload>);
+
+		public override int GetHashCode() => Token?.GetHashCode() ?? 0;
 
 		private static string DecodePart(string part)
 		{

@@ -14,7 +14,8 @@ namespace velneNex.Fenmerix.Services.Settings
 {
 	/// <summary>
 	/// Settings kept in one file, encrypted with a key derived from the given key name. Each value
-	/// is written with the object serializer; the whole file is rewritten on each change.
+	/// is written with the object serializer; the whole file is rewritten on each change, into a
+	/// temporary file first and then moved over the old one, so that a write is whole or not at all.
 	/// </summary>
 	public class KeyStoreSettingsStorage : ISettingsStorage
 	{
@@ -97,7 +98,9 @@ namespace velneNex.Fenmerix.Services.Settings
 			var cipher = aes.EncryptCbc(JsonSerializer.SerializeToUtf8Bytes(values), aes.IV);
 
 			Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(_filePath)));
-			File.WriteAllBytes(_filePath, aes.IV.Concat(cipher).ToArray());
+			var tempPath = _filePath + ".tmp";
+			File.WriteAllBytes(tempPath, aes.IV.Concat(cipher).ToArray());
+			File.Move(tempPath, _filePath, overwrite: true);
 		}
 	}
 }

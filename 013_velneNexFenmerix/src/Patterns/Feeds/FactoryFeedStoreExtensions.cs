@@ -63,7 +63,7 @@ namespace velneNex.Fenmerix.Patterns.Feeds
 					new AsyncFuncStrategy<object[], TOut>(async (ct, items) => Option.Some(await source(ct, input.Parse(items)))),
 					null,
 					null,
-					AsyncOperatorFeedOptions.InvokeStrategyForNone,
+					AsyncOperatorFeedOptions.None,
 					filePath,
 					lineNumber));
 		}

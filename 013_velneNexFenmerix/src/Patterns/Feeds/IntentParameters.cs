@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Reactive.Concurrency;
 using System.Reactive.Linq;
+using System.Runtime.CompilerServices;
 using velneNex.Fenmerix.Patterns.Feeds.Diagnostics;
 using velneNex.Fenmerix.Patterns.Feeds.Sources;
 
@@ -53,10 +54,25 @@ namespace velneNex.Fenmerix.Patterns.Feeds
 			=> new ObservableFeed<object[]>(Metadata, ToRoot(Observable.Return<Func<T>>(() => value)));
 
 		/// <summary>
-		/// Gets the feed of the items of the root parameter for each value of the given feed.
+		/// Gets the feed of the items of the root parameter for each value of the given feed: while the given feed or a
+		/// captured one has no value (None), the root has none either, so the parameterized feed is not run.
 		/// </summary>
 		internal Feed<object[]> ToRootFeed(Feed<T> values)
-			=> new ObservableFeed<object[]>(Metadata, ToRoot(ObservableFeed<T>.Values(values, null)), new IFeed[] { values });
+			=> new ObservableFeed<object[]>(
+				Metadata,
+				ToRoot(ObservableFeed<T>.Values(values, null)).Select(getItems => (Func<object[]>)(() =>
+				{
+					var items = getItems();
+					return items.Any(HasNoValue) ? null : items;
+				})),
+				new IFeed[] { values });
+
+		/// <summary>
+		/// Indicates whether an item of the root has no value: null, or a tuple (built by giving its items one at a time)
+		/// of which an item has none.
+		/// </summary>
+		private static bool HasNoValue(object item)
+			=> item == null || item is ITuple tuple && Enumerable.Range(0, tuple.Length).Any(i => HasNoValue(tuple[i]));
 
 		/// <summary>
 		/// Splits this parameter into the given number of items.
