@@ -85,7 +85,7 @@ namespace velneNex.Fenmerix.Presentation.ActiveCommands
 					}
 					catch (Exception handlerError)
 					{
-						this.Log().Error($"The error handler of command '{CommandName}' failed.", handlerError);
+						this.Log().Error($"The command '{CommandName}' failed, and so did its error handler.", new AggregateException(error, handlerError));
 					}
 				}
 				else

@@ -48,6 +48,8 @@ namespace Alritec.Presentation
 			if (global::System.Threading.Interlocked.CompareExchange(ref __feedStoreState, 1, 0) == 0)
 			{
 				__feedStoreScheduler = scheduler ?? global::velneNex.Fenmerix.Concurrency.Schedulers.Default;
+				((global::Fenmerix.Patterns.Laziness.ISupportLazyOwnership<StoreDetailsPageViewModel>)(object)this.GetDirections).SetOwner(this);
+				((global::Fenmerix.Patterns.Laziness.ISupportLazyOwnership<StoreDetailsPageViewModel>)(object)this.Location).SetOwner(this);
 			}
 		}
 
@@ -57,6 +59,8 @@ namespace Alritec.Presentation
 
 			if (global::System.Threading.Interlocked.Exchange(ref __feedStoreState, 2) != 2 && isDisposing)
 			{
+				((global::System.IDisposable)this.GetDirections)?.Dispose();
+				((global::System.IDisposable)this.Location)?.Dispose();
 			}
 		}
 	}

@@ -41,6 +41,7 @@ namespace Alritec.Presentation
 				.ActiveCommands(acb => acb
 					.Attach(GetDirections)
 				));
+			Initialize();
 		}
 
 		#endregion
@@ -78,7 +79,7 @@ namespace Alritec.Presentation
 		/// Uses the current Location value captured when the command runs, so directions go to that
 		/// value's store address.
 		/// </summary>
-		private Intent<Unit> GetDirections => GetIntent(that =>
+		private Intent<Unit> GetDirections { get; } = GetIntent(that =>
 		{
 			return
 				((IFeedStore)_feeds).IntentFromAsync<Location, Unit>(async (ct, location) =>
@@ -100,7 +101,7 @@ namespace Alritec.Presentation
 		/// default position, so a value is still produced and the store is still available when no
 		/// location is known.
 		/// </summary>
-		private Feed<Location> Location => GetFeed(that =>
+		private Feed<Location> Location { get; } = GetFeed(that =>
 			that._currentLocationFeed.SelectWithOptions(
 				loc =>
 				{

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Immutable;
 using System.Linq;
+using System.Reactive.Linq;
 using System.Runtime.CompilerServices;
 using Fenmerix.Patterns.Laziness;
 using Uno.Equality;
@@ -43,13 +44,31 @@ namespace velneNex.Fenmerix.Patterns.Feeds
 		internal CollectionFeed(ILazyProperty<CollectionFeed<T>> lazy)
 		{
 			_lazy = lazy ?? throw new ArgumentNullException(nameof(lazy));
+			_source = new LazySource(lazy);
 		}
 
 		/// <summary>The name of the feed.</summary>
 		public string Name => _lazy?.Name ?? _source.Name;
 
-		/// <summary>The feed of the collection.</summary>
-		internal Feed<ImmutableList<T>> Source => _lazy != null ? ((ICollectionFeed<T>)_lazy.Value).Source : _source;
+		/// <summary>The feed of the collection (for a lazy collection feed, its collection feed is made when first subscribed).</summary>
+		internal Feed<ImmutableList<T>> Source => _source;
+
+		/// <summary>
+		/// The source of a lazy collection feed: it can be read while its owner is being built, before the owner is set.
+		/// </summary>
+		private sealed class LazySource : DecoratorFeed<ImmutableList<T>>
+		{
+			private readonly ILazyProperty<CollectionFeed<T>> _lazy;
+
+			public LazySource(ILazyProperty<CollectionFeed<T>> lazy)
+				: base(lazy.Name, null, 0)
+				=> _lazy = lazy;
+
+			internal override IFeed<ImmutableList<T>> Inner => ((ICollectionFeed<T>)_lazy.Value).Source;
+
+			internal override IObservable<IFeedNotification<ImmutableList<T>>> GetAndObserveNotifications(IProgressReporter child)
+				=> Observable.Defer(() => Inner.GetAndObserveNotifications(child));
+		}
 
 		Feed<ImmutableList<T>> ICollectionFeed<T>.Source => Source;
 

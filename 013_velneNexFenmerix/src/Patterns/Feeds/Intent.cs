@@ -93,8 +93,16 @@ namespace velneNex.Fenmerix.Patterns.Feeds
 	/// An action which runs once per Execute, with the values held by the feeds it has captured.
 	/// </summary>
 	/// <typeparam name="TResult">Type of the result of an execution.</typeparam>
-	public abstract partial class Intent<TResult> : IIntent<TResult>, IIntentExecutionNotifier<TResult>
+	public abstract partial class Intent<TResult> : IIntent<TResult>, IIntentExecutionNotifier<TResult>, IDisposable
 	{
+		/// <summary>
+		/// Disposes this intent, as the generated feed stores do with their properties: an intent holds nothing to
+		/// release (its executions end with their own cancellation).
+		/// </summary>
+		public void Dispose()
+		{
+		}
+
 		internal Intent(IPropertyMetadata property)
 			: this(property.Name, property.FileName, property.LineNumber)
 		{
@@ -182,8 +190,16 @@ namespace velneNex.Fenmerix.Patterns.Feeds
 	/// </summary>
 	/// <typeparam name="TParam">Type of the parameter.</typeparam>
 	/// <typeparam name="TResult">Type of the result of an execution.</typeparam>
-	public abstract partial class Intent<TParam, TResult> : IIntent<TParam, TResult>, IIntentExecutionNotifier<TResult>
+	public abstract partial class Intent<TParam, TResult> : IIntent<TParam, TResult>, IIntentExecutionNotifier<TResult>, IDisposable
 	{
+		/// <summary>
+		/// Disposes this intent, as the generated feed stores do with their properties: an intent holds nothing to
+		/// release (its executions end with their own cancellation).
+		/// </summary>
+		public void Dispose()
+		{
+		}
+
 		internal Intent(IPropertyMetadata property)
 			: this(property.Name, property.FileName, property.LineNumber)
 		{

@@ -18,14 +18,16 @@ namespace velneNex.Fenmerix.Patterns.Feeds
 		private readonly Func<object[], int, T> _construct;
 		private readonly Func<T, object[]> _deconstruct;
 		private readonly Func<IObservable<Func<T>>, IObservable<Func<object[]>>> _toRoot;
+		private readonly Func<object[], T> _parse;
 
-		internal OpenedFeed(int arity, Func<object[], int, T> construct, Func<T, object[]> deconstruct, Func<IObservable<Func<T>>, IObservable<Func<object[]>>> toRoot, FeedMetadata meta)
+		internal OpenedFeed(int arity, Func<object[], int, T> construct, Func<T, object[]> deconstruct, Func<IObservable<Func<T>>, IObservable<Func<object[]>>> toRoot, FeedMetadata meta, Func<object[], T> parse = null)
 		{
 			Arity = arity;
 			_construct = construct;
 			_deconstruct = deconstruct;
 			_toRoot = toRoot;
 			Metadata = meta;
+			_parse = parse ?? (items => construct(items, 0));
 		}
 
 		/// <summary>The number of items of the value still to be given.</summary>
@@ -38,9 +40,10 @@ namespace velneNex.Fenmerix.Patterns.Feeds
 		internal IScheduler Scheduler => Metadata.Property.Scheduler;
 
 		/// <summary>
-		/// Rebuilds a value from the items of the root parameter (valid on the root parameter).
+		/// Rebuilds the value of this parameter from the items of the root parameter (for a curried parameter, the
+		/// value of its parent without the curried item).
 		/// </summary>
-		internal T Parse(object[] items) => _construct(items, 0);
+		internal T Parse(object[] items) => _parse(items);
 
 		/// <summary>
 		/// Gets the items of the root parameter for each value given to this parameter (and each change of a captured feed).
@@ -78,7 +81,7 @@ namespace velneNex.Fenmerix.Patterns.Feeds
 		/// Splits this parameter into the given number of items.
 		/// </summary>
 		internal OpenedFeed<T> CreateChild(int arity, Func<object[], int, T> construct, Func<T, object[]> deconstruct, FeedMetadata meta)
-			=> new OpenedFeed<T>(arity, construct, deconstruct, _toRoot, meta);
+			=> new OpenedFeed<T>(arity, construct, deconstruct, _toRoot, meta, _parse);
 
 		/// <summary>
 		/// Gives the item at the given index from a feed: the remaining items form the new parameter.
@@ -99,7 +102,13 @@ namespace velneNex.Fenmerix.Patterns.Feeds
 					items.Insert(index, curried());
 					return _construct(items.ToArray(), 0);
 				}))),
-				meta);
+				meta,
+				rootItems =>
+				{
+					var items = _deconstruct(Parse(rootItems)).ToList();
+					items.RemoveAt(index);
+					return construct(items.ToArray(), 0);
+				});
 
 		/// <summary>
 		/// Gives the last value of this parameter from a feed.

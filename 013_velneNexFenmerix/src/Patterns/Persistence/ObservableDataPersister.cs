@@ -8,8 +8,8 @@ using System.Threading.Tasks;
 namespace velneNex.Fenmerix.Patterns.Persistence
 {
 	/// <summary>
-	/// Makes a persister observable: a subscriber gets the stored value, then the value of each
-	/// update that stored something, on the given scheduler.
+	/// Makes a persister observable: a subscriber (subscribed on the given scheduler) gets the stored
+	/// value, then the value of each update that stored something, before that update completes.
 	/// </summary>
 	public sealed class ObservableDataPersister<T> : IObservableDataPersister<T>
 	{
@@ -59,6 +59,6 @@ namespace velneNex.Fenmerix.Patterns.Persistence
 
 					return subscription;
 				})
-				.ObserveOn(_scheduler);
+				.SubscribeOn(_scheduler);
 	}
 }
