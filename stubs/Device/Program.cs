@@ -197,6 +197,8 @@ namespace Device
 			{
 				case TextBlock text:
 					return text.Text;
+				case AppBarButton command:
+					return command.Label;
 				case ContentControl content when content.Content is string s:
 					return s;
 				default:
@@ -207,6 +209,11 @@ namespace Device
 		private static string Tap(string target)
 		{
 			var element = Find(target);
+			if (element == null && FindHyperlink(target) is Windows.UI.Xaml.Documents.Hyperlink link)
+			{
+				link.PerformClick();
+				return null;
+			}
 			if (element == null)
 			{
 				return "nothing named or showing \"" + target + "\" on the screen";
@@ -238,6 +245,16 @@ namespace Device
 			}
 			return null;
 		}
+
+		/// <summary>The link of a visible text block that shows that text (a link is part of a text, not an element).</summary>
+		private static Windows.UI.Xaml.Documents.Hyperlink FindHyperlink(string text)
+			=> Window.Current.GetVisibleElements().OfType<TextBlock>().SelectMany(block => Links(block.Inlines))
+				.FirstOrDefault(link => string.Equals(link.ToString(), text, StringComparison.OrdinalIgnoreCase));
+
+		private static System.Collections.Generic.IEnumerable<Windows.UI.Xaml.Documents.Hyperlink> Links(System.Collections.Generic.IEnumerable<Windows.UI.Xaml.Documents.Inline> inlines)
+			=> inlines.OfType<Windows.UI.Xaml.Documents.Span>()
+				.SelectMany(span => Links(span.Inlines).Prepend(span as Windows.UI.Xaml.Documents.Hyperlink))
+				.Where(link => link != null);
 
 		private static bool IsEnabled(this UIElement element)
 			=> !(element is FrameworkElement f) || f.IsEnabled;

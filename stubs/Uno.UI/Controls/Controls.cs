@@ -402,10 +402,23 @@ namespace Windows.UI.Xaml.Controls
 
 	public partial class CommandBar : AppBar
 	{
-		public IList<ICommandBarElement> PrimaryCommands { get; } = new List<ICommandBarElement>();
+		public CommandBar() { PrimaryCommands = new CommandBarElementCollection(this); }
+		/// <summary>Shown under the bar, as the items control of the bar's template shows them.</summary>
+		public IList<ICommandBarElement> PrimaryCommands { get; }
 		public IList<ICommandBarElement> SecondaryCommands { get; } = new List<ICommandBarElement>();
 	}
 	public partial interface ICommandBarElement { }
+
+	/// <summary>The commands of a command bar: each one under the bar in the tree, where it takes the bar's DataContext.</summary>
+	internal sealed class CommandBarElementCollection : global::System.Collections.ObjectModel.Collection<ICommandBarElement>
+	{
+		private readonly UIElement _owner;
+		public CommandBarElementCollection(UIElement owner) { _owner = owner; }
+		protected override void InsertItem(int index, ICommandBarElement item) { base.InsertItem(index, item); _owner.AddChildElement(item as UIElement); }
+		protected override void SetItem(int index, ICommandBarElement item) { _owner.RemoveChildElement(this[index] as UIElement); base.SetItem(index, item); _owner.AddChildElement(item as UIElement); }
+		protected override void RemoveItem(int index) { _owner.RemoveChildElement(this[index] as UIElement); base.RemoveItem(index); }
+		protected override void ClearItems() { foreach (var item in this) { _owner.RemoveChildElement(item as UIElement); } base.ClearItems(); }
+	}
 	public enum AppBarClosedDisplayMode { Compact, Minimal, Hidden }
 
 	public partial class Hub : Control

@@ -61,6 +61,14 @@ namespace Windows.UI.Xaml.Documents
 	{
 		public static DependencyProperty NavigateUriProperty { get; } = DependencyProperty.Register("NavigateUri", typeof(Uri), typeof(Hyperlink), new PropertyMetadata(null));
 		public Uri NavigateUri { get => (Uri)GetValue(NavigateUriProperty); set => SetValue(NavigateUriProperty, value); }
+		public event Windows.Foundation.TypedEventHandler<Hyperlink, HyperlinkClickEventArgs> Click;
+
+		/// <summary>A tap on the link's text (the device's tap): its Click handlers run.</summary>
+		public void PerformClick() => Click?.Invoke(this, new HyperlinkClickEventArgs());
+	}
+
+	public sealed partial class HyperlinkClickEventArgs : RoutedEventArgs
+	{
 	}
 
 	public partial class LineBreak : Inline

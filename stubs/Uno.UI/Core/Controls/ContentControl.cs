@@ -75,7 +75,8 @@ namespace Windows.UI.Xaml.Controls
 
 	/// <summary>
 	/// Shows a content under an element: an element content goes directly under it, another content through
-	/// its data template (with the content as DataContext).
+	/// its data template (with the content as DataContext). With no content the template still shows, and its
+	/// tree takes the DataContext of the element.
 	/// </summary>
 	internal sealed class ContentHost
 	{
@@ -111,14 +112,17 @@ namespace Windows.UI.Xaml.Controls
 				_shown = element;
 				_shownOwnsDataContext = false;
 			}
-			else if (content != null)
+			else if (content != null || template != null)
 			{
 				var dataTemplate = template ?? selector?.SelectTemplate(content, _owner as DependencyObject);
 				if (dataTemplate?.LoadContent() is UIElement root)
 				{
-					root.SetValue(UIElement.DataContextProperty, content);
+					if (content != null)
+					{
+						root.SetValue(UIElement.DataContextProperty, content);
+					}
 					_shown = root;
-					_shownOwnsDataContext = true;
+					_shownOwnsDataContext = content != null;
 				}
 			}
 			if (_shown != null)

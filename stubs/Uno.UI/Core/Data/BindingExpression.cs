@@ -149,7 +149,7 @@ namespace Windows.UI.Xaml.Data
 			foreach (var path in _binding.XBindPropertyPaths)
 			{
 				var current = owner;
-				foreach (var segment in PathSegment.Parse(path))
+				foreach (var segment in PathSegment.Parse(path, nonPublic: true))
 				{
 					if (current == null)
 					{
@@ -272,9 +272,10 @@ namespace Windows.UI.Xaml.Data
 				{
 					converted = _binding.FallbackValue ?? DependencyProperty.UnsetValue;
 				}
-				if (converted != null && converted != DependencyProperty.UnsetValue && !IsAssignable(_targetProperty.Type, converted))
+				if (converted == null ? !IsNullable(_targetProperty.Type) : converted != DependencyProperty.UnsetValue && !IsAssignable(_targetProperty.Type, converted))
 				{
-					converted = _binding.FallbackValue ?? DependencyProperty.UnsetValue;
+					// A value the target can't hold (null for a value type) gives the fallback, else the property's default.
+					converted = XamlValueConverter.Convert(_binding.FallbackValue, _targetProperty.Type) ?? DependencyProperty.UnsetValue;
 				}
 				_target.Store.SetValue(_targetProperty, converted, DependencyPropertyValuePrecedences.Local, fromBinding: true);
 			}
@@ -338,6 +339,9 @@ namespace Windows.UI.Xaml.Data
 		private static bool IsAssignable(Type type, object value)
 			=> (Nullable.GetUnderlyingType(type) ?? type).IsInstanceOfType(value);
 
+		private static bool IsNullable(Type type)
+			=> !type.IsValueType || Nullable.GetUnderlyingType(type) != null;
+
 		private void Subscribe(object source, PathSegment segment, Action refresh)
 		{
 			if (source is DependencyObject dependencyObject && !segment.IsIndexer)
@@ -398,8 +402,10 @@ namespace Windows.UI.Xaml.Data
 		{
 			public string Name;
 			public bool IsIndexer;
+			/// <summary>x:Bind paths are compiled into the page, so they reach its non-public members.</summary>
+			public bool NonPublic;
 
-			public static PathSegment[] Parse(string path)
+			public static PathSegment[] Parse(string path, bool nonPublic = false)
 			{
 				var segments = new List<PathSegment>();
 				if (string.IsNullOrWhiteSpace(path) || path.Trim() == ".")
@@ -438,7 +444,7 @@ namespace Windows.UI.Xaml.Data
 							name = name.Substring(1, name.Length - 2);
 							name = name.Substring(name.LastIndexOf('.') + 1);
 						}
-						segments.Add(new PathSegment { Name = name });
+						segments.Add(new PathSegment { Name = name, NonPublic = nonPublic });
 						i = end;
 					}
 				}
@@ -480,7 +486,7 @@ namespace Windows.UI.Xaml.Data
 					value = bindable.Getter(source, null);
 					return true;
 				}
-				var info = FindProperty(source.GetType(), Name);
+				var info = FindProperty(source.GetType(), Name, NonPublic);
 				if (info != null && info.CanRead)
 				{
 					value = info.GetValue(source);
@@ -602,11 +608,11 @@ namespace Windows.UI.Xaml.Data
 				return false;
 			}
 
-			private static PropertyInfo FindProperty(Type type, string name)
+			private static PropertyInfo FindProperty(Type type, string name, bool nonPublic = false)
 			{
 				for (var t = type; t != null; t = t.BaseType)
 				{
-					var info = t.GetProperty(name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+					var info = t.GetProperty(name, BindingFlags.Public | (nonPublic ? BindingFlags.NonPublic : 0) | BindingFlags.Instance | BindingFlags.DeclaredOnly);
 					if (info != null && info.GetIndexParameters().Length == 0)
 					{
 						return info;

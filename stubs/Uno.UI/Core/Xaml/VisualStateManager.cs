@@ -1,6 +1,7 @@
 // Stand-in for Windows.UI.Xaml.VisualStateManager, VisualStateGroup, VisualState and VisualTransition (Uno's
 // Windows.UI.Xaml API): GoToState applies the state's setters (and leaves those of the group's previous
-// state); storyboards run to their end at once, there is no animation timing.
+// state) and, with transitions, runs the storyboard of the transition that best matches the change (its values
+// hold until the group's next change); storyboards run to their end at once, there is no animation timing.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -61,7 +62,7 @@ namespace Windows.UI.Xaml
 					var state = group.States.FirstOrDefault(s => s.Name == stateName);
 					if (state != null)
 					{
-						group.GoTo(state, holder);
+						group.GoTo(state, holder, useTransitions);
 						return true;
 					}
 				}
@@ -96,11 +97,13 @@ namespace Windows.UI.Xaml
 
 		internal UIElement Owner { get; set; }
 
+		private VisualTransition _transition;
+
 		public event VisualStateChangedEventHandler CurrentStateChanging;
 
 		public event VisualStateChangedEventHandler CurrentStateChanged;
 
-		internal void GoTo(VisualState state, UIElement element)
+		internal void GoTo(VisualState state, UIElement element, bool useTransitions)
 		{
 			if (ReferenceEquals(CurrentState, state))
 			{
@@ -111,11 +114,21 @@ namespace Windows.UI.Xaml
 			CurrentStateChanging?.Invoke(this, args);
 
 			oldState?.Leave(element);
+			_transition?.Storyboard?.Stop();
+			_transition = useTransitions ? FindTransition(oldState, state) : null;
 			CurrentState = state;
+			_transition?.Storyboard?.Begin(element);
 			state.Enter(element);
 
 			CurrentStateChanged?.Invoke(this, args);
 		}
+
+		/// <summary>The transition for the change: From and To both named first, then To alone, then From alone, then neither.</summary>
+		private VisualTransition FindTransition(VisualState from, VisualState to)
+			=> Transitions
+				.Where(t => (string.IsNullOrEmpty(t.From) || t.From == from?.Name) && (string.IsNullOrEmpty(t.To) || t.To == to.Name))
+				.OrderByDescending(t => (string.IsNullOrEmpty(t.To) ? 0 : 2) + (string.IsNullOrEmpty(t.From) ? 0 : 1))
+				.FirstOrDefault();
 	}
 
 	public partial class VisualState : DependencyObjectBase

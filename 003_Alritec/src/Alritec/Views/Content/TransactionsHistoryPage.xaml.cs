@@ -25,8 +25,12 @@ namespace Alritec.Views.Content
 		{
 		}
 
-		private static global::Windows.UI.Xaml.Data.IValueConverter GetConverter(string key)
+		private global::Windows.UI.Xaml.Data.IValueConverter GetConverter(string key)
 		{
+			if (Resources.TryGetValue(key, out var resource))
+			{
+				return resource as global::Windows.UI.Xaml.Data.IValueConverter;
+			}
 			// Returns null when the key does not resolve or the resource is not an
 			// IValueConverter, so the binding then passes the raw value through unconverted.
 			return global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(key, out var value, GlobalStaticResources.__ParseContext_)
