@@ -172,9 +172,9 @@ namespace Windows.UI.Xaml.Data
 			{
 				value = null;
 			}
-			if (_binding.Converter != null)
+			if (_binding.Converter != null && !TryConvert(ref value))
 			{
-				value = _binding.Converter.Convert(value, _targetProperty.Type, _binding.ConverterParameter, _binding.ConverterLanguage);
+				return;
 			}
 			if (value == null && _binding.TargetNullValue != null)
 			{
@@ -234,9 +234,9 @@ namespace Windows.UI.Xaml.Data
 			else
 			{
 				value = current;
-				if (_binding.Converter != null)
+				if (_binding.Converter != null && !TryConvert(ref value))
 				{
-					value = _binding.Converter.Convert(value, _targetProperty.Type, _binding.ConverterParameter, _binding.ConverterLanguage);
+					return;
 				}
 				if (value == null && _binding.TargetNullValue != null)
 				{
@@ -250,6 +250,23 @@ namespace Windows.UI.Xaml.Data
 			{
 				Unsubscribe(_unsubscribe);
 				Unsubscribe(_originUnsubscribe);
+			}
+		}
+
+		/// <summary>
+		/// Applies the converter; one that throws leaves the target as it is (the framework logs the failed
+		/// binding and goes on).
+		/// </summary>
+		private bool TryConvert(ref object value)
+		{
+			try
+			{
+				value = _binding.Converter.Convert(value, _targetProperty.Type, _binding.ConverterParameter, _binding.ConverterLanguage);
+				return true;
+			}
+			catch (Exception)
+			{
+				return false;
 			}
 		}
 
