@@ -37,8 +37,7 @@ namespace Alritec.Client
 		}
 
 		public Feed<ApiEndpointConfiguration> Configuration { get; } = _feeds.GetFeed((ConfigurationService that) =>
-			_feeds
-				.FeedFromValue(ConfigurationType.Production)
+			that._configurationType()
 				.Select(that.ToEndpointConfiguration));
 
 		private ApiEndpointConfiguration ToEndpointConfiguration(ConfigurationType configType)

@@ -35,8 +35,8 @@ namespace Alritec.Presentation
 
 			if (global::System.Threading.Interlocked.Exchange(ref __feedStoreState, 2) != 2 && isDisposing)
 			{
-				((global::System.IDisposable)this.SelectedEnvironment)?.Dispose();
-				((global::System.IDisposable)this.SelectEnvironment)?.Dispose();
+				(this.SelectedEnvironment as global::System.IDisposable)?.Dispose();
+				(this.SelectEnvironment as global::System.IDisposable)?.Dispose();
 			}
 		}
 	}

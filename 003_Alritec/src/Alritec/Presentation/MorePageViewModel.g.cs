@@ -393,6 +393,7 @@ namespace Alritec.Presentation
 
 		private async Task ShowDiagnostics(CancellationToken ct)
 		{
+			await _navigationController.Invoke().NavigateToAsync(ct, () => new DiagnosticsPageViewModel());
 		}
 
 		private async Task<string> GetVersionNumber(CancellationToken ct)

@@ -85,6 +85,7 @@ namespace Alritec.Presentation
 
 		private async Task ShowDiagnostics(CancellationToken ct)
 		{
+			await _navigationController.Invoke().NavigateToAsync(ct, () => new DiagnosticsPageViewModel());
 		}
 
 		private IDynamicProperty<bool> IsCardOpen => this.GetProperty<bool>();

@@ -133,7 +133,8 @@ namespace Fenmerix.Modules.Application
 			container.Register<IConfigurationService>(c => new ConfigurationService(
 				networkService: c.Resolve<Fenmerix.Environment.Network.INetworkService>,
 				defaultSerializer: c.Resolve<IObjectSerializer>,
-				environmentService: c.Resolve<Fenmerix.Environment.Environment.IEnvironmentService>));
+				environmentService: c.Resolve<Fenmerix.Environment.Environment.IEnvironmentService>,
+				configurationType: () => c.Resolve<IDiagnosticsService>().Environment.Get));
 
 			// Configuration is read when each endpoint is resolved. Every endpoint takes the same
 			// interpreter pipeline registered under DefaultInterpretersKey.
