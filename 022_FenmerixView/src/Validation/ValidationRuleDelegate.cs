@@ -12,12 +12,13 @@ namespace Fenmerix.View.Validation
     );
 
     /// <summary>
-    /// ValueChanging is implicitly 0, and Manual is pinned to 1.
+    /// ValueChanging is implicitly 0, ValueChanged implicitly 1, and Manual is pinned to 1: a manual
+    /// validation runs the rules of a committed value.
     /// </summary>
     public enum ValidationTriggerType
     {
         ValueChanging,
-        ValueChanged = ValueChanging,
+        ValueChanged,
         Manual = 1,
     }
 }
