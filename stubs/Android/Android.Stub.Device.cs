@@ -164,6 +164,15 @@ namespace Android.Stub
 			}
 		}
 
+		private static int _requestsInFlight;
+
+		/// <summary>The app's network requests sent and not yet answered.</summary>
+		public static int RequestsInFlight => System.Threading.Volatile.Read(ref _requestsInFlight);
+
+		internal static void RequestStarted() => System.Threading.Interlocked.Increment(ref _requestsInFlight);
+
+		internal static void RequestEnded() => System.Threading.Interlocked.Decrement(ref _requestsInFlight);
+
 		/// <summary>Rewrites a request URI to the local address its host is mapped to; unmapped hosts are kept.</summary>
 		public static Uri ResolveHost(Uri uri)
 		{

@@ -72,12 +72,14 @@ namespace Xamarin.Android.Net
 				request.RequestUri = target;
 			}
 
+			global::Android.Stub.Device.RequestStarted();
 			try
 			{
 				return await _inner.SendAsync(request, cancellationToken).ConfigureAwait(false);
 			}
 			finally
 			{
+				global::Android.Stub.Device.RequestEnded();
 				// The app sees the address it asked for.
 				request.RequestUri = original;
 			}

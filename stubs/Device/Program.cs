@@ -118,14 +118,30 @@ namespace Device
 			}
 		}
 
-		/// <summary>Runs the UI thread's work until nothing has come for the quiet time (or the limit is reached).</summary>
+		/// <summary>
+		/// Runs the UI thread's work until nothing has come for the quiet time (or the limit is reached). Work that
+		/// only repeats, such as a countdown's tick, doesn't keep the app busy: once no request is out and the
+		/// screen, its numbers aside, has stayed the same for the quiet time, the app is idle too.
+		/// </summary>
 		private static void RunUntilIdle(TimeSpan limit, TimeSpan quiet)
 		{
 			var end = DateTime.UtcNow + limit;
+			string settled = null;
+			var settledSince = DateTime.UtcNow;
 			while (DateTime.UtcNow < end)
 			{
 				CoreDispatcher.Main.ProcessEvents();
 				if (!CoreDispatcher.Main.WaitForWork(quiet))
+				{
+					return;
+				}
+				var screen = System.Text.RegularExpressions.Regex.Replace(Window.Current.DescribeScreen(), "[0-9]", "#");
+				if (screen != settled || Android.Stub.Device.RequestsInFlight > 0)
+				{
+					settled = screen;
+					settledSince = DateTime.UtcNow;
+				}
+				else if (DateTime.UtcNow - settledSince >= quiet)
 				{
 					return;
 				}

@@ -6,6 +6,7 @@ using System.Net.Http.Headers;
 using System.Reflection;
 using System.Runtime.Loader;
 using System.Text;
+using System.Threading;
 using System.Text.Json.Nodes;
 using Alritec.Client;
 using Xunit;
@@ -112,8 +113,23 @@ namespace Alritec.Tests
 			return client;
 		}
 
+		/// <summary>
+		/// Calls the device program as its own process would: with no synchronization context (the test runner's
+		/// would wait for the app's pending asynchronous work before the test could end).
+		/// </summary>
 		private object Program(string method, params object[] arguments)
-			=> _device.GetType("Device.Program").GetMethod(method).Invoke(null, arguments);
+		{
+			var context = SynchronizationContext.Current;
+			SynchronizationContext.SetSynchronizationContext(null);
+			try
+			{
+				return _device.GetType("Device.Program").GetMethod(method).Invoke(null, arguments);
+			}
+			finally
+			{
+				SynchronizationContext.SetSynchronizationContext(context);
+			}
+		}
 
 		public void Dispose()
 		{

@@ -72,7 +72,7 @@ namespace Alritec.Tests
 			AppHarness.Post("Loyalty/Api/Partner/LinkCard", $"{{\"CardNumber\":\"{card}\",\"PartnerCardNumber\":\"4500 1234 5678 9012\"}}");
 			AppHarness.Purchase(email, "50101", 40, 10, "4500123456789012");
 			AppHarness.Purchase(email, "60201", 50, 0, "4500123456789012");
-			var savings = (decimal)AppHarness.Get("Loyalty/Api/Customer/GetSavings", email)["Savings"]["AllTimeCIBCSavings"];
+			var savings = (decimal)AppHarness.Get("Loyalty/Api/Customer/GetSavings", email)["Savings"]["AllTimeSavings"]["AllTimeCIBCSavings"];
 			Assert.Equal(40 * 0.03m + 10 * 0.05m + 50 * 0.03m, savings);
 
 			using var again = new AppHarness();
