@@ -30,10 +30,34 @@ namespace Windows.UI.Core
 		/// <summary>Raised when work was queued (the device program's loop can wake up on it).</summary>
 		internal event EventHandler WorkQueued;
 
-		/// <summary>Makes the calling thread the UI thread.</summary>
+		/// <summary>Makes the calling thread the UI thread; as on the phone, what awaits on it resumes through this dispatcher.</summary>
 		public void SetUIThread()
 		{
 			_thread = Thread.CurrentThread;
+			SynchronizationContext.SetSynchronizationContext(new DispatcherSynchronizationContext(this));
+		}
+
+		private sealed class DispatcherSynchronizationContext : SynchronizationContext
+		{
+			private readonly CoreDispatcher _dispatcher;
+
+			public DispatcherSynchronizationContext(CoreDispatcher dispatcher) => _dispatcher = dispatcher;
+
+			public override void Post(SendOrPostCallback d, object state) => _ = _dispatcher.RunAsync(CoreDispatcherPriority.Normal, () => d(state));
+
+			public override void Send(SendOrPostCallback d, object state)
+			{
+				if (_dispatcher.HasThreadAccess)
+				{
+					d(state);
+				}
+				else
+				{
+					_dispatcher.RunAsync(CoreDispatcherPriority.Normal, () => d(state)).Wait();
+				}
+			}
+
+			public override SynchronizationContext CreateCopy() => this;
 		}
 
 		public bool HasThreadAccess => _thread == null || _thread == Thread.CurrentThread;
