@@ -258,6 +258,8 @@ namespace Device
 					return text.Text;
 				case AppBarButton command:
 					return command.Label;
+				case Image { Source: Windows.UI.Xaml.Media.Imaging.BitmapImage { UriSource: { } uri } }:
+					return uri.OriginalString;
 				case ContentControl content when content.Content is string s:
 					return s;
 				default:

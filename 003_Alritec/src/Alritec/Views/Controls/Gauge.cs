@@ -653,8 +653,16 @@ namespace Alritec.Views.Controls
                     // ones.
                     if (oldPointsInfo.CurrentCycle.Index == newPointsInfo.CurrentCycle.Index)
                     {
+                        // Points spent (an adjustment) lower the balance: the arc is drawn again
+                        // from empty up to the new points.
+                        var pointsStart = oldPointsInfo.CyclePoints;
+                        if (newPointsInfo.CyclePoints < pointsStart)
+                        {
+                            await ResetGauge(ct, false);
+                            pointsStart = 0;
+                        }
                         await SetGaugeInfo(ct, newPointsInfo, false);
-                        await AnimateProgress(ct, oldPointsInfo.CyclePoints, newPointsInfo.CyclePoints, newPointsInfo.CurrentCycle.PointsAmount, false, isEliteAchieved);
+                        await AnimateProgress(ct, pointsStart, newPointsInfo.CyclePoints, newPointsInfo.CurrentCycle.PointsAmount, false, isEliteAchieved);
                     }
                     else if (oldPointsInfo.CurrentCycle.Index < newPointsInfo.CurrentCycle.Index)
                     {
