@@ -51,7 +51,7 @@ namespace Alritec.Tests
 			Assert.Equal(points - BogoCost, Points(email));
 
 			// The dashboard refreshes its points a moment after it shows.
-			app.Run("tap Home");
+			app.Run("back", "tap Home");
 			Thread.Sleep(3000);
 			Assert.Contains($"PART_PointsBalanceTextBlock Text=\"{points - BogoCost}\"", app.Run("screen"));
 		}
