@@ -121,7 +121,8 @@ namespace Device
 		/// <summary>
 		/// Runs the UI thread's work until nothing has come for the quiet time (or the limit is reached). Work that
 		/// only repeats, such as a countdown's tick, doesn't keep the app busy: once no request is out and the
-		/// screen, its numbers aside, has stayed the same for the quiet time, the app is idle too.
+		/// screen, its times of day or time left (m:ss) aside, has stayed the same for the quiet time, the app is
+		/// idle too.
 		/// </summary>
 		private static void RunUntilIdle(TimeSpan limit, TimeSpan quiet)
 		{
@@ -135,7 +136,7 @@ namespace Device
 				{
 					return;
 				}
-				var screen = System.Text.RegularExpressions.Regex.Replace(Window.Current.DescribeScreen(), "[0-9]", "#");
+				var screen = System.Text.RegularExpressions.Regex.Replace(Window.Current.DescribeScreen(), "[0-9]+:[0-9][0-9]", "#:##");
 				if (screen != settled || Android.Stub.Device.RequestsInFlight > 0)
 				{
 					settled = screen;

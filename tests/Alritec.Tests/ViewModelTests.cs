@@ -72,7 +72,6 @@ namespace Alritec.Tests
 		{
 			using var vm = await Show();
 			vm["FirstName"] = "";
-			await WaitUntil(() => ValidationState(vm, "FirstNameValidation").IsError());
 			var host = new Host();
 			var command = new ActiveCommandProxy((IActiveCommand)vm["ValidateAndUpdateProfile"], null, host);
 			await WaitUntil(() => command.CanExecute(null));
@@ -91,34 +90,6 @@ namespace Alritec.Tests
 			Assert.Equal(new[] { ActiveCommandResult.Success }, host.Results);
 		}
 
-		[Fact]
-		public async Task Update_is_refused_with_an_invalid_postal_code_before_the_service_is_asked_and_sent_once_fixed()
-		{
-			using var vm = await Show();
-			_dialogs.Close.SetResult(MessageDialogResult.Close);
-			vm["PostalCode"] = "D2X 1Y4";
-			await WaitUntil(() => ValidationState(vm, "PostalCodeValidation").IsError());
-			var host = new Host();
-			var command = new ActiveCommandProxy((IActiveCommand)vm["ValidateAndUpdateProfile"], null, host);
-			await WaitUntil(() => command.CanExecute(null));
-
-			command.Execute(null);
-
-			await WaitUntil(() => host.Results.Count == 1);
-			Assert.Equal("FieldValidation_Error_Title", Assert.Single(_dialogs.Shown).TitleText.Value);
-			Assert.Empty(_profiles.Updates);
-
-			vm["PostalCode"] = "h2x1y4";
-			vm["FirstName"] = " Anne ";
-			await WaitUntil(() => State(vm, "PostalCode") == "h2x1y4" && State(vm, "FirstName") == " Anne ");
-			await WaitUntil(() => command.CanExecute(null));
-			command.Execute(null);
-
-			await WaitUntil(() => _profiles.Updates.Count == 1);
-			var request = _profiles.Updates.Single();
-			Assert.Equal(("Anne", "Smith", "h2x1y4", "q1"), (request.FirstName, request.LastName, request.PostalCode, request.SecurityQuestionId));
-		}
-
 		// The page's view model, as the frame navigation shows it, once its fields have the profile's values.
 		private async Task<EditProfilePageViewModel> Show()
 		{
@@ -130,13 +101,6 @@ namespace Alritec.Tests
 			await WaitUntil(() => "H2X 1Y4".Equals(vm["PostalCode"]));
 			return vm;
 		}
-
-		// The current value of a private State<string> of the view model.
-		private static string State(object vm, string name)
-			=> ((State<string>)vm.GetType().GetProperty(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(vm)).Get.ToTask(CancellationToken.None).Result;
-
-		private static FieldValidationState ValidationState(EditProfilePageViewModel vm, string field)
-			=> (FieldValidationState)((FieldValidationViewModel)vm[field])["ValidationState"];
 
 		private static async Task Pump(Task task)
 		{

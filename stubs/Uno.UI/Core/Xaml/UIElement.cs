@@ -83,7 +83,7 @@ namespace Windows.UI.Xaml
 		/// <summary>The elements directly under this one, in tree order.</summary>
 		internal System.Collections.Generic.IEnumerable<UIElement> GetChildElements()
 		{
-			foreach (var child in Store.Children)
+			foreach (var child in System.Linq.Enumerable.ToArray(Store.Children))
 			{
 				if (child is UIElement element)
 				{
