@@ -17,12 +17,12 @@ namespace Alritec.Views.Content
 {
 	public sealed partial class MapPage : Page
 	{
-		private static T FindResource<T>(string key) where T : class
+		private T FindResource<T>(string key) where T : class
 		{
 			object value;
-			// Returns null when the key is missing or the resource is not a T, so callers get an
-			// unset property rather than an exception.
-			return Application.Current.Resources.TryGetValue(key, out value) ? value as T : null;
+			// The page's own resources first, then the application's. Returns null when the key is missing
+			// or the resource is not a T, so callers get an unset property rather than an exception.
+			return Resources.TryGetValue(key, out value) || Application.Current.Resources.TryGetValue(key, out value) ? value as T : null;
 		}
 
 		private static Binding CreateBinding(string path)
@@ -30,7 +30,7 @@ namespace Alritec.Views.Content
 			return new Binding { Path = new PropertyPath(path) };
 		}
 
-		private static FrameworkElement BuildRewardFilterBanner()
+		private FrameworkElement BuildRewardFilterBanner()
 		{
 			var resources = ResourceLoader.GetForCurrentView();
 
@@ -130,7 +130,7 @@ namespace Alritec.Views.Content
 			return banner;
 		}
 
-		private static FrameworkElement BuildStoreListPresenter()
+		private FrameworkElement BuildStoreListPresenter()
 		{
 			var presenter = new AsyncValuePresenter
 			{
@@ -143,7 +143,7 @@ namespace Alritec.Views.Content
 			return presenter;
 		}
 
-		private static FrameworkElement BuildStoreList()
+		private FrameworkElement BuildStoreList()
 		{
 			var list = new ListView
 			{
@@ -160,7 +160,7 @@ namespace Alritec.Views.Content
 			return list;
 		}
 
-		private static FrameworkElement BuildSearchResultsPresenter()
+		private FrameworkElement BuildSearchResultsPresenter()
 		{
 			var presenter = new AsyncValuePresenter
 			{
@@ -173,7 +173,7 @@ namespace Alritec.Views.Content
 			return presenter;
 		}
 
-		private static FrameworkElement BuildSearchResultsList()
+		private FrameworkElement BuildSearchResultsList()
 		{
 			var list = new ListView
 			{
