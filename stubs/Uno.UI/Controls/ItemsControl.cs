@@ -296,6 +296,15 @@ namespace Windows.UI.Xaml.Controls.Primitives
 				{
 					return;
 				}
+				if (list.SelectionMode == ListViewSelectionMode.Multiple && index >= 0 && index < items.Count)
+				{
+					// In a multiple selection a tap adds the item to the selection, or takes it out.
+					if (!list.SelectedItems.Remove(items[index]))
+					{
+						list.SelectedItems.Add(items[index]);
+					}
+					return;
+				}
 			}
 			SelectedIndex = index;
 		}
