@@ -27,6 +27,7 @@ namespace Alritec.Tests
 		public void Savings_card_transaction_history_month_and_details()
 		{
 			ResourceLoader.AddLookupAssembly(typeof(Alritec.App).Assembly);
+			var dateFormat = ResourceLoader.GetForCurrentView().GetString("ShortDateConnverterFormat/StringFormat");
 			var email = AppHarness.Register("Tess");
 			AppHarness.Post("Loyalty/Api/Partner/LinkCard", $"{{\"CardNumber\":\"{AppHarness.CardNumber(email)}\",\"PartnerCardNumber\":\"4500123456789012\"}}");
 			foreach (var (store, litres) in new[] { ("50101", 90m), ("60201", 40m), ("60203", 24m), ("50103", 30m) })
@@ -63,7 +64,7 @@ namespace Alritec.Tests
 			Assert.Contains("TransactionHistoryDetailsPage", details);
 			Assert.Contains($"Text=\"{(string)newest["TransactionNumber"]}\"", details);
 			Assert.Contains($"Text=\"{(string)newest["StoreNumber"]}\"", details);
-			Assert.Contains($"Text=\"{string.Format(ResourceLoader.GetForCurrentView().GetString("ShortDateConnverterFormat/StringFormat"), date.Date)}\"", details);
+			Assert.Contains($"Text=\"{string.Format(dateFormat, date.Date)}\"", details);
 			foreach (var amount in new[] { "TELVODEXDiscountAmount", "TELVODEXPromotionDiscountAmount", "CIBCDiscountAmount", "CIBCPromotionDiscountAmount" })
 			{
 				Assert.Contains($"Text=\"{Money((decimal)newest[amount])}\"", details);
