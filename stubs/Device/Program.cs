@@ -231,7 +231,8 @@ namespace Device
 
 		/// <summary>
 		/// "LIST N": the Nth item (from 1) of the list of that name, x:Uid or type (the first one shown), for an item
-		/// that has neither name nor text; the first button in it, or the item itself.
+		/// that has neither name nor text; the first button in it, or the item itself. Where no list has that name, the
+		/// Nth shown element of that type ("CheckBox 2").
 		/// </summary>
 		private static UIElement FindListItem(string target)
 		{
@@ -243,7 +244,11 @@ namespace Device
 			var name = target.Substring(0, space);
 			var list = Find(name) as ItemsControl
 				?? Window.Current.GetVisibleElements().OfType<ItemsControl>().FirstOrDefault(e => e.GetType().Name == name);
-			if (!(list?.ContainerFromIndex(position - 1) is UIElement item))
+			if (list == null)
+			{
+				return Window.Current.GetVisibleElements().Where(e => e.GetType().Name == name).Skip(position - 1).FirstOrDefault();
+			}
+			if (!(list.ContainerFromIndex(position - 1) is UIElement item))
 			{
 				return null;
 			}
