@@ -1,0 +1,127 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Net.Http;
+using System.Reflection;
+using System.Text.Json.Nodes;
+using Xunit;
+
+namespace Alritec.Tests
+{
+	/// <summary>
+	/// The account's jobs through the started app: a refused sign-in and its dialog, the forgotten password, the
+	/// account created with a security question and a scanned card, and the Android back button.
+	/// </summary>
+	public class AccountTests
+	{
+		/// <summary>A refused password shows the server-error dialog with the API's message; Close closes it and the right password signs in.</summary>
+		[Fact]
+		public void Refused_password_shows_the_server_error_then_the_right_one_signs_in()
+		{
+			var email = AppHarness.Register("Rex");
+			var refusal = (string)Token(email, "Wrong1234")["error_description"];
+			using var app = new AppHarness();
+
+			var dialog = app.SignIn(email, "Wrong1234");
+			Assert.Contains("Popup (open)", dialog);
+			Assert.Contains("Text=\"Something went wrong\"", dialog);
+			Assert.Contains($"Text=\"{refusal}\"", dialog);
+
+			var closed = app.Run("tap Close");
+			Assert.DoesNotContain("Popup (open)", closed);
+			Assert.Contains("LoginPage", closed);
+			Assert.Contains("DashboardPage", app.Run("type PasswordBox Secret123", "tap LoginButton"));
+		}
+
+		/// <summary>
+		/// The login page's link opens the forgot-password page; an empty submit shows the field's message and resets
+		/// nothing; the member's e-mail and last name reset the password (the API refuses the old one from then on).
+		/// </summary>
+		[Fact]
+		public void Forgot_password_checks_the_form_then_resets_the_password()
+		{
+			var email = AppHarness.Register("Fay");
+			using var app = new AppHarness();
+			Assert.Contains("ForgotPasswordPage", app.Run("tap Sign in", "tap Reset it"));
+
+			var empty = app.Run("tap ResetButton");
+			Assert.Contains("Text=\"Enter your e-mail.\"", empty);
+			Assert.DoesNotContain("Link sent", empty);
+			app.Run("tap Close");
+			Assert.NotNull(Token(email, "Secret123")["access_token"]);
+
+			var sent = app.Run("type ForgotPassword_Email " + email, "type LastNameBox Lee", "tap ResetButton");
+			Assert.Contains("Text=\"Link sent\"", sent);
+			Assert.Contains("LoginPage", app.Run("tap OK"));
+			Assert.Equal("invalid_grant", (string)Token(email, "Secret123")["error"]);
+		}
+
+		/// <summary>
+		/// The create-account form with a chosen security question and a scanned card number creates the account:
+		/// it signs in, and the API's profile holds that card and that question.
+		/// </summary>
+		[Fact]
+		public void Create_account_with_a_security_question_and_a_scanned_card()
+		{
+			var email = $"nora.{Guid.NewGuid():N}@example.com";
+			var card = "6" + string.Concat(Enumerable.Range(0, 15).Select(_ => Random.Shared.Next(10)));
+			var question = AppHarness.Get("Loyalty/Api/Metadata/PasswordHintQuestions", null)["Data"][2];
+			using var app = new AppHarness();
+
+			app.Run("tap Create an account", "type CreateAccount_FirstName Nora", "type LastNameBox Lee", "type EmailBox " + email,
+				"type PostalCodeBox H2X 1Y4", "type PasswordBox Secret123", "tap Choose a security question", "tap " + (string)question["Name"],
+				"type CreateAccount_Answer Beetle", "tap CheckBox 2");
+			Assert.Contains("BarcodeScannerPage", app.Run("tap ActiveButton 1"));
+			Assert.Contains($"Text=\"{card}\"", app.Run("scan " + card));
+			Assert.Contains("DashboardPage", app.Run("tap CreateAccount_ButtonSignUp"));
+
+			var customer = AppHarness.Get("Loyalty/Api/Customer/GetProfile", email)["Customer"];
+			Assert.Equal(card, (string)customer["CardNumber"]);
+			Assert.Equal((string)question["Code"], (string)customer["SecurityQuestion"]["Code"]);
+		}
+
+		/// <summary>Back closes the login page and the partner page; on the dashboard, a root page, the activity ends.</summary>
+		[Fact]
+		public void Back_closes_pushed_pages_and_ends_the_activity_on_a_root_page()
+		{
+			var email = AppHarness.Register("Ben");
+			using var app = new AppHarness();
+
+			var welcome = app.Run("tap Sign in", "back");
+			Assert.Contains("WelcomePage", welcome);
+			Assert.DoesNotContain("LoginPage", welcome);
+
+			app.SignIn(email);
+			Assert.Contains("IXMERIAPartnershipPage", app.Run("tap IXMERIALinkButton"));
+			var dashboard = app.Run("back");
+			Assert.Contains("DashboardPage", dashboard);
+			Assert.DoesNotContain("IXMERIAPartnershipPage", dashboard);
+
+			HandedToPhone(app);
+			app.Run("back");
+			Assert.Contains("activity ended Alritec.MainActivity (the home screen shows)", HandedToPhone(app));
+		}
+
+		/// <summary>The API's answer to a sign-in with that password (an access token, or the OAuth error).</summary>
+		private static JsonNode Token(string email, string password)
+		{
+			using var client = new HttpClient();
+			var answer = client.PostAsync(AppHarness.ApiAddress + "/LoyaltyAuthenticationApi/Authentication/GetToken", new FormUrlEncodedContent(new Dictionary<string, string>
+			{
+				["grant_type"] = "password",
+				["username"] = email,
+				["password"] = password,
+				["client_id"] = LoyaltyApi.Server.DefaultClientId,
+				["client_secret"] = LoyaltyApi.Server.DefaultClientSecret,
+			})).Result;
+			return JsonNode.Parse(answer.Content.ReadAsStringAsync().Result);
+		}
+
+		/// <summary>What the app handed to the phone since the last call (the device's lines), read in the app's own load context.</summary>
+		private static IReadOnlyList<string> HandedToPhone(AppHarness app)
+		{
+			var device = (Assembly)typeof(AppHarness).GetField("_device", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(app);
+			return (IReadOnlyList<string>)device.GetType("Device.Program").GetMethod("TakeHandedToPhone").Invoke(null, null);
+		}
+	}
+}
