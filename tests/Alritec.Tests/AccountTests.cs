@@ -50,7 +50,7 @@ namespace Alritec.Tests
 			app.Run("tap Close");
 			Assert.NotNull(Token(email, "Secret123")["access_token"]);
 
-			var sent = app.Run("type ForgotPassword_Email " + email, "type LastNameBox Lee", "tap ResetButton");
+			var sent = app.Run("type ForgotPassword_Email " + email, "type LastNameTextBox Lee", "tap ResetButton");
 			Assert.Contains("Text=\"Link sent\"", sent);
 			Assert.Contains("LoginPage", app.Run("tap OK"));
 			Assert.Equal("invalid_grant", (string)Token(email, "Secret123")["error"]);
@@ -97,9 +97,9 @@ namespace Alritec.Tests
 			Assert.Contains("DashboardPage", dashboard);
 			Assert.DoesNotContain("IXMERIAPartnershipPage", dashboard);
 
-			HandedToPhone(app);
+			app.HandedToPhone();
 			app.Run("back");
-			Assert.Contains("activity ended Alritec.MainActivity (the home screen shows)", HandedToPhone(app));
+			Assert.Contains("activity ended Alritec.MainActivity (the home screen shows)", app.HandedToPhone());
 		}
 
 		/// <summary>The API's answer to a sign-in with that password (an access token, or the OAuth error).</summary>
@@ -115,13 +115,6 @@ namespace Alritec.Tests
 				["client_secret"] = LoyaltyApi.Server.DefaultClientSecret,
 			})).Result;
 			return JsonNode.Parse(answer.Content.ReadAsStringAsync().Result);
-		}
-
-		/// <summary>What the app handed to the phone since the last call (the device's lines), read in the app's own load context.</summary>
-		private static IReadOnlyList<string> HandedToPhone(AppHarness app)
-		{
-			var device = (Assembly)typeof(AppHarness).GetField("_device", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(app);
-			return (IReadOnlyList<string>)device.GetType("Device.Program").GetMethod("TakeHandedToPhone").Invoke(null, null);
 		}
 	}
 }

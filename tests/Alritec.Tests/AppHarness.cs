@@ -33,7 +33,7 @@ namespace Alritec.Tests
 			var phone = new Phone();
 			_device = phone.LoadFromAssemblyName(new AssemblyName("Device"));
 			_stubs = phone.LoadFromAssemblyName(new AssemblyName("Stubs"));
-			var device = _stubs.GetType("Android.Stub.Device");
+			var device = Device;
 			device.GetProperty("DataFolder").SetValue(null, DataFolder);
 			device.GetMethod("MapHost").Invoke(null, new object[] { ClientConstants.AlritecApiUri.Host, ApiAddress });
 			Program("Start");
@@ -70,6 +70,12 @@ namespace Alritec.Tests
 			Post("Loyalty/Api/Registration/Register", $"{{\"Email\":\"{email}\",\"Password\":\"{password}\",\"FirstName\":\"{firstName}\",\"LastName\":\"Lee\",\"PostalCode\":\"H2X 1Y4\",\"SecurityQuestionId\":\"2\",\"SecurityQuestionAnswer\":\"Montreal\",\"PilotCity\":\"Saguenay\",\"IsEmailCommunicationEnabled\":true}}");
 			return email;
 		}
+
+		/// <summary>The phone's device settings and facts (Android.Stub.Device in the phone's own load context).</summary>
+		public Type Device => _stubs.GetType("Android.Stub.Device");
+
+		/// <summary>What the app handed to the phone since the last look (intents, clipboard, an ended activity), as the device prints it.</summary>
+		public IReadOnlyList<string> HandedToPhone() => (IReadOnlyList<string>)Program("TakeHandedToPhone");
 
 		/// <summary>Signs in on the login page that the welcome page opens; returns the screen.</summary>
 		public string SignIn(string email, string password = "Secret123")

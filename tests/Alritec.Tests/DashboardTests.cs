@@ -67,7 +67,7 @@ namespace Alritec.Tests
 			Assert.Equal(Earned(purchase), (int)AppHarness.Get("Loyalty/Api/Customer/GetPoints", email)["PointsInfo"]["CyclePoints"]);
 
 			app.Run("tap Copy");
-			Assert.Contains($"clipboard \"{card}\"", HandedToPhone());
+			Assert.Contains($"clipboard \"{card}\"", app.HandedToPhone());
 		}
 
 		/// <summary>A push opened by the member goes to the section its deeplink type names.</summary>
@@ -97,14 +97,6 @@ namespace Alritec.Tests
 			var match = Regex.Match(screen, @"TempCode\s+StackPanel\s+TextBlock Text=""(\d+)""\s+TextBlock Text=""(\d+):(\d\d)""");
 			Assert.True(match.Success, screen);
 			return (match.Groups[1].Value, new TimeSpan(0, int.Parse(match.Groups[2].Value), int.Parse(match.Groups[3].Value)));
-		}
-
-		/// <summary>What the app handed to the phone since the last call (intents, clipboard), as the device prints it.</summary>
-		private static IReadOnlyList<string> HandedToPhone()
-		{
-			var device = AssemblyLoadContext.All.Where(c => c != AssemblyLoadContext.Default)
-				.SelectMany(c => c.Assemblies).Last(a => a.GetName().Name == "Device");
-			return (IReadOnlyList<string>)device.GetType("Device.Program").GetMethod("TakeHandedToPhone").Invoke(null, null);
 		}
 	}
 }

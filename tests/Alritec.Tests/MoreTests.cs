@@ -89,19 +89,19 @@ namespace Alritec.Tests
 				folder = app.DataFolder;
 				app.SignIn(AppHarness.Register("Erin"));
 				app.Run("tap More");
-				Handed(app);
+				app.HandedToPhone();
 				foreach (var (entry, key) in new[] { ("About the program", "AboutUri"), ("FAQ", "FAQUri"), ("Reward program", "FAQUri"), ("Contact us", "ContactusUri"), ("Privacy policy", "PrivacyPolicyUri"), ("Terms and conditions", "TermsAndConditionsUri") })
 				{
 					app.Run("tap " + entry);
-					Assert.Equal(new[] { "intent android.intent.action.VIEW " + resources.GetString(key) }, Handed(app));
+					Assert.Equal(new[] { "intent android.intent.action.VIEW " + resources.GetString(key) }, app.HandedToPhone());
 				}
 
 				app.Run("tap Notifications");
-				Assert.Equal(new[] { "intent android.settings.APP_NOTIFICATION_SETTINGS android.provider.extra.APP_PACKAGE=" + package }, Handed(app));
+				Assert.Equal(new[] { "intent android.settings.APP_NOTIFICATION_SETTINGS android.provider.extra.APP_PACKAGE=" + package }, app.HandedToPhone());
 				// The first time, Location services asks for the location; from then on it opens the app's settings.
-				PhoneDevice(app).GetMethod("SetLocation").Invoke(null, new object[] { 45.5, -73.6, 0f });
+				app.Device.GetMethod("SetLocation").Invoke(null, new object[] { 45.5, -73.6, 0f });
 				app.Run("tap Location services", "tap Location services");
-				Assert.Equal(new[] { "intent android.settings.APPLICATION_DETAILS_SETTINGS package:" + package }, Handed(app));
+				Assert.Equal(new[] { "intent android.settings.APPLICATION_DETAILS_SETTINGS package:" + package }, app.HandedToPhone());
 
 				Assert.Contains("Do you want to sign out?", app.Run("tap Sign out"));
 				var kept = app.Run("tap Cancel");
@@ -126,16 +126,5 @@ namespace Alritec.Tests
 			}
 			return count;
 		}
-
-		/// <summary>The phone's load context: the one that holds the harness's Device assembly.</summary>
-		private static AssemblyLoadContext Phone(AppHarness app)
-			=> AssemblyLoadContext.GetLoadContext((Assembly)typeof(AppHarness).GetField("_device", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(app));
-
-		private static Type PhoneDevice(AppHarness app)
-			=> Phone(app).Assemblies.Single(a => a.GetName().Name == "Stubs").GetType("Android.Stub.Device");
-
-		/// <summary>What the app handed to the phone since the last call (the lines the device prints below the screen).</summary>
-		private static IReadOnlyList<string> Handed(AppHarness app)
-			=> (IReadOnlyList<string>)Phone(app).Assemblies.Single(a => a.GetName().Name == "Device").GetType("Device.Program").GetMethod("TakeHandedToPhone").Invoke(null, null);
 	}
 }

@@ -116,7 +116,7 @@ namespace Alritec.Tests
 			}
 
 			app.Run("tap Get directions");
-			Assert.Contains(HandedToPhone(app), l => l.StartsWith("intent android.intent.action.VIEW ") && l.Contains(Uri.EscapeDataString(line)));
+			Assert.Contains(app.HandedToPhone(), l => l.StartsWith("intent android.intent.action.VIEW ") && l.Contains(Uri.EscapeDataString(line)));
 
 			screen = app.Run("back");
 			Assert.Contains("MapPage", screen);
@@ -153,7 +153,7 @@ namespace Alritec.Tests
 				var version = Regex.Match(app.Run("tap More"), "Text=\"(Version [^\"]+)\"").Groups[1].Value;
 				var screen = app.Run("tap " + version, "tap " + version, "tap " + version);
 				Assert.Contains("DiagnosticsPage", screen);
-				var device = Phone(app, "Stubs").GetType("Android.Stub.Device");
+				var device = app.Device;
 				Assert.Contains($"OS Version: {device.GetProperty("OsRelease").GetValue(null)}", screen);
 				Assert.Contains($"Device type: {device.GetProperty("Manufacturer").GetValue(null)}, {device.GetProperty("Model").GetValue(null)}", screen);
 
@@ -226,13 +226,5 @@ namespace Alritec.Tests
 				.SelectMany(file => XDocument.Load(file).Root.Elements("data"))
 				.First(data => (string)data.Attribute("name") == key).Element("value").Value;
 		}
-
-		/// <summary>What the app handed to the phone since the last look (Device.Program.TakeHandedToPhone in the phone's load context).</summary>
-		private static IReadOnlyList<string> HandedToPhone(AppHarness app)
-			=> (IReadOnlyList<string>)Phone(app, "Device").GetType("Device.Program").GetMethod("TakeHandedToPhone").Invoke(null, null);
-
-		/// <summary>The phone's own copy of the assembly (the harness keeps it for its start).</summary>
-		private static Assembly Phone(AppHarness app, string name)
-			=> (Assembly)typeof(AppHarness).GetField("_" + name.ToLowerInvariant(), BindingFlags.NonPublic | BindingFlags.Instance).GetValue(app);
 	}
 }
