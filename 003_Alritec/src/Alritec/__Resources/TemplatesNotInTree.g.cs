@@ -287,11 +287,13 @@ namespace Alritec.__Resources
 	{
 		public global::Android.Views.View Build()
 		{
-			var __rootInstance = new global::Alritec.__Resources._SharedTemplates_e1e82af32d6a8d560f99bc14d93c3606_SharedTemplatesRDSC1().Build();
-			if (__rootInstance is global::Windows.UI.Xaml.FrameworkElement __element)
+			var __item = new global::Alritec.__Resources._SharedTemplates_e1e82af32d6a8d560f99bc14d93c3606_SharedTemplatesRDSC1().Build();
+			if (__item is global::Windows.UI.Xaml.FrameworkElement __element)
 			{
 				__element.SetBinding(global::Windows.UI.Xaml.FrameworkElement.DataContextProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "Entity" });
 			}
+			var __rootInstance = new global::Windows.UI.Xaml.Controls.Grid();
+			__rootInstance.Children.Add((global::Windows.UI.Xaml.UIElement)__item);
 			return __rootInstance;
 		}
 	}
