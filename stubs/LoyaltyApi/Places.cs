@@ -10,7 +10,6 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Net.Sockets;
 using System.Text;
 using System.Text.Encodings.Web;
 using System.Text.Json;
@@ -30,7 +29,7 @@ namespace LoyaltyApi
 		public double Longitude;
 	}
 
-	public sealed class Places : IDisposable
+	public sealed class Places : Listener
 	{
 		/// <summary>The key that the app's GooglePlaceEndpoint sends.</summary>
 		public const string DefaultKey = "YOUR_GOOGLE_API_KEY";
@@ -39,7 +38,6 @@ namespace LoyaltyApi
 		private const int MaxPredictions = 5;
 
 		private readonly List<PlaceEntry> _places = new List<PlaceEntry>();
-		private HttpListener _listener;
 
 		/// <param name="dataFolder">Folder of places.json; the program's folder when null.</param>
 		public Places(string dataFolder = null)
@@ -62,58 +60,15 @@ namespace LoyaltyApi
 
 		public string Key { get; set; } = DefaultKey;
 		public Action<string> Log { get; set; } = line => { };
-		public int Port { get; private set; }
-		public Uri BaseUri => new Uri($"http://127.0.0.1:{Port}/");
 
 		/// <summary>Starts listening on 127.0.0.1; port 0 takes a free port.</summary>
 		public Places Start(int port = 0)
 		{
-			if (port == 0)
-			{
-				var probe = new TcpListener(IPAddress.Loopback, 0);
-				probe.Start();
-				port = ((IPEndPoint)probe.LocalEndpoint).Port;
-				probe.Stop();
-			}
-			Port = port;
-			_listener = new HttpListener();
-			_listener.Prefixes.Add($"http://127.0.0.1:{port}/");
-			_listener.Start();
-			Task.Run(AcceptLoop);
+			Listen(port);
 			return this;
 		}
 
-		public void Stop()
-		{
-			var listener = _listener;
-			_listener = null;
-			if (listener != null)
-			{
-				listener.Stop();
-				listener.Close();
-			}
-		}
-
-		public void Dispose() => Stop();
-
-		private async Task AcceptLoop()
-		{
-			while (_listener is { IsListening: true } listener)
-			{
-				HttpListenerContext context;
-				try
-				{
-					context = await listener.GetContextAsync();
-				}
-				catch (Exception) when (_listener == null || !listener.IsListening)
-				{
-					return;
-				}
-				_ = Task.Run(() => Serve(context));
-			}
-		}
-
-		private void Serve(HttpListenerContext context)
+		protected override void Serve(HttpListenerContext context)
 		{
 			var request = context.Request;
 			var path = request.Url.AbsolutePath.Trim('/').ToLowerInvariant();

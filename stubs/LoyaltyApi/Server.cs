@@ -9,7 +9,6 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Net.Sockets;
 using System.Text;
 using System.Text.Encodings.Web;
 using System.Text.Json;
@@ -19,7 +18,7 @@ using System.Web;
 
 namespace LoyaltyApi
 {
-	public sealed class Server : IDisposable
+	public sealed class Server : Listener
 	{
 		public const string DefaultClientId = "YOUR_CLIENT_ID";
 		public const string DefaultClientSecret = "YOUR_CLIENT_SECRET";
@@ -28,7 +27,6 @@ namespace LoyaltyApi
 		private readonly Catalog _catalog;
 		private readonly Members _members;
 		private readonly Tokens _tokens;
-		private HttpListener _listener;
 
 		/// <param name="dataFolder">Folder of stores.json and catalog.json; the program's folder when null.</param>
 		/// <param name="accessTokenLifetime">Lifetime of the access tokens; 20 minutes when null.</param>
@@ -43,58 +41,15 @@ namespace LoyaltyApi
 		public string ClientId { get; set; } = DefaultClientId;
 		public string ClientSecret { get; set; } = DefaultClientSecret;
 		public Action<string> Log { get; set; } = line => { };
-		public int Port { get; private set; }
-		public Uri BaseUri => new Uri($"http://127.0.0.1:{Port}/");
 
 		/// <summary>Starts listening on 127.0.0.1; port 0 takes a free port.</summary>
 		public Server Start(int port = 0)
 		{
-			if (port == 0)
-			{
-				var probe = new TcpListener(IPAddress.Loopback, 0);
-				probe.Start();
-				port = ((IPEndPoint)probe.LocalEndpoint).Port;
-				probe.Stop();
-			}
-			Port = port;
-			_listener = new HttpListener();
-			_listener.Prefixes.Add($"http://127.0.0.1:{port}/");
-			_listener.Start();
-			Task.Run(AcceptLoop);
+			Listen(port);
 			return this;
 		}
 
-		public void Stop()
-		{
-			var listener = _listener;
-			_listener = null;
-			if (listener != null)
-			{
-				listener.Stop();
-				listener.Close();
-			}
-		}
-
-		public void Dispose() => Stop();
-
-		private async Task AcceptLoop()
-		{
-			while (_listener is { IsListening: true } listener)
-			{
-				HttpListenerContext context;
-				try
-				{
-					context = await listener.GetContextAsync();
-				}
-				catch (Exception) when (_listener == null || !listener.IsListening)
-				{
-					return;
-				}
-				_ = Task.Run(() => Serve(context));
-			}
-		}
-
-		private void Serve(HttpListenerContext context)
+		protected override void Serve(HttpListenerContext context)
 		{
 			var request = context.Request;
 			int status;

@@ -84,8 +84,7 @@ namespace Fenmerix.View.Converters
 
 		protected override object Convert(object value, Type targetType, object parameter)
 		{
-			// A text that holds no number yet (an empty run) converts as no value.
-			if (value == null || (value is string text && string.IsNullOrEmpty(text)))
+			if (value == null)
 			{
 				return DefaultValue;
 			}
