@@ -72,7 +72,13 @@ namespace Alritec.Tests
 				"type PostalCodeBox H2X 1Y4", "type PasswordBox Secret123", "tap Choose a security question", "tap " + (string)question["Name"],
 				"type CreateAccount_Answer Beetle", "tap CheckBox 2");
 			Assert.Contains("BarcodeScannerPage", app.Run("tap ActiveButton 1"));
-			Assert.Contains($"Text=\"{card}\"", app.Run("scan " + card));
+			// The camera opens after its start delay and reads the barcode at its frame rate: look again until it has.
+			var scanned = app.Run("scan " + card);
+			for (var i = 0; i < 10 && !scanned.Contains($"Text=\"{card}\""); i++)
+			{
+				scanned = app.Run("screen");
+			}
+			Assert.Contains($"Text=\"{card}\"", scanned);
 			Assert.Contains("DashboardPage", app.Run("tap CreateAccount_ButtonSignUp"));
 
 			var customer = AppHarness.Get("Loyalty/Api/Customer/GetProfile", email)["Customer"];

@@ -69,9 +69,9 @@ namespace Alritec.Tests
 				Assert.Contains(card, partner);
 			}
 
-			AppHarness.Post("Loyalty/Api/Partner/LinkCard", $"{{\"CardNumber\":\"{card}\",\"PartnerCardNumber\":\"4500 1234 5678 9012\"}}");
-			AppHarness.Purchase(email, "50101", 40, 10, "4500123456789012");
-			AppHarness.Purchase(email, "60201", 50, 0, "4500123456789012");
+			AppHarness.Post("Loyalty/Api/Partner/LinkCard", $"{{\"CardNumber\":\"{card}\",\"PartnerCardNumber\":\"4500 9876 5432 1098\"}}");
+			AppHarness.Purchase(email, "50101", 40, 10, "4500987654321098");
+			AppHarness.Purchase(email, "60201", 50, 0, "4500987654321098");
 			var savings = (decimal)AppHarness.Get("Loyalty/Api/Customer/GetSavings", email)["Savings"]["AllTimeSavings"]["AllTimeCIBCSavings"];
 			Assert.Equal(40 * 0.03m + 10 * 0.05m + 50 * 0.03m, savings);
 
