@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reactive.Subjects;
 using System.Runtime.CompilerServices;
-using System.Threading;
-using System.Threading.Tasks;
-using Fenmerix.Modules.ViewModel;
 using velneNex.Fenmerix.Concurrency;
 using velneNex.Fenmerix.Extensions;
 using velneNex.Fenmerix.Observables;
@@ -82,23 +79,8 @@ namespace velneNex.Fenmerix.Presentation.Light
 				RepeatPermission,
 				CanExecuteObservableBuilder,
 				ExecuteBuilder,
-				ErrorHandlerBuilder ?? ((ct, error) => (_parentBuilder.DefaultErrorHandler ?? HandleApplicationError)(ct, error, CommandName)),
+				ErrorHandlerBuilder ?? ((ct, error) => _parentBuilder.DefaultErrorHandler?.Invoke(ct, error, CommandName)),
 				groupExecutingSubject);
-		}
-
-		/// <summary>
-		/// The application's error handling, registered by its view model module: the handler gives the title and
-		/// body of an error (null when it does not handle it) and the display shows them.
-		/// </summary>
-		private static async Task HandleApplicationError(CancellationToken ct, Exception error, string commandName)
-		{
-			var locator = CommonServiceLocator.ServiceLocator.Current;
-			FuncAsync<string, string> resources = (_, key) => Task.FromResult(locator.GetInstance<global::Uno.UI.IResourcesService>().Get(key));
-			var message = await locator.GetInstance<ViewModelModule.ErrorHandlerDelegate>()(ct, error, resources);
-			if (message != null)
-			{
-				await locator.GetInstance<ViewModelModule.ErrorDisplayDelegate>()(ct, locator, error, resources, message.Item1, message.Item2);
-			}
 		}
 
 		#region Group Execution

@@ -3,6 +3,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using CommonServiceLocator;
 using velneNex.Fenmerix.Patterns.IoC;
+using velneNex.Fenmerix.Presentation.Light;
 
 namespace Fenmerix.Modules.ViewModel
 {
@@ -37,6 +38,17 @@ namespace Fenmerix.Modules.ViewModel
 
 			container.Register<ErrorHandlerDelegate>(c => ApplicationErrorHandler);
 			container.Register<ErrorDisplayDelegate>(c => ApplicationErrorDisplay);
+
+			// Every view model's commands show their errors through the application's handler and display.
+			ActiveCommandsViewModelBuilderExtensions.AddGlobalBuilder(b => b.DefaultOnError(async (ct, error, commandName) =>
+			{
+				Uno.FuncAsync<string, string> resources = (_, key) => Task.FromResult(ServiceLocator.Current.GetInstance<Uno.UI.IResourcesService>().Get(key));
+				var message = await ApplicationErrorHandler(ct, error, resources);
+				if (message != null)
+				{
+					await ApplicationErrorDisplay(ct, ServiceLocator.Current, error, resources, message.Item1, message.Item2);
+				}
+			}));
 		}
 	}
 }
