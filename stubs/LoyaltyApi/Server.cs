@@ -389,7 +389,7 @@ namespace LoyaltyApi
 				["CIBCDiscountValue"] = t.PartnerDiscountValue,
 				["CIBCPromotionDiscountAmount"] = t.PartnerPromotionDiscountAmount,
 				["CIBCPromotionDiscountValue"] = t.PartnerPromotionDiscountValue,
-				["ClaimedMerchandiseCount"] = t.ClaimedMerchandiseCount,
+				["ClaimedMerchandiseCount"] = t.ClaimedMerchandiseCount > 0 ? t.ClaimedMerchandiseCount : null,
 			};
 		}
 

@@ -21,7 +21,7 @@ namespace Alritec.Tests
 		/// Four purchases paid with the linked partner card and one refused (unknown store): More's savings card shows
 		/// this month and year to date as GetSavings sums them; the history lists GetTransactionHistory's purchases
 		/// newest first with their date and points; the Month tab shows the month's savings; the newest one's details
-		/// show its number, store, date, amounts and free items.
+		/// show its number, store, date and amounts, and no free-item line (none was claimed).
 		/// </summary>
 		[Fact]
 		public void Savings_card_transaction_history_month_and_details()
@@ -69,7 +69,7 @@ namespace Alritec.Tests
 			{
 				Assert.Contains($"Text=\"{Money((decimal)newest[amount])}\"", details);
 			}
-			Assert.Contains($"Text=\"x {(int)newest["ClaimedMerchandiseCount"]}\"", details);
+			Assert.DoesNotContain("TransactionsHistoryDetailsPage_Freebie", details);
 		}
 
 		/// <summary>

@@ -106,6 +106,7 @@ namespace Alritec.Tests
 			Assert.Contains("StoreDetailsPage", screen);
 			Assert.Contains($"Text=\"{line}\"", screen);
 			Assert.Contains($"Text=\"{Km(48.43, -71.16, store)}\"", screen);
+			Assert.Contains($"Image Source=\"{store["BrandImageUrl"]}\"", screen);
 			foreach (var service in Services((string)address["AddressLine1"]))
 			{
 				Assert.Contains($"Text=\"• {service}\"", screen);

@@ -1,9 +1,8 @@
 // Stand-in for framework members the app's generated resources and behaviors call that the other stand-in
-// files don't have: Uno.UI.ResourceHelper (the generated resources import its members; none of them is called),
-// and the call forms the
-// generated resources use: Style.RegisterDefaultStyleForType with a resource dictionary provider (the style is
-// the implicit style of the type in that dictionary), SetterHelper.GetPropertySetterWithResourceValue with the
-// named arguments property/resourceKey/context, ResolveResourceStatic with a parse context typed object, and
+// files don't have: Uno.UI.ResourceHelper (the generated resources import its members; none of them is called), and
+// the call forms the generated resources use: Style.RegisterDefaultStyleForType with a resource dictionary provider
+// (the style is the implicit style of the type in that dictionary), SetterHelper.GetPropertySetterWithResourceValue
+// with the named arguments property/resourceKey/context, ResolveResourceStatic with a parse context typed object, and
 // Uno.Extensions' CurrentCultureFormat (string.Format with the current culture); Uno.UI.Converters.GeometryConverter
 // (path markup read into the figures of a path geometry, nothing is drawn) and Uno.UI.Toolkit.CommandBarExtensions
 // (the BackButtonForeground attached property); ApplyResource with a parse context
