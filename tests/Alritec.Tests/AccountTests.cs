@@ -1,7 +1,5 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
-using System.Net.Http;
 using System.Reflection;
 using System.Text.Json.Nodes;
 using Xunit;
@@ -19,7 +17,7 @@ namespace Alritec.Tests
 		public void Refused_password_shows_the_server_error_then_the_right_one_signs_in()
 		{
 			var email = AppHarness.Register("Rex");
-			var refusal = (string)Token(email, "Wrong1234")["error_description"];
+			var refusal = (string)AppHarness.Token(email, "Wrong1234")["error_description"];
 			using var app = new AppHarness();
 
 			var dialog = app.SignIn(email, "Wrong1234");
@@ -48,12 +46,12 @@ namespace Alritec.Tests
 			Assert.Contains("Text=\"Enter your e-mail.\"", empty);
 			Assert.DoesNotContain("Link sent", empty);
 			app.Run("tap Close");
-			Assert.NotNull(Token(email, "Secret123")["access_token"]);
+			Assert.NotNull(AppHarness.Token(email)["access_token"]);
 
 			var sent = app.Run("type ForgotPassword_Email " + email, "type LastNameTextBox Lee", "tap ResetButton");
 			Assert.Contains("Text=\"Link sent\"", sent);
 			Assert.Contains("LoginPage", app.Run("tap OK"));
-			Assert.Equal("invalid_grant", (string)Token(email, "Secret123")["error"]);
+			Assert.Equal("invalid_grant", (string)AppHarness.Token(email)["error"]);
 		}
 
 		/// <summary>
@@ -73,12 +71,8 @@ namespace Alritec.Tests
 				"type CreateAccount_Answer Beetle", "tap CheckBox 2");
 			Assert.Contains("BarcodeScannerPage", app.Run("tap ActiveButton 1"));
 			// The camera opens after its start delay and reads the barcode at its frame rate: look again until it has.
-			var scanned = app.Run("scan " + card);
-			for (var i = 0; i < 10 && !scanned.Contains($"Text=\"{card}\""); i++)
-			{
-				scanned = app.Run("screen");
-			}
-			Assert.Contains($"Text=\"{card}\"", scanned);
+			app.Run("scan " + card);
+			app.WaitFor(screen => screen.Contains($"Text=\"{card}\""));
 			Assert.Contains("DashboardPage", app.Run("tap CreateAccount_ButtonSignUp"));
 
 			var customer = AppHarness.Get("Loyalty/Api/Customer/GetProfile", email)["Customer"];
@@ -106,21 +100,6 @@ namespace Alritec.Tests
 			app.HandedToPhone();
 			app.Run("back");
 			Assert.Contains("activity ended Alritec.MainActivity (the home screen shows)", app.HandedToPhone());
-		}
-
-		/// <summary>The API's answer to a sign-in with that password (an access token, or the OAuth error).</summary>
-		private static JsonNode Token(string email, string password)
-		{
-			using var client = new HttpClient();
-			var answer = client.PostAsync(AppHarness.ApiAddress + "/LoyaltyAuthenticationApi/Authentication/GetToken", new FormUrlEncodedContent(new Dictionary<string, string>
-			{
-				["grant_type"] = "password",
-				["username"] = email,
-				["password"] = password,
-				["client_id"] = LoyaltyApi.Server.DefaultClientId,
-				["client_secret"] = LoyaltyApi.Server.DefaultClientSecret,
-			})).Result;
-			return JsonNode.Parse(answer.Content.ReadAsStringAsync().Result);
 		}
 	}
 }

@@ -63,11 +63,23 @@ namespace Alritec.Tests
 			return Screen;
 		}
 
-		/// <summary>Registers a member with the API replacement, as a till or the create-account page would.</summary>
-		public static string Register(string firstName, string password = "Secret123")
+		/// <summary>Looks at the screen again, as the device's `screen` line does, until it shows what the condition asks; returns it.</summary>
+		public string WaitFor(Func<string, bool> condition)
+		{
+			var screen = Screen;
+			for (var i = 0; i < 20 && !condition(screen); i++)
+			{
+				screen = Run("screen");
+			}
+			Assert.True(condition(screen), screen);
+			return screen;
+		}
+
+		/// <summary>Registers a member with the API replacement (or another API's), as a till or the create-account page would.</summary>
+		public static string Register(string firstName, string api = null)
 		{
 			var email = $"{firstName.ToLowerInvariant()}.{Guid.NewGuid():N}@example.com";
-			Post("Loyalty/Api/Registration/Register", $"{{\"Email\":\"{email}\",\"Password\":\"{password}\",\"FirstName\":\"{firstName}\",\"LastName\":\"Lee\",\"PostalCode\":\"H2X 1Y4\",\"SecurityQuestionId\":\"2\",\"SecurityQuestionAnswer\":\"Montreal\",\"PilotCity\":\"Saguenay\",\"IsEmailCommunicationEnabled\":true}}");
+			Post("Loyalty/Api/Registration/Register", $"{{\"Email\":\"{email}\",\"Password\":\"Secret123\",\"FirstName\":\"{firstName}\",\"LastName\":\"Lee\",\"PostalCode\":\"H2X 1Y4\",\"SecurityQuestionId\":\"2\",\"SecurityQuestionAnswer\":\"Montreal\",\"PilotCity\":\"Saguenay\",\"IsEmailCommunicationEnabled\":true}}", null, api);
 			return email;
 		}
 
@@ -81,10 +93,10 @@ namespace Alritec.Tests
 		public string SignIn(string email, string password = "Secret123")
 			=> Run("tap Sign in", "type Login_Email " + email, "type PasswordBox " + password, "tap LoginButton");
 
-		public static string Post(string path, string json, string email = null)
+		public static string Post(string path, string json, string email = null, string api = null)
 		{
 			using var client = Client(email);
-			var response = client.PostAsync(ApiAddress + "/" + path, new StringContent(json, Encoding.UTF8, "application/json")).Result;
+			var response = client.PostAsync((api ?? ApiAddress) + "/" + path, new StringContent(json, Encoding.UTF8, "application/json")).Result;
 			return response.Content.ReadAsStringAsync().Result;
 		}
 
@@ -101,20 +113,26 @@ namespace Alritec.Tests
 
 		public static string CardNumber(string email) => (string)Get("Loyalty/Api/Customer/GetProfile", email)["Customer"]["CardNumber"];
 
+		/// <summary>The API's answer to a sign-in with that password (an access token, or the OAuth error).</summary>
+		public static JsonNode Token(string email, string password = "Secret123")
+		{
+			using var client = new HttpClient();
+			return JsonNode.Parse(client.PostAsync(ApiAddress + "/LoyaltyAuthenticationApi/Authentication/GetToken", new FormUrlEncodedContent(new Dictionary<string, string>
+			{
+				["grant_type"] = "password",
+				["username"] = email,
+				["password"] = password,
+				["client_id"] = LoyaltyApi.Server.DefaultClientId,
+				["client_secret"] = LoyaltyApi.Server.DefaultClientSecret,
+			})).Result.Content.ReadAsStringAsync().Result);
+		}
+
 		private static HttpClient Client(string email)
 		{
 			var client = new HttpClient();
 			if (email != null)
 			{
-				var token = client.PostAsync(ApiAddress + "/LoyaltyAuthenticationApi/Authentication/GetToken", new FormUrlEncodedContent(new Dictionary<string, string>
-				{
-					["grant_type"] = "password",
-					["username"] = email,
-					["password"] = "Secret123",
-					["client_id"] = LoyaltyApi.Server.DefaultClientId,
-					["client_secret"] = LoyaltyApi.Server.DefaultClientSecret,
-				})).Result.Content.ReadAsStringAsync().Result;
-				client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", (string)JsonNode.Parse(token)["access_token"]);
+				client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", (string)Token(email)["access_token"]);
 			}
 			return client;
 		}

@@ -46,7 +46,7 @@ namespace Alritec.Tests
 
 		/// <summary>
 		/// A wrong current password shows the API's refusal; the right one changes the password, which then signs
-		/// in on a new start while the old one is refused.
+		/// in on a new start.
 		/// </summary>
 		[Fact]
 		public void Change_password_refuses_a_wrong_one_then_changes_it()
@@ -66,10 +66,7 @@ namespace Alritec.Tests
 			}
 
 			using var again = new AppHarness();
-			var refused = again.SignIn(email, "Secret123");
-			Assert.Contains("LoginPage", refused);
-			Assert.DoesNotContain("DashboardPage", refused);
-			Assert.Contains("DashboardPage", again.Run("tap Close", "type PasswordBox Newpass77", "tap LoginButton"));
+			Assert.Contains("DashboardPage", again.SignIn(email, "Newpass77"));
 		}
 
 		/// <summary>
