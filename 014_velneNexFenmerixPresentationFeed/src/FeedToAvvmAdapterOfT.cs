@@ -83,22 +83,14 @@ namespace velneNex.Fenmerix.Presentation.Feeds
 
 		private void SetData(T value)
 		{
-			T removed;
+			// The removed data is not disposed: a view model may hand the same collection on for every value.
 			lock (_gate)
 			{
 				if (_isDisposed)
 				{
 					return;
 				}
-				removed = _data;
 				_data = value;
-			}
-
-			if ((_options.DisposingOptions & FeedToAvvmAdapterDisposingOptions.DisposeRemovedData) != 0
-				&& removed is IDisposable disposable
-				&& !ReferenceEquals(removed, value))
-			{
-				disposable.Dispose();
 			}
 
 			RaisePropertyChanged(nameof(Data));

@@ -26,7 +26,10 @@ namespace Alritec.Tests
 		private const string Saguenay = "48.43,-71.16";
 		private static readonly LoyaltyApi.Places Places = new LoyaltyApi.Places().Start(0);
 
-		/// <summary>With the device at a position the list shows the stores nearest first; the filters keep the stores that have every chosen service.</summary>
+		/// <summary>
+		/// With the device at a position the list shows the stores nearest first; the filters keep the stores that have
+		/// every chosen service, and the list follows them after a choice that no store has (then one store, then all).
+		/// </summary>
 		[Fact]
 		public void Stores_nearest_first_and_filters_keep_stores_with_every_service()
 		{
@@ -37,10 +40,10 @@ namespace Alritec.Tests
 			Assert.Equal(Nearest(48.43, -71.16), Listed(app.Run("tap ListButton")));
 
 			var chosen = new List<string>();
-			foreach (var service in new[] { "Car Wash", "Diesel", "Propane" })
+			foreach (var taps in new[] { "Car Wash", "Diesel", "Propane", "Car Wash", "Diesel|Propane" }.Select(t => t.Split('|')))
 			{
-				chosen.Add(service);
-				var screen = app.Run("tap FiltersButton", "tap " + service, "tap StoreFilters_Done");
+				chosen = chosen.Except(taps).Concat(taps.Except(chosen)).ToList();
+				var screen = app.Run(taps.Select(t => "tap " + t).Prepend("tap FiltersButton").Append("tap StoreFilters_Done").ToArray());
 				var expected = Nearest(48.43, -71.16).Where(s => chosen.All(Services(s.Address).Contains)).ToList();
 				Assert.Equal(expected, Listed(screen));
 				if (expected.Count == 0)

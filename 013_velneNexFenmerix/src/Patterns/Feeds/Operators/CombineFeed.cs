@@ -137,8 +137,8 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Operators
 				}
 			}
 
-			// None and missing data are stored as the default value; the tuple is built only once
-			// every source has a value.
+			// None and missing data are stored as the default value, so the tuple factory must
+			// accept defaults for sources that have no value yet.
 			operatorState.Values[changingInputIndex] = changingInputNewValue.Data?.SomeOrDefault();
 
 			return operatorState;
@@ -178,11 +178,6 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Operators
 					// but we do not trust its progress value so we do not report it to the consumer.
 					// We just replay our previous value with our aggregated error.
 					data = previous.Data;
-				}
-				else if (inputs.Any(input => !input.HasData()))
-				{
-					// A source is in error without a value: the selector gets only sources that have a value.
-					data = null;
 				}
 				else
 				{
