@@ -306,6 +306,15 @@ namespace Device
 				return "\"" + target + "\" is disabled";
 			}
 
+			// A touch focuses the control it lands on.
+			for (var current = element; current != null; current = (current as FrameworkElement)?.Parent as UIElement)
+			{
+				if (current is Control { IsTabStop: true } control && control.Focus(FocusState.Pointer))
+				{
+					break;
+				}
+			}
+
 			SelectorItem item = null;
 			for (DependencyObject current = element; current != null; current = (current as FrameworkElement)?.Parent)
 			{
@@ -313,6 +322,9 @@ namespace Device
 				{
 					case ButtonBase button:
 						button.PerformClick();
+						return null;
+					case ToggleSwitch toggle:
+						toggle.Toggle();
 						return null;
 					case SelectorItem selectorItem:
 						item = selectorItem;

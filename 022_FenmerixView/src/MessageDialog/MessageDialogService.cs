@@ -8,23 +8,27 @@ using System.Threading.Tasks;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Controls.Primitives;
+using velneNex.Fenmerix.Services.Input;
 
 namespace Fenmerix.View.MessageDialog
 {
 	/// <summary>
 	/// Shows each message dialog in a popup (its title, its content and a button per command) on
-	/// the UI thread, one dialog at a time; a tap on a button closes it with that command's result.
+	/// the UI thread, one dialog at a time; a tap on a button closes it with that command's result,
+	/// the back button (taken before any other handler) with the default result.
 	/// </summary>
 	public class MessageDialogService : IMessageDialogService
 	{
 		private readonly IScheduler _dispatcher;
 		private readonly Func<string, string> _resourceProvider;
+		private readonly IBackButtonManager _backButtonManager;
 		private readonly SemaphoreSlim _oneAtATime = new SemaphoreSlim(1, 1);
 
-		public MessageDialogService(IScheduler dispatcher, Func<string, string> resourceProvider)
+		public MessageDialogService(IScheduler dispatcher, Func<string, string> resourceProvider, IBackButtonManager backButtonManager)
 		{
 			_dispatcher = dispatcher;
 			_resourceProvider = resourceProvider;
+			_backButtonManager = backButtonManager;
 		}
 
 		public async Task<MessageDialogResult> ShowMessage(CancellationToken ct, Func<MessageDialogBuilder, MessageDialogBuilder> builder, MessageDialogResult defaultResult = MessageDialogResult.None)
@@ -38,6 +42,7 @@ namespace Fenmerix.View.MessageDialog
 				var popup = await Observable.Start(() => Open(dialog, result), _dispatcher).ToTask(ct);
 
 				using (ct.Register(() => result.TrySetResult(defaultResult)))
+				using (_backButtonManager.RegisterHandler((BackButtonHandlerPriority)int.MaxValue, Observable.Return(true), _ => Task.FromResult(result.TrySetResult(defaultResult)), _dispatcher))
 				{
 					var chosen = await result.Task;
 					await Observable.Start(() => popup.IsOpen = false, _dispatcher).ToTask(CancellationToken.None);

@@ -1,6 +1,6 @@
 // Stands in for the UI framework's members that the generated views call with native views or plain values
-// (Windows.UI.Xaml.Controls.Grid attached setters taking an Android view, image sources given as addresses,
-// app bar buttons as command bar elements, named colours).
+// (Windows.UI.Xaml.Controls.Grid attached setters taking an Android view, image sources given as addresses
+// or bitmaps, app bar buttons as command bar elements, named colours).
 using System;
 
 namespace Windows.UI.Xaml.Controls
@@ -28,6 +28,11 @@ namespace Windows.UI.Xaml.Media
 	{
 		/// <summary>An address given where an image source is expected, as XAML writes it ("ms-appx:///Assets/...").</summary>
 		public static implicit operator ImageSource(string uri) => new Imaging.BitmapImage(new Uri(uri, UriKind.RelativeOrAbsolute));
+
+		/// <summary>A bitmap given where an image source is expected, as Android's image sources take one.</summary>
+		public static implicit operator ImageSource(global::Android.Graphics.Bitmap image) => new ImageSource { ImageData = image };
+
+		internal global::Android.Graphics.Bitmap ImageData { get; private set; }
 	}
 }
 

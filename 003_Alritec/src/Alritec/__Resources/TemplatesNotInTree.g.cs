@@ -175,8 +175,72 @@ namespace Alritec.__Resources
 	{
 	}
 
+	/// <summary>
+	/// CheckboxFVVStyle's template: the content, and below it the error message of the frame's first template
+	/// (RDSC0), shown in the Error state.
+	/// </summary>
 	internal class _FieldValidationView_0ccd38f940142cef2b053cc48b985d32_FieldValidationViewRDSC1 : _TemplatedContentPresenterRDSC
 	{
+		private global::Windows.UI.Xaml.Data.ElementNameSubject _ErrorMessageSubject = new global::Windows.UI.Xaml.Data.ElementNameSubject();
+
+		public new global::Android.Views.View Build()
+		{
+			var nameScope = new global::Windows.UI.Xaml.NameScope();
+			var __rootInstance = new global::Windows.UI.Xaml.Controls.Grid
+			{
+				IsParsing = true,
+				Name = "RootGrid",
+				RowDefinitions =
+				{
+					new global::Windows.UI.Xaml.Controls.RowDefinition { Height = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Star) },
+					new global::Windows.UI.Xaml.Controls.RowDefinition { Height = new global::Windows.UI.Xaml.GridLength(1, global::Windows.UI.Xaml.GridUnitType.Auto) },
+				},
+				Children = { (global::Windows.UI.Xaml.UIElement)base.Build() },
+			};
+			nameScope.RegisterName("RootGrid", __rootInstance);
+
+			__rootInstance.Children.Add(new global::Windows.UI.Xaml.Controls.TextBlock
+			{
+				IsParsing = true,
+				Name = "ErrorMessage",
+				Opacity = 0d,
+				Margin = new global::Windows.UI.Xaml.Thickness(16, 4, 16, 0),
+				HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Left,
+			}.Apply(instance =>
+			{
+				nameScope.RegisterName("ErrorMessage", instance);
+				_ErrorMessageSubject.ElementInstance = instance;
+				instance.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, new global::Windows.UI.Xaml.Data.Binding { Path = "FieldState.ErrorMessage", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource { Mode = global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent } });
+				global::Windows.UI.Xaml.Controls.Grid.SetRow(instance, 1);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(instance, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "Typo14", false, global::Alritec.GlobalStaticResources.ResourceDictionarySingleton__41.Instance.__ParseContext_);
+				instance.CreationComplete();
+			}));
+
+			global::Windows.UI.Xaml.VisualStateManager.SetVisualStateGroups(__rootInstance, new global::Windows.UI.Xaml.VisualStateGroup[]
+			{
+				new global::Windows.UI.Xaml.VisualStateGroup()
+				{
+					Name = "ValidationStates",
+					States =
+					{
+						new global::Windows.UI.Xaml.VisualState() { Name = "Default" },
+						new global::Windows.UI.Xaml.VisualState() { Name = "Valid" },
+						new global::Windows.UI.Xaml.VisualState()
+						{
+							Name = "Error",
+							Setters =
+							{
+								new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(_ErrorMessageSubject, "Opacity"), "1"),
+							},
+						},
+					},
+				},
+			});
+
+			__rootInstance.CreationComplete();
+			global::Windows.UI.Xaml.NameScope.SetNameScope(__rootInstance, nameScope);
+			return __rootInstance;
+		}
 	}
 
 	internal class _HyperlinkButton_550984f6f48334228c428c752dcdaca0_HyperlinkButtonRDSC0 : _TemplatedContentPresenterRDSC

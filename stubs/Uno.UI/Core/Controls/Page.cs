@@ -1,5 +1,6 @@
 // Stand-in for Windows.UI.Xaml.Controls.Page (Uno's Windows.UI.Xaml API): a user control shown by a Frame,
-// told when it is navigated to and from.
+// told when it is navigated to and from; while it is built, its resources are the scope of a static
+// resource lookup.
 using System;
 using Android.Runtime;
 using Windows.UI.Xaml.Navigation;
@@ -13,6 +14,7 @@ namespace Windows.UI.Xaml.Controls
 
 		public Page()
 		{
+			global::Uno.UI.ResourceResolver.BuildingPage = this;
 		}
 
 		protected Page(IntPtr javaReference, JniHandleOwnership transfer)

@@ -1,6 +1,7 @@
 // Stand-in for Uno.UI.ResourceResolver and ResourceResolverSingleton (Uno's resource lookup for generated
-// XAML code): StaticResource/ThemeResource lookup in the element's resources, the application's resources
-// and the dictionaries the generated GlobalStaticResources register by source.
+// XAML code): StaticResource/ThemeResource lookup in the element's resources, the resources of the page being
+// built, the application's resources and the dictionaries the generated GlobalStaticResources register by
+// source.
 using System;
 using System.Collections.Generic;
 using Uno.UI.Xaml;
@@ -45,9 +46,12 @@ namespace Uno.UI
 			return factory?.Invoke();
 		}
 
+		/// <summary>The page last constructed: while its generated code builds it, its resources are the lookup's scope.</summary>
+		internal static FrameworkElement BuildingPage { get; set; }
+
 		/// <summary>
-		/// Finds a resource by key: the application's resources, then the dictionaries registered by the
-		/// assembly of the parse context, then all registered dictionaries.
+		/// Finds a resource by key: the resources of the page being built, the application's resources, then the
+		/// dictionaries registered by the assembly of the parse context, then all registered dictionaries.
 		/// </summary>
 		public static bool ResolveResourceStatic(object key, out object value, XamlParseContext context = null)
 		{
@@ -55,6 +59,10 @@ namespace Uno.UI
 			if (key == null)
 			{
 				return false;
+			}
+			if (BuildingPage is { IsParsing: true, HasResources: true } page && page.Resources.TryGetValue(key, out value))
+			{
+				return true;
 			}
 			var application = Windows.UI.Xaml.Application.Current;
 			if (application != null && application.Resources.TryGetValue(key, out value))

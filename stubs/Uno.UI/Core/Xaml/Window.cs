@@ -57,8 +57,8 @@ namespace Windows.UI.Xaml
 
 		/// <summary>
 		/// The current screen as text: each visible element of the content's tree, in tree order, indented by
-		/// depth, with its type, name, x:Uid and text or content (an image: its source's address); then each open
-		/// popup (a dialog's title, text and buttons), oldest first.
+		/// depth, with its type, name, x:Uid and text or content (an image: its source's address or its bitmap's
+		/// size); then each open popup (a dialog's title, text and buttons), oldest first.
 		/// </summary>
 		public string DescribeScreen()
 		{
@@ -120,6 +120,10 @@ namespace Windows.UI.Xaml
 			if (element is Controls.Image { Source: Media.Imaging.BitmapImage { UriSource: { } uri } })
 			{
 				line.Append(" Source=\"").Append(uri.OriginalString).Append('"');
+			}
+			if (element is Controls.Image { Source: { ImageData: { } bitmap } })
+			{
+				line.Append(" Source=\"Bitmap ").Append(bitmap.Width).Append('x').Append(bitmap.Height).Append('"');
 			}
 			writer.WriteLine(line.ToString());
 

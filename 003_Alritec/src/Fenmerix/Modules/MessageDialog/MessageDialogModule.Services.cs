@@ -2,6 +2,7 @@ using System.Reactive.Concurrency;
 using velneNex.Fenmerix.Patterns.IoC;
 using Fenmerix.View.MessageDialog;
 using Windows.ApplicationModel.Resources;
+using velneNex.Fenmerix.Services.Input;
 
 namespace Fenmerix.Modules.MessageDialog
 {
@@ -12,7 +13,8 @@ namespace Fenmerix.Modules.MessageDialog
 			// Texts given by resource key come from the application's string resources.
 			container.Register<IMessageDialogService>(c => new MessageDialogService(
 				c.ResolveNamed<IScheduler>("DispatcherNormal"),
-				key => ResourceLoader.GetForViewIndependentUse().GetString(key)));
+				key => ResourceLoader.GetForViewIndependentUse().GetString(key),
+				c.Resolve<IBackButtonManager>()));
 		}
 	}
 }
