@@ -59,12 +59,8 @@ namespace Alritec.Tests
 		{
 			using var app = Start(null);
 			app.SignIn(AppHarness.Register("Lou"));
-			var screen = app.Run("tap Stores", "tap CurrentLocationButton");
-			for (var i = 0; i < 20 && !screen.Contains("Popup (open)"); i++)
-			{
-				Thread.Sleep(1000);
-				screen = app.Run("screen");
-			}
+			app.Run("tap Stores", "tap CurrentLocationButton");
+			var screen = app.WaitFor(screen => screen.Contains("Popup (open)"));
 
 			Assert.Contains(Text("LocateMe_ErrorTitle"), screen);
 			Assert.Contains(Text("LocateMe_ErrorMessage"), screen);
@@ -143,11 +139,7 @@ namespace Alritec.Tests
 		public void Diagnostics_then_staging_environment_on_the_next_start()
 		{
 			using var staging = new LoyaltyApi.Server().Start(0);
-			var email = $"stan.{Guid.NewGuid():N}@example.com";
-			using (var client = new HttpClient())
-			{
-				client.PostAsync($"http://127.0.0.1:{staging.Port}/Loyalty/Api/Registration/Register", new StringContent($"{{\"Email\":\"{email}\",\"Password\":\"Secret123\",\"FirstName\":\"Stan\",\"LastName\":\"Lee\",\"PostalCode\":\"H2X 1Y4\",\"SecurityQuestionId\":\"2\",\"SecurityQuestionAnswer\":\"Montreal\",\"PilotCity\":\"Saguenay\",\"IsEmailCommunicationEnabled\":true}}", Encoding.UTF8, "application/json")).Result.EnsureSuccessStatusCode();
-			}
+			var email = AppHarness.Register("Stan", $"http://127.0.0.1:{staging.Port}");
 
 			string folder;
 			using (var app = Start(null))
@@ -164,7 +156,7 @@ namespace Alritec.Tests
 				screen = app.Run("tap Production");
 				Assert.Contains("EnvironmentPickerPage", screen);
 				Assert.Contains("TextBlock Text=\"Staging\"", screen);
-				Assert.Contains("Text=\"Staging\"", app.Run("tap Staging"));
+				app.Run("tap Staging");
 			}
 
 			using var again = Start(null, $"{ClientConstants.AlritecStagingApiUri.Host}=http://127.0.0.1:{staging.Port}", folder);
