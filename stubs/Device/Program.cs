@@ -136,7 +136,7 @@ namespace Device
 				{
 					return;
 				}
-				var screen = System.Text.RegularExpressions.Regex.Replace(Window.Current.DescribeScreen(), "[0-9]+:[0-9][0-9]", "#:##");
+				var screen = System.Text.RegularExpressions.Regex.Replace(DescribeScreen(), "[0-9]+:[0-9][0-9]", "#:##");
 				if (screen != settled || Android.Stub.Device.RequestsInFlight > 0)
 				{
 					settled = screen;
@@ -152,7 +152,7 @@ namespace Device
 		private static void PrintScreen()
 		{
 			Console.WriteLine("----- screen -----");
-			Console.Write(Android.Stub.Device.CurrentActivity == null ? "(the home screen: the app has no activity)\n" : Window.Current.DescribeScreen());
+			Console.Write(Android.Stub.Device.CurrentActivity == null ? "(the home screen: the app has no activity)\n" : DescribeScreen());
 			Console.WriteLine("------------------");
 			PrintHandedToPhone();
 		}
@@ -295,6 +295,10 @@ namespace Device
 			if (element == null && FindHyperlink(target) is Windows.UI.Xaml.Documents.Hyperlink link)
 			{
 				link.PerformClick();
+				return null;
+			}
+			if (element == null && TapMap(target))
+			{
 				return null;
 			}
 			if (element == null)

@@ -167,6 +167,19 @@ namespace Alritec.Tests
 			Assert.Contains("DashboardPage", again.SignIn(email));
 		}
 
+		/// <summary>Choosing the nearest store's marker on the map opens its summary (address and distance); tapping the map elsewhere closes it.</summary>
+		[Fact]
+		public void Choosing_a_marker_opens_the_store_summary()
+		{
+			using var app = Start(Saguenay);
+			app.SignIn(AppHarness.Register("Mia"));
+			var (address, distance) = Nearest(48.43, -71.16)[0];
+
+			var screen = app.Run("tap Stores", "tap Marker 1");
+			Assert.Matches($"#StoreSummaryBanner\\s[\\s\\S]*Text=\"{address},\"[\\s\\S]*#DistanceTextBlock Text=\"{distance}\"", screen);
+			Assert.DoesNotContain("#StoreSummaryBanner", app.Run("tap Map"));
+		}
+
 		/// <summary>Starts a phone whose device settings give the position and the extra host mapping, as DEVICE_LOCATION and DEVICE_HOSTS do.</summary>
 		private static AppHarness Start(string location, string hosts = null, string folder = null)
 		{

@@ -1,6 +1,6 @@
 // Stands in for Windows.UI.Xaml.Controls.WebView and Windows.UI.Xaml.Controls.Maps.MapControl of the UI framework:
 // the web view records the address it was asked to show (no page is loaded); the map keeps its center, zoom and
-// children (no map is drawn).
+// children, and holds the native map view (Android.Gms.Maps.MapView) as Uno's Android map does (no map is drawn).
 using System;
 using System.Collections.Generic;
 using Windows.Foundation;
@@ -107,6 +107,11 @@ namespace Windows.UI.Xaml.Controls.Maps
 
 	public partial class MapControl : Control
 	{
+		public MapControl()
+		{
+			AddView(new global::Android.Gms.Maps.MapView(global::Uno.UI.ContextHelper.Current));
+		}
+
 		public static DependencyProperty CenterProperty { get; } = DependencyProperty.Register("Center", typeof(Geopoint), typeof(MapControl), new PropertyMetadata(null));
 		public Geopoint Center { get => (Geopoint)GetValue(CenterProperty); set => SetValue(CenterProperty, value); }
 		public static DependencyProperty ZoomLevelProperty { get; } = DependencyProperty.Register("ZoomLevel", typeof(double), typeof(MapControl), new PropertyMetadata(2.0));

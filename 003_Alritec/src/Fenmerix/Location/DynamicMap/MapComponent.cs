@@ -1,5 +1,6 @@
 using System;
 using System.Device.Location;
+using System.Linq;
 using Fenmerix.Location.Core;
 using Fenmerix.Location.LocationService;
 using velneNex.Fenmerix.Presentation.Light;
@@ -8,10 +9,27 @@ using velneNex.Fenmerix.Presentation.Light.Extensions.DynamicProperties;
 namespace Fenmerix.Location.DynamicMap
 {
 	/// <summary>
+	/// The map of a view model as the map control reads it, whatever the type of its pushpins.
+	/// </summary>
+	public interface IMapComponent
+	{
+		IDynamicProperty<MapViewPort> ViewPort { get; }
+
+		IDynamicProperty Pushpins { get; }
+
+		IDynamicProperty SelectedPushpins { get; }
+
+		/// <summary>
+		/// Writes the pushpins the user selected to <see cref="SelectedPushpins"/>.
+		/// </summary>
+		void SelectPushpins(object[] pushpins);
+	}
+
+	/// <summary>
 	/// The map of a view model as its builder configured it; the view's map control reads it from
 	/// the view model's "MapComponent" property.
 	/// </summary>
-	public class MapComponent<T>
+	public class MapComponent<T> : IMapComponent
 		where T : IGeoLocated
 	{
 		public bool IsAutomaticMinDistanceForUpdateEnabled { get; internal set; }
@@ -25,6 +43,12 @@ namespace Fenmerix.Location.DynamicMap
 		public IDynamicProperty<T[]> Pushpins { get; internal set; }
 
 		public IDynamicProperty<T[]> SelectedPushpins { get; internal set; }
+
+		IDynamicProperty IMapComponent.Pushpins => Pushpins;
+
+		IDynamicProperty IMapComponent.SelectedPushpins => SelectedPushpins;
+
+		void IMapComponent.SelectPushpins(object[] pushpins) => SelectedPushpins.Value.OnNext(pushpins.Cast<T>().ToArray());
 	}
 
 	public class MapComponentBuilder<T> : IMapComponentBuilder<T>
