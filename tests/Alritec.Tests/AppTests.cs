@@ -7,11 +7,15 @@ namespace Alritec.Tests
 	/// </summary>
 	public class AppTests
 	{
-		/// <summary>A first start shows the welcome page; once signed in, a new start shows the dashboard.</summary>
+		/// <summary>
+		/// A first start shows the welcome page; once signed in, a new start shows the dashboard, offline with the
+		/// stored points.
+		/// </summary>
 		[Fact]
 		public void Start_shows_the_welcome_page_first_and_the_dashboard_once_signed_in()
 		{
 			var email = AppHarness.Register("Ann");
+			AppHarness.Purchase(email, "50101", 69);
 			string folder;
 			using (var app = new AppHarness())
 			{
@@ -20,10 +24,18 @@ namespace Alritec.Tests
 				Assert.Contains("DashboardPage", app.Run("tap Sign in", "type Login_Email " + email, "type PasswordBox Secret123", "tap LoginButton"));
 			}
 
-			using (var again = new AppHarness(folder))
+			System.Environment.SetEnvironmentVariable("DEVICE_NETWORK", "down");
+			try
 			{
+				using var again = new AppHarness(folder);
 				Assert.Contains("DashboardPage", again.Screen);
 				Assert.DoesNotContain("WelcomePage", again.Screen);
+				Assert.Contains("Text=\"No connection.\"", again.Screen);
+				Assert.Contains("#PART_PointsBalanceTextBlock Text=\"69\"", again.Screen);
+			}
+			finally
+			{
+				System.Environment.SetEnvironmentVariable("DEVICE_NETWORK", null);
 			}
 		}
 

@@ -16,7 +16,8 @@ namespace Alritec.Tests
 	{
 		/// <summary>
 		/// The dashboard shows the points of the member's purchases and the points still missing to each milestone
-		/// ahead; after another purchase, a new start shows the new total.
+		/// ahead; after another purchase, a new start shows the new total; once a purchase completes the cycle and
+		/// the dashboard's panel is closed, the gauge shows the points of the new cycle.
 		/// </summary>
 		[Fact]
 		public void Dashboard_shows_the_points_of_the_purchases_and_the_new_total_after_a_new_start()
@@ -42,6 +43,17 @@ namespace Alritec.Tests
 			var second = Earned(AppHarness.Purchase(email, "60201", 140));
 			using var again = new AppHarness(folder);
 			Assert.Contains($"#PART_PointsBalanceTextBlock Text=\"{first + second}\"", again.Screen);
+
+			var cycle = first + second + Earned(AppHarness.Purchase(email, "60201", 440 - first - second)) - 400;
+			// The dashboard refreshes a moment after it is shown again: look again until the cycle's panel shows.
+			var screen = again.Run("tap Card", "tap Home");
+			for (var i = 0; i < 10 && !screen.Contains("CycleCelebration_GotIt_Button"); i++)
+			{
+				screen = again.Run("screen");
+			}
+			screen = again.Run("tap OK");
+			Assert.Contains($"#PART_PointsBalanceTextBlock Text=\"{cycle}\"", screen);
+			Assert.Contains($"Text=\"{120 - cycle} points to go\"", screen);
 		}
 
 		/// <summary>

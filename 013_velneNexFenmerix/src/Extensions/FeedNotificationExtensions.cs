@@ -23,9 +23,11 @@ namespace velneNex.Fenmerix.Extensions
 		public static bool IsNoDataNorError(this IFeedNotification notification)
 			=> !notification.HasData() && !notification.HasError();
 
-		/// <summary>Indicates whether the feed is still running.</summary>
+		/// <summary>Indicates whether the feed is still running (from the status, where the notification has no progress).</summary>
 		public static bool IsTransient(this IFeedNotification notification)
-			=> !(notification?.Progress?.IsCompleted ?? false);
+			=> notification?.Progress is FeedProgress progress
+				? !progress.IsCompleted
+				: notification == null || (notification.Status & FeedNotificationStatus.Transient) != 0;
 
 		/// <summary>Indicates whether the notification is the initial one of a feed (no data, no error).</summary>
 		public static bool IsInitial(this IFeedNotification notification)

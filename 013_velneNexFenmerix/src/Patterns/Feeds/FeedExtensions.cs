@@ -260,15 +260,15 @@ namespace velneNex.Fenmerix.Patterns.Feeds
 
 		/// <summary>
 		/// Stores each value of the feed into the state, and publishes the values of the state (so the stored value is
-		/// published while the feed is running); the errors of the feed are published too.
+		/// published while the feed is running); the errors of the feed are published too, with the stored value.
 		/// </summary>
 		public static Feed<T> Stored<T>(this Feed<T> feed, State<T> state, [CallerFilePath] string fileName = null, [CallerLineNumber] int lineNumber = 0)
 		{
 			var meta = FeedMetadata.Capture(fileName, lineNumber, "Stored");
-			var stored = Observable.Create<Func<T>>(observer =>
+			return new StoredFeed<T>(meta, new IFeed[] { feed, state.Get }, owner => Observable.Create<IFeedNotification<T>>(observer =>
 			{
 				var error = default(Exception);
-				var stateValues = ObservableFeed<T>.Values(state.Get, null);
+				var data = default(Option<T>);
 				var writes = feed
 					.GetAndObserveNotifications(null)
 					.Where(n => !n.IsTransient() && (n.HasData() || n.HasError()))
@@ -277,7 +277,7 @@ namespace velneNex.Fenmerix.Patterns.Feeds
 						if (n.Error != null)
 						{
 							error = n.Error;
-							observer.OnNext(() => throw n.Error);
+							observer.OnNext(new FeedNotification<T>(owner, data, error, FeedProgress.Completed));
 						}
 						else
 						{
@@ -287,12 +287,31 @@ namespace velneNex.Fenmerix.Patterns.Feeds
 					}))
 					.Concat()
 					.Subscribe(_ => { }, observer.OnError);
-				var reads = stateValues.Subscribe(get => observer.OnNext(get), observer.OnError);
+				var reads = state.Get
+					.GetAndObserveNotifications(null)
+					.Where(n => n.HasData() || n.HasError())
+					.Subscribe(n =>
+					{
+						// A null value is published as None, as by an observable feed.
+						data = n.Data == null || n.Data.SomeOrDefault() != null ? n.Data : Option.None<T>();
+						observer.OnNext(new FeedNotification<T>(owner, data, n.Error ?? error, FeedProgress.Completed));
+					}, observer.OnError);
 
 				return new System.Reactive.Disposables.CompositeDisposable(writes, reads);
-			});
+			}));
+		}
 
-			return new ObservableFeed<T>(meta, stored, new IFeed[] { feed, state.Get });
+		private sealed class StoredFeed<T> : Base.FeedBase<T>
+		{
+			private readonly Base.ImplementationHelper<T> _implementation;
+
+			public StoredFeed(FeedMetadata meta, IFeed[] parents, Func<IFeed, IObservable<IFeedNotification<T>>> create)
+				: base(meta, parents)
+			{
+				_implementation = new Base.ImplementationHelper<T>(this, null, () => create(this).StartWith(new FeedNotification<T>(this, null, null, FeedProgress.Indeterminate)), Scheduler, Base.ImplementationHelper<T>.PublicationMode.Replay, null);
+			}
+
+			protected override Base.IFeedImplementaton<T> GetImplementation() => _implementation;
 		}
 
 		/// <summary>
