@@ -46,19 +46,16 @@ namespace Alritec.Tests
 
 			var cycle = first + second + Earned(AppHarness.Purchase(email, "60201", 440 - first - second)) - 400;
 			// The dashboard refreshes a moment after it is shown again: look again until the cycle's panel shows.
-			var screen = again.Run("tap Card", "tap Home");
-			for (var i = 0; i < 10 && !screen.Contains("CycleCelebration_GotIt_Button"); i++)
-			{
-				screen = again.Run("screen");
-			}
-			screen = again.Run("tap OK");
+			again.Run("tap Card", "tap Home");
+			again.WaitFor(screen => screen.Contains("CycleCelebration_GotIt_Button"));
+			var screen = again.Run("tap OK");
 			Assert.Contains($"#PART_PointsBalanceTextBlock Text=\"{cycle}\"", screen);
 			Assert.Contains($"Text=\"{120 - cycle} points to go\"", screen);
 		}
 
 		/// <summary>
-		/// The card page shows the member's card number and a temporary code whose time left counts down; a till
-		/// purchase with the code earns the member points; Copy hands the card number to the phone's clipboard.
+		/// The card page shows the member's card number and a temporary code whose time left counts down; Copy hands
+		/// the card number to the phone's clipboard; a till purchase with the code earns the points that Home shows.
 		/// </summary>
 		[Fact]
 		public void Card_page_shows_the_card_number_and_a_temporary_code_that_the_till_accepts()
@@ -71,15 +68,16 @@ namespace Alritec.Tests
 			var page = app.Run("tap Card");
 			Assert.Contains($"#CardNumberText Text=\"{card}\"", page);
 			var (code, timeLeft) = TemporaryCode(page);
-			var (sameCode, later) = TemporaryCode(app.Run("screen"));
+			var (sameCode, later) = TemporaryCode(app.WaitFor(screen => TemporaryCode(screen).TimeLeft != timeLeft));
 			Assert.Equal(code, sameCode);
 			Assert.True(later < timeLeft && later > TimeSpan.Zero, $"{timeLeft} then {later}");
 
-			var purchase = AppHarness.Post("Loyalty/Api/Pos/Purchase", new JsonObject { ["TemporaryCode"] = code, ["StoreNumber"] = "50101", ["Litres"] = 20 }.ToJsonString());
-			Assert.Equal(Earned(purchase), (int)AppHarness.Get("Loyalty/Api/Customer/GetPoints", email)["PointsInfo"]["CyclePoints"]);
-
 			app.Run("tap Copy");
 			Assert.Contains($"clipboard \"{card}\"", app.HandedToPhone());
+
+			var earned = Earned(AppHarness.Post("Loyalty/Api/Pos/Purchase", new JsonObject { ["TemporaryCode"] = code, ["StoreNumber"] = "50101", ["Litres"] = 20 }.ToJsonString()));
+			app.Run("tap Home");
+			app.WaitFor(screen => screen.Contains($"#PART_PointsBalanceTextBlock Text=\"{earned}\""));
 		}
 
 		/// <summary>A push opened by the member goes to the section its deeplink type names.</summary>
