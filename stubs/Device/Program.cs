@@ -248,7 +248,7 @@ namespace Device
 
 		/// <summary>
 		/// "LIST N": the Nth item (from 1) of the list of that name, x:Uid or type (the first one shown), for an item
-		/// that has neither name nor text; the first button in it, or the item itself. Where no list has that name, the
+		/// that has neither name nor text and is shown; the first button in it, or the item itself. Where no list has that name, the
 		/// Nth shown element of that type ("CheckBox 2").
 		/// </summary>
 		private static UIElement FindListItem(string target)
@@ -265,7 +265,7 @@ namespace Device
 			{
 				return Window.Current.GetVisibleElements().Where(e => e.GetType().Name == name).Skip(position - 1).FirstOrDefault();
 			}
-			if (!(list.ContainerFromIndex(position - 1) is UIElement item))
+			if (!(list.ContainerFromIndex(position - 1) is UIElement item) || !Window.Current.GetVisibleElements().Contains(item))
 			{
 				return null;
 			}
