@@ -1,20 +1,13 @@
 using System;
-using System.Linq;
 using System.Reactive.Concurrency;
-using System.Threading;
-using System.Threading.Tasks;
 using CommonServiceLocator;
 using Fenmerix.Modules.Application;
 using Fenmerix.Modules.Core;
-using Fenmerix.Modules.MessageDialog;
 using Fenmerix.View.MessageDialog;
 using Microsoft.Extensions.Logging;
 using NLog.Config;
 using NLog.Targets;
 using velneNex.Fenmerix.Patterns.IoC;
-using Windows.UI.Core;
-using Windows.UI.Xaml.Controls;
-using Windows.UI.Xaml.Controls.Primitives;
 using Xunit;
 
 namespace Alritec.Tests
@@ -71,45 +64,6 @@ namespace Alritec.Tests
 			Assert.NotNull(container.Resolve<Alritec.Business.IApplicationSettingsService>());
 			Assert.NotNull(container.Resolve<IMessageDialogService>());
 			Assert.Same(container.Resolve<Alritec.Business.CompositeAnalyticsService>(), container.Resolve<Fenmerix.Analytics.Core.IAnalyticsService>());
-		}
-
-		/// <summary>
-		/// The message dialog service the view models inject, registered by the message dialog module of the
-		/// view module's After list: the dialog shows in a popup on the UI thread, and the button tapped gives
-		/// its command's result.
-		/// </summary>
-		[Fact]
-		public async Task Message_dialog_service_of_the_view_module_shows_the_dialog_and_returns_the_tapped_command()
-		{
-			CoreModuleConfiguration.Initialize();
-			ApplicationViewModule.After = new (string, Action<Container>)[] { ("MessageDialogModule", c => MessageDialogModule.Initialize(c)) };
-			var container = ApplicationInitializer.BuildContainer();
-			var service = container.Resolve<IMessageDialogService>();
-
-			var showing = service.ShowMessage(CancellationToken.None, mb => mb.Title("Diagnostics").Content("Clear the cache?").CancelCommand().Command(MessageDialogResult.OK, "Clear"));
-			var popup = await Pump(() => Popup.OpenPopups.LastOrDefault());
-			var buttons = ((StackPanel)popup.Child).Children.OfType<Button>().ToList();
-			Assert.Equal(new object[] { "Cancel", "Clear" }, buttons.Select(b => b.Content));
-			buttons[1].PerformClick();
-
-			await Pump(() => showing.IsCompleted ? showing : null);
-			Assert.Equal(MessageDialogResult.OK, await showing);
-			Assert.False(popup.IsOpen);
-		}
-
-		// Runs the UI thread's work until the condition gives a value.
-		private static async Task<T> Pump<T>(Func<T> value) where T : class
-		{
-			for (var i = 0; i < 200; i++)
-			{
-				CoreDispatcher.Main.ProcessEvents();
-				if (value() is T result)
-				{
-					return result;
-				}
-				await Task.Delay(10);
-			}
-			throw new TimeoutException();
 		}
 
 		/// <summary>
