@@ -75,7 +75,7 @@ namespace Alritec.Tests
 		/// <summary>
 		/// Each More link hands the phone the address of its resource (FAQ and Reward program both the FAQ's);
 		/// Notifications and Location services open the phone's settings for the app's package; Sign out asks first:
-		/// Cancel keeps the member on More, OK shows the welcome page, and so does a new start.
+		/// Cancel or back keeps the member on More, OK shows the welcome page, and so does a new start.
 		/// </summary>
 		[Fact]
 		public void More_links_settings_and_sign_out()
@@ -103,10 +103,13 @@ namespace Alritec.Tests
 				app.Run("tap Location services", "tap Location services");
 				Assert.Equal(new[] { "intent android.settings.APPLICATION_DETAILS_SETTINGS package:" + package }, app.HandedToPhone());
 
-				Assert.Contains("Do you want to sign out?", app.Run("tap Sign out"));
-				var kept = app.Run("tap Cancel");
-				Assert.Contains("MorePage", kept);
-				Assert.DoesNotContain("Popup (open)", kept);
+				foreach (var answer in new[] { "tap Cancel", "back" })
+				{
+					Assert.Contains("Do you want to sign out?", app.Run("tap Sign out"));
+					var kept = app.Run(answer);
+					Assert.Contains("MorePage", kept);
+					Assert.DoesNotContain("Popup (open)", kept);
+				}
 				Assert.Contains("WelcomePage", app.Run("tap Sign out", "tap OK"));
 			}
 
