@@ -78,7 +78,7 @@ namespace LoyaltyApi
 		public string TemporaryCode;
 		public DateTimeOffset TemporaryCodeExpiration;
 		public int CyclePoints;
-		public int CycleIndex;
+		public int CycleIndex = 1;
 		public Dictionary<int, string> UnlockedMilestones = new Dictionary<int, string>();
 		public bool WasElite;
 		public List<CustomerReward> Rewards = new List<CustomerReward>();

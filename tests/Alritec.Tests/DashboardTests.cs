@@ -16,8 +16,8 @@ namespace Alritec.Tests
 	{
 		/// <summary>
 		/// The dashboard shows the points of the member's purchases and the points still missing to each milestone
-		/// ahead; after another purchase, a new start shows the new total; once a purchase completes the cycle and
-		/// the dashboard's panel is closed, the gauge shows the points of the new cycle.
+		/// ahead; after another purchase, a new start shows the new total; once a purchase ends the first cycle exactly
+		/// on its threshold and the dashboard's panel is closed, the gauge shows the points of the new cycle.
 		/// </summary>
 		[Fact]
 		public void Dashboard_shows_the_points_of_the_purchases_and_the_new_total_after_a_new_start()
@@ -44,7 +44,7 @@ namespace Alritec.Tests
 			using var again = new AppHarness(folder);
 			Assert.Contains($"#PART_PointsBalanceTextBlock Text=\"{first + second}\"", again.Screen);
 
-			var cycle = first + second + Earned(AppHarness.Purchase(email, "60201", 440 - first - second)) - 400;
+			var cycle = first + second + Earned(AppHarness.Purchase(email, "60201", 400 - first - second)) - 400;
 			// The dashboard refreshes a moment after it is shown again: look again until the cycle's panel shows.
 			again.Run("tap Card", "tap Home");
 			again.WaitFor(screen => screen.Contains("CycleCelebration_GotIt_Button"));
