@@ -97,6 +97,12 @@ namespace Device
 			{
 				Android.Stub.Device.DataFolder = System.IO.Path.GetFullPath(data);
 			}
+
+			// As Android gives the app: its assets at assets/... (in the app's folder), and as its personal folder
+			// its files folder in the phone's data (.NET on Linux takes the personal folder from XDG_DOCUMENTS_DIR).
+			Environment.CurrentDirectory = AppContext.BaseDirectory;
+			Environment.SetEnvironmentVariable("XDG_DOCUMENTS_DIR", System.IO.Directory.CreateDirectory(System.IO.Path.Combine(Android.Stub.Device.DataFolder, "files")).FullName);
+
 			Android.Stub.Device.IsNetworkUp = !string.Equals(Environment.GetEnvironmentVariable("DEVICE_NETWORK"), "down", StringComparison.OrdinalIgnoreCase);
 
 			var location = Environment.GetEnvironmentVariable("DEVICE_LOCATION");

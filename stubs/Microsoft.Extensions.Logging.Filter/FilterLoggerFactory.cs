@@ -1,5 +1,6 @@
 // Stand-in for Microsoft.Extensions.Logging.Filter (1.x): FilterLoggerSettings and ILoggerFactory.WithFilter,
-// a factory whose loggers let through only the levels set for their category (the longest matching prefix).
+// a factory whose loggers let through only the levels set for their category (the longest matching prefix), and so do
+// the loggers of the providers added through it, which it adds to the factory it wraps.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -45,7 +46,24 @@ namespace Microsoft.Extensions.Logging
 				_settings = settings;
 			}
 
-			public void AddProvider(ILoggerProvider provider) => _inner.AddProvider(provider);
+			public void AddProvider(ILoggerProvider provider) => _inner.AddProvider(new FilterLoggerProvider(provider, _settings));
+
+			public ILogger CreateLogger(string categoryName)
+				=> new FilterLogger(_inner.CreateLogger(categoryName), _settings.GetMinimumLevel(categoryName));
+
+			public void Dispose() => _inner.Dispose();
+		}
+
+		private sealed class FilterLoggerProvider : ILoggerProvider
+		{
+			private readonly ILoggerProvider _inner;
+			private readonly FilterLoggerSettings _settings;
+
+			public FilterLoggerProvider(ILoggerProvider inner, FilterLoggerSettings settings)
+			{
+				_inner = inner;
+				_settings = settings;
+			}
 
 			public ILogger CreateLogger(string categoryName)
 				=> new FilterLogger(_inner.CreateLogger(categoryName), _settings.GetMinimumLevel(categoryName));

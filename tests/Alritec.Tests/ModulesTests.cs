@@ -27,7 +27,8 @@ namespace Alritec.Tests
 		/// <summary>
 		/// The core configuration, then the container build of the start: the container becomes the ambient
 		/// service locator (named registrations by key), the generic schedulers are registered, Uno's injection
-		/// resolves from it, and the registered logger factory writes through NLog.
+		/// resolves from it, and with file logging on (as the diagnostics switch stores it) the registered logger
+		/// factory writes through NLog.
 		/// </summary>
 		[Fact]
 		public void Start_builds_the_container_of_the_core_modules_and_its_loggers_write_through_NLog()
@@ -36,8 +37,11 @@ namespace Alritec.Tests
 			var configuration = new LoggingConfiguration();
 			configuration.AddRuleForAllLevels(memory);
 
+			new Android.App.Application(IntPtr.Zero, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			Fenmerix.Modules.Loggers.LoggersModuleConfiguration.SetIsFileLoggingEnabled(true);
 			CoreModuleConfiguration.Initialize();
 			var container = ApplicationInitializer.BuildContainer();
+			Fenmerix.Modules.Loggers.LoggersModuleConfiguration.SetIsFileLoggingEnabled(false);
 			NLog.LogManager.Configuration = configuration;
 
 			Assert.Same(container, ServiceLocator.Current.GetInstance<Container>());

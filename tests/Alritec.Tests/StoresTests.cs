@@ -133,7 +133,8 @@ namespace Alritec.Tests
 
 		/// <summary>
 		/// A triple tap of the version on More opens the diagnostics with the device's facts; the picker lists the
-		/// environments; once Staging is picked, the next start signs in against the staging API.
+		/// environments; once Staging is picked, the next start signs in against the staging API. File logging, turned
+		/// on there, writes from the next start the entries that pass the filters into the log file of the summary.
 		/// </summary>
 		[Fact]
 		public void Diagnostics_then_staging_environment_on_the_next_start()
@@ -141,18 +142,19 @@ namespace Alritec.Tests
 			using var staging = new LoyaltyApi.Server().Start(0);
 			var email = AppHarness.Register("Stan", $"http://127.0.0.1:{staging.Port}");
 
-			string folder;
+			string folder, version;
 			using (var app = Start(null))
 			{
 				folder = app.DataFolder;
 				app.SignIn(AppHarness.Register("Val"));
-				var version = Regex.Match(app.Run("tap More"), "Text=\"(Version [^\"]+)\"").Groups[1].Value;
+				version = Regex.Match(app.Run("tap More"), "Text=\"(Version [^\"]+)\"").Groups[1].Value;
 				var screen = app.Run("tap " + version, "tap " + version, "tap " + version);
 				Assert.Contains("DiagnosticsPage", screen);
 				var device = app.Device;
 				Assert.Contains($"OS Version: {device.GetProperty("OsRelease").GetValue(null)}", screen);
 				Assert.Contains($"Device type: {device.GetProperty("Manufacturer").GetValue(null)}, {device.GetProperty("Model").GetValue(null)}", screen);
 
+				app.Run("tap ToggleSwitch 2", "tap OK");
 				screen = app.Run("tap Production");
 				Assert.Contains("EnvironmentPickerPage", screen);
 				Assert.Contains("TextBlock Text=\"Staging\"", screen);
@@ -161,6 +163,11 @@ namespace Alritec.Tests
 
 			using var again = Start(null, $"{ClientConstants.AlritecStagingApiUri.Host}=http://127.0.0.1:{staging.Port}", folder);
 			Assert.Contains("DashboardPage", again.SignIn(email));
+			Assert.Contains("Has log file: True", again.Run("tap More", "tap " + version, "tap " + version, "tap " + version));
+			var log = Path.Combine(folder, "files", "alritec.log");
+			again.Run("tap Send logs of all levels", "tap OK");
+			Assert.Contains("|DEBUG|Alritec.Presentation.LoggersDiagnosticsViewModel|Forced debug log. Please ignore.", File.ReadAllText(log));
+			Assert.DoesNotContain("Forced trace log.", File.ReadAllText(log));
 		}
 
 		/// <summary>Choosing the nearest store's marker on the map opens its summary (address and distance); tapping the map elsewhere closes it.</summary>

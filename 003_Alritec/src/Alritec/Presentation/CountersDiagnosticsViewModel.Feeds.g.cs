@@ -19,6 +19,7 @@ namespace Alritec.Presentation
 
 		void global::Uno.IInjectable.Inject(global::Uno.DependencyResolver resolver)
 		{
+			_messageDialogService = () => (global::Fenmerix.View.MessageDialog.IMessageDialogService)resolver(typeof(global::Fenmerix.View.MessageDialog.IMessageDialogService), null);
 		}
 
 		private void Initialize(global::System.Reactive.Concurrency.IScheduler scheduler = null)

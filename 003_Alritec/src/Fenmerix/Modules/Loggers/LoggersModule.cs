@@ -1,13 +1,12 @@
 using System;
 using Microsoft.Extensions.Logging;
-using NLog.Extensions.Logging;
 using velneNex.Fenmerix.Patterns.IoC;
 
 namespace Fenmerix.Modules.Loggers
 {
 	/// <summary>
-	/// The application's logger factory, writing through NLog (whose configuration decides the
-	/// targets). The configuration adds its filters and outputs to the factory.
+	/// The application's logger factory. The configuration adds its filters and outputs to the
+	/// factory (NLog's, whose configuration decides the targets, when file logging is on).
 	/// </summary>
 	public static partial class LoggersModule
 	{
@@ -18,7 +17,6 @@ namespace Fenmerix.Modules.Loggers
 		public static void Initialize(Container container)
 		{
 			var factory = new LoggerFactory();
-			factory.AddProvider(new NLogLoggerProvider());
 
 			ConfigureFilters?.Invoke(factory);
 			ApplyLoggingFilters?.Invoke();

@@ -118,11 +118,23 @@ namespace Fenmerix.Modules.Loggers
 		}
 
 		/// <summary>
-		/// Has an empty body, so the factory passed in is left unchanged.
+		/// Adds the outputs that the stored switches turn on through the filtered factory, so they get only
+		/// the entries that pass the filters. The switches are read here, at start, so a change applies on
+		/// the next start.
 		/// </summary>
 		private static void ConfigureFilters(ILoggerFactory p0)
 		{
-          
+			var factory = FilterLogs(p0);
+
+			if (GetIsDebugLoggingEnabled())
+			{
+				OutputLogsToDebug(factory);
+			}
+
+			if (GetIsFileLoggingEnabled())
+			{
+				OutputLogsToFile(factory);
+			}
         }
 		
 
