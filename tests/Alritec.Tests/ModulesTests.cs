@@ -38,6 +38,7 @@ namespace Alritec.Tests
 			configuration.AddRuleForAllLevels(memory);
 
 			new Android.App.Application(IntPtr.Zero, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			Environment.SetEnvironmentVariable("XDG_DOCUMENTS_DIR", Android.App.Application.Context.FilesDir.AbsolutePath); // the personal folder, as the device sets it
 			Fenmerix.Modules.Loggers.LoggersModuleConfiguration.SetIsFileLoggingEnabled(true);
 			CoreModuleConfiguration.Initialize();
 			var container = ApplicationInitializer.BuildContainer();
