@@ -95,16 +95,23 @@ namespace Fenmerix.View.Controls
         }
 
         /// <summary>
-        /// Only the selected item's container is visible.
+        /// Only the selected item's container is visible; the template's PART_IndexIndicators shows one
+        /// indicator per item, the selected item's from SelectedIndexIndicatorTemplate.
         /// </summary>
         private void UpdateShownItem()
         {
             var count = Count;
+            var indicators = GetTemplateChild("PART_IndexIndicators") as Panel;
+            indicators?.Children.Clear();
             for (var i = 0; i < count; i++)
             {
                 if (ContainerFromIndex(i) is UIElement container)
                 {
                     container.Visibility = i == SelectedIndex ? Visibility.Visible : Visibility.Collapsed;
+                }
+                if ((i == SelectedIndex ? SelectedIndexIndicatorTemplate : IndexIndicatorTemplate)?.LoadContent() is UIElement indicator)
+                {
+                    indicators?.Children.Add(indicator);
                 }
             }
         }

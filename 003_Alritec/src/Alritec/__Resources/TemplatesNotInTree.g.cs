@@ -263,8 +263,28 @@ namespace Alritec.__Resources
 	{
 	}
 
-	internal class _ImageSlideShow_354ca60ae04b5178c2baf47b687e1cd9_ImageSlideShowRDSC0 : _TemplatedContentPresenterRDSC
+	/// <summary>
+	/// BaseImageSlideshowStyle's template: the index indicators (PART_IndexIndicators) at the bottom, which the
+	/// slideshow fills with one indicator per item; the items' containers are the slideshow's own.
+	/// </summary>
+	internal class _ImageSlideShow_354ca60ae04b5178c2baf47b687e1cd9_ImageSlideShowRDSC0
 	{
+		public global::Android.Views.View Build()
+		{
+			var nameScope = new global::Windows.UI.Xaml.NameScope();
+			var __rootInstance = new global::Windows.UI.Xaml.Controls.StackPanel
+			{
+				IsParsing = true,
+				Name = "PART_IndexIndicators",
+				Orientation = global::Windows.UI.Xaml.Controls.Orientation.Horizontal,
+				HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Center,
+				VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Bottom,
+			};
+			nameScope.RegisterName("PART_IndexIndicators", __rootInstance);
+			__rootInstance.CreationComplete();
+			global::Windows.UI.Xaml.NameScope.SetNameScope(__rootInstance, nameScope);
+			return __rootInstance;
+		}
 	}
 
 	internal class _ListViewItem_db4f8e1dde2915388db216dbb345f3f9_ListViewItemRDSC0 : _TemplatedContentPresenterRDSC
