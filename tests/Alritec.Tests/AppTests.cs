@@ -20,7 +20,7 @@ namespace Alritec.Tests
 			using (var app = new AppHarness())
 			{
 				Assert.Contains("WelcomePage", app.Screen);
-				Assert.Matches(@"#PART_IndexIndicators\r?\n( +Ellipse\r?\n){5} +ContentPresenter", app.Screen);
+				Assert.Matches(@"#PART_IndexIndicators\r?\n( +Ellipse Fill=""#\w+""\r?\n){5} +ContentPresenter", app.Screen);
 				folder = app.DataFolder;
 				Assert.Contains("DashboardPage", app.Run("tap Sign in", "type Login_Email " + email, "type PasswordBox Secret123", "tap LoginButton"));
 			}

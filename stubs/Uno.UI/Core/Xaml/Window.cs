@@ -58,7 +58,7 @@ namespace Windows.UI.Xaml
 		/// <summary>
 		/// The current screen as text: each visible element of the content's tree, in tree order, indented by
 		/// depth, with its type, name, x:Uid and text or content (an image: its source's address or its bitmap's
-		/// size); then each open popup (a dialog's title, text and buttons), oldest first.
+		/// size; a shape: its fill's colour); then each open popup (a dialog's title, text and buttons), oldest first.
 		/// </summary>
 		public string DescribeScreen()
 		{
@@ -124,6 +124,10 @@ namespace Windows.UI.Xaml
 			if (element is Controls.Image { Source: { ImageData: { } bitmap } })
 			{
 				line.Append(" Source=\"Bitmap ").Append(bitmap.Width).Append('x').Append(bitmap.Height).Append('"');
+			}
+			if (element is Shapes.Shape { Fill: Media.SolidColorBrush fill })
+			{
+				line.Append(" Fill=\"").Append(fill).Append('"');
 			}
 			writer.WriteLine(line.ToString());
 
