@@ -125,7 +125,7 @@ namespace Device
 		}
 
 		/// <summary>
-		/// Runs the UI thread's work until nothing has come for the quiet time (or the limit is reached). Work that
+		/// Runs the UI thread's work until nothing has come for the quiet time and no request is out (or the limit is reached). Work that
 		/// only repeats, such as a countdown's tick, doesn't keep the app busy: once no request is out and the
 		/// screen, its times of day or time left (m:ss) aside, has stayed the same for the quiet time, the app is
 		/// idle too.
@@ -140,7 +140,11 @@ namespace Device
 				CoreDispatcher.Main.ProcessEvents();
 				if (!CoreDispatcher.Main.WaitForWork(quiet))
 				{
-					return;
+					if (Android.Stub.Device.RequestsInFlight == 0)
+					{
+						return;
+					}
+					continue;
 				}
 				var screen = System.Text.RegularExpressions.Regex.Replace(DescribeScreen(), "[0-9]+:[0-9][0-9]", "#:##");
 				if (screen != settled || Android.Stub.Device.RequestsInFlight > 0)
