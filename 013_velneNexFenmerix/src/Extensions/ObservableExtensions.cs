@@ -30,16 +30,17 @@ namespace velneNex.Fenmerix.Extensions
 			=> source.Select(value => Observable.FromAsync(ct => selector(value, ct))).Switch();
 
 		/// <summary>
-		/// Shares the source, replaying its latest value to each new subscriber (on the scheduler).
+		/// Shares the source, replaying its latest value to each new subscriber (on the scheduler, without a thread
+		/// of its own for each subscriber).
 		/// </summary>
 		public static IConnectableObservable<T> ReplayOne<T>(this IObservable<T> source, IScheduler scheduler)
-			=> source.Replay(1, scheduler);
+			=> source.Replay(1, scheduler.DisableOptimizations(typeof(ISchedulerLongRunning)));
 
 		/// <summary>
 		/// Shares the source while it has subscribers, replaying its latest value to each new one.
 		/// </summary>
 		public static IObservable<T> ReplayOneRefCount<T>(this IObservable<T> source, IScheduler scheduler)
-			=> source.Replay(1, scheduler).RefCount();
+			=> source.ReplayOne(scheduler).RefCount();
 
 		/// <summary>Drops the null values.</summary>
 		public static IObservable<T> Trim<T>(this IObservable<T> source)

@@ -21,7 +21,7 @@ namespace velneNex.Fenmerix.Observables
 
 	/// <summary>
 	/// A subject that keeps its latest value (or the initial one) and gives it to each new subscriber first,
-	/// on the scheduler.
+	/// on the scheduler (without a thread of its own for each subscriber).
 	/// </summary>
 	public class ReplayOneSubject<T> : ISubject<T>, IDisposable
 	{
@@ -35,7 +35,7 @@ namespace velneNex.Fenmerix.Observables
 		public ReplayOneSubject(IScheduler scheduler, ReplayOneSubjectMode mode)
 		{
 			Mode = mode;
-			_inner = new ReplaySubject<T>(1, scheduler);
+			_inner = new ReplaySubject<T>(1, scheduler.DisableOptimizations(typeof(ISchedulerLongRunning)));
 		}
 
 		public ReplayOneSubject(IScheduler scheduler, T initialValue)
