@@ -42,7 +42,8 @@ namespace Alritec.Tests
 
 			var second = Earned(AppHarness.Purchase(email, "60201", 140));
 			using var again = new AppHarness(folder);
-			Assert.Contains($"#PART_PointsBalanceTextBlock Text=\"{first + second}\"", again.Screen);
+			// The new start shows the stored points first, then the points of the API's answer.
+			again.WaitFor(screen => screen.Contains($"#PART_PointsBalanceTextBlock Text=\"{first + second}\""));
 
 			var cycle = first + second + Earned(AppHarness.Purchase(email, "60201", 400 - first - second)) - 400;
 			// The dashboard refreshes a moment after it is shown again: look again until the cycle's panel shows.

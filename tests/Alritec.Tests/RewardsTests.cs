@@ -78,7 +78,8 @@ namespace Alritec.Tests
 
 			var picked = children[1];
 			Assert.Contains((string)picked["Offer"], app.Run("tap " + picked["ImageUrl"]));
-			Assert.Contains("Activated", app.Run("tap ActivateMultiple_ActivateButton"));
+			app.Run("tap ActivateMultiple_ActivateButton");
+			app.WaitFor(screen => screen.Contains("Activated"));
 
 			var activated = AppHarness.Get("Loyalty/Api/Reward/GetRewards", email)["Items"].AsArray().Single(r => (string)r["CustomerRewardId"] == id);
 			Assert.Equal((string)picked["RewardId"], (string)activated["RewardId"]);
