@@ -91,7 +91,7 @@ namespace Alritec.Business
 
 			// Union also drops any reward equal to one already taken from the multiple-choice
 			// results.
-			var allRewards = allrewardsWithChildren.Union(rewardsWithNoChildren);
+			var allRewards = allrewardsWithChildren.Where(r => r != null).Union(rewardsWithNoChildren);
 			// Earliest expiry comes first, and rewards with equal dates keep their order because
 			// OrderBy is stable.
 			return allRewards.OrderBy(r => r.ExpirationDate).ToImmutableList();
