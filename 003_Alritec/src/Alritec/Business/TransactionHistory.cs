@@ -68,6 +68,7 @@ namespace Alritec.Business
             TelvodexPromotionDiscountAmount = transactionHistoryData.TELVODEXPromotionDiscountAmount;
             TelvodexPromotionDiscountValue = transactionHistoryData.TELVODEXPromotionDiscountValue;
             IXMERIADiscountAmount = transactionHistoryData.IXMERIADiscountAmount;
+            IXMERIADiscountValue = transactionHistoryData.IXMERIADiscountValue;
             IXMERIAPromotionDiscountAmount = transactionHistoryData.IXMERIAPromotionDiscountAmount;
             IXMERIAPromotionDiscountValue = transactionHistoryData.IXMERIAPromotionDiscountValue;
             ClaimedMerchandiseCount = transactionHistoryData.ClaimedMerchandiseCount;           
