@@ -80,7 +80,7 @@ namespace Alritec.Tests
 			Assert.Equal((string)question["Code"], (string)customer["SecurityQuestion"]["Code"]);
 		}
 
-		/// <summary>Back closes the login page and the partner page; on the dashboard, a root page, the activity ends.</summary>
+		/// <summary>Back closes the login page and the partner page, also right after a copy; on the dashboard, a root page, the activity ends.</summary>
 		[Fact]
 		public void Back_closes_pushed_pages_and_ends_the_activity_on_a_root_page()
 		{
@@ -93,9 +93,12 @@ namespace Alritec.Tests
 
 			app.SignIn(email);
 			Assert.Contains("IXMERIAPartnershipPage", app.Run("tap IXMERIALinkButton"));
+			app.Run("tap CopyToClipboardButton");
 			var dashboard = app.Run("back");
 			Assert.Contains("DashboardPage", dashboard);
 			Assert.DoesNotContain("IXMERIAPartnershipPage", dashboard);
+			// The copy's banner waits three seconds; the page closed within them must leave the app running.
+			Assert.Contains("DashboardPage", app.Run("screen", "screen", "screen", "screen"));
 
 			app.HandedToPhone();
 			app.Run("back");

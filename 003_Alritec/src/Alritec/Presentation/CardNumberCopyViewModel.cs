@@ -38,9 +38,15 @@ namespace Alritec.Presentation
             Schedulers.Default.Schedule(async () =>
             {
                 ClipboardBannerVisualState.Value.OnNext("Open");
-                // If ct is cancelled during the three-second wait, the delay throws and the reset
-                // to "Closed" below does not run.
-                await Task.Delay(3 * 1000, ct);
+                // If ct is cancelled during the three-second wait, the wait ends early and the
+                // banner is still reset to "Closed" below.
+                try
+                {
+                    await Task.Delay(3 * 1000, ct);
+                }
+                catch (OperationCanceledException)
+                {
+                }
                 ClipboardBannerVisualState.Value.OnNext("Closed");
             });
         }
