@@ -15,13 +15,20 @@ namespace Alritec.Views.AppFramework
             EventHandler<object> handler = null;
             handler = (sender, e) =>
             {
-                cts.SetResult(true);
+                cts.TrySetResult(true);
                 storyboard.Completed -= handler;
             };
             storyboard.Completed += handler;
 
             storyboard.Begin();
-            await cts.Task;
+            using (ct.Register(() =>
+            {
+                storyboard.Completed -= handler;
+                cts.TrySetCanceled();
+            }, true))
+            {
+                await cts.Task;
+            }
         }
     }
 }
