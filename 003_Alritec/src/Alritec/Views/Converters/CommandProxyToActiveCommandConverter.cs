@@ -49,9 +49,15 @@ namespace Alritec.Views.Converters
 							};
 
 							// The handler is attached only after Execute returns, so a run that
-							// has already finished by then raises no change and the await does not
-							// complete.
+							// has already finished by then is detected by checking IsExecuting
+							// directly.
 							command.PropertyChanged += waitIsExecuting;
+							if (!command.IsExecuting)
+							{
+								statusProvider.UpdateStatus("Idle");
+								tcs.TrySetResult(true);
+								command.PropertyChanged -= waitIsExecuting;
+							}
 
 							await tcs.Task;
 						}
