@@ -42,8 +42,8 @@ namespace Alritec.Views.TemplateSelectors
 				// Uniform means every entry has the same open and close time as the first entry,
 				// whatever its day.
 				var isUniform = place.BusinessHours.All(bo =>
-					bo.OpenTime == place.BusinessHours.First().OpenTime &&
-					bo.CloseTime == place.BusinessHours.First().CloseTime);
+					bo.OpenTime.TimeOfDay == place.BusinessHours.First().OpenTime.TimeOfDay &&
+					bo.CloseTime.TimeOfDay == place.BusinessHours.First().CloseTime.TimeOfDay);
 
 				if (isUniform)
 				{
