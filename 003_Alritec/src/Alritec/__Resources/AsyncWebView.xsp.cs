@@ -181,15 +181,15 @@ namespace Alritec.__Resources{
 											((Func<global::Windows.UI.Xaml.Controls.TextBlock>)(() => 
 											{
 												// This is the fixed body text, shown the same way
-												// for both error states. TextWrapping is NoWrap, so
-												// the text stays on one line at any width. There are
+												// for both error states. TextWrapping is Wrap, so
+												// the text breaks onto more lines when narrow. There are
 												// 5 units of space above it.
 												var instance7 = new global::Windows.UI.Xaml.Controls.TextBlock()
 												{
 													IsParsing = true,
 													Text = @"The system is temporarily unavailable. Check your internet connection and try again.",
 													HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Stretch,
-													TextWrapping = global::Windows.UI.Xaml.TextWrapping.NoWrap,
+													TextWrapping = global::Windows.UI.Xaml.TextWrapping.Wrap,
 													TextAlignment = global::Windows.UI.Xaml.TextAlignment.Center,
 													Margin = global::Windows.UI.Xaml.ThicknessHelper.FromLengths(0,5,0,0)
 												};
