@@ -21,9 +21,9 @@ namespace Alritec.__Resources
 	c50 =>
 			{
 				c50.SetBinding(global::Windows.UI.Xaml.Controls.ItemsControl.ItemsSourceProperty, new global::Windows.UI.Xaml.Data.Binding {Path = "Transactions"});
-				// OneTime: the scroll-to-top flag is read once when the template is built, so
-				// later changes to ShouldScrollMonthToTop on the parent do not reach this list.
-				c50.SetBinding(global::Alritec.Views.Behaviors.ResetScrollToTopBehavior.ScrollToTopProperty, new global::Windows.UI.Xaml.Data.Binding {Path = "Parent[ShouldScrollMonthToTop]", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneTime});
+				// OneWay: later changes to ShouldScrollMonthToTop on the parent reach this list
+				// after the template is built.
+				c50.SetBinding(global::Alritec.Views.Behaviors.ResetScrollToTopBehavior.ScrollToTopProperty, new global::Windows.UI.Xaml.Data.Binding {Path = "Parent[ShouldScrollMonthToTop]", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay});
 				c50.SetBinding(global::Fenmerix.View.Extensions.ActiveListViewBaseBehavior.CommandProperty, new global::Windows.UI.Xaml.Data.Binding {Path = "Parent[NavigateToMonthTransactionDetails]"});
 				// The list and the empty-message panel bind the same Transactions path through
 				// opposite converters, so exactly one of them shows; renaming the path in only one
