@@ -176,9 +176,9 @@ namespace velneNex.Fenmerix.Presentation.ActiveCommands
 					_canRepeatSubject.OnNext(result <= ActiveCommandResult.Canceled);
 					break;
 				case RepeatPermission.UntilSuccessful:
-					// Results at or below Successful allow a repeat; anything ordered after
-					// Successful disables the command.
-					_canRepeatSubject.OnNext(result <= ActiveCommandResult.Successful);
+					// Any result other than Successful allows a repeat; a success disables the
+					// command.
+					_canRepeatSubject.OnNext(result != ActiveCommandResult.Successful);
 					break;
 				default:
 					// Any other permission, such as Always, keeps the command enabled.
