@@ -106,7 +106,7 @@ namespace Fenmerix.Activities.Layouting
 				isPushAnimation,
 				isPopAnimation,
 				animation,
-				Children.Select(child => child.ToOperation()).ToArray(),
+				(Children ?? Array.Empty<LayoutUpdate>()).Select(child => child.ToOperation()).ToArray(),
 				Callback);
 		}
 
