@@ -281,7 +281,7 @@ namespace velneNex.Fenmerix.Views.Services.ViewPresenters
 			 */
 			return _observeView
 				.DistinctUntilChanged()
-				.SelectMany(view =>
+				.Select(view =>
 				{
 					// Destroyed takes priority over a null view, since both end in a null being
 					// published.
@@ -298,6 +298,7 @@ namespace velneNex.Fenmerix.Views.Services.ViewPresenters
 						return stateFactory(view);
 					}
 				})
+				.Switch()
 				.DistinctUntilChanged()
 				.ReplayOneRefCount(Schedulers.Default);
 
