@@ -18,7 +18,7 @@ namespace velneNex.Fenmerix.Collections.Tracking
 			IEqualityComparer<T>? itemVersionComparer = null)
 			: base(
 				  indexOfInOptimized: (o, s, i) => ((IObservableCollectionSnapshot<T>)s).IndexOf((T)o, i, itemComparer),
-				  indexOfInCollectionChanged: (o, s, i) => IndexOfInCollectionChanged(o, s, i, itemComparer),
+				  indexOfInCollectionChanged: (o, s, i) => IndexOfInCollectionChanged(o, s, i, itemComparer ?? EqualityComparer<T>.Default),
 				  itemEqualityComparer: itemVersionComparer == null ? null : (l, r) => itemVersionComparer.Equals((T)l, (T)r))
 		{
 		}
