@@ -124,7 +124,7 @@ namespace Fenmerix.Mocking
 						that.GetFromEmbeddedResource<T>(
 							resourceName,
 							serializer,
-							callerMemberName: nameof(GetFeedFromEmbeddedResource))),
+							callerMemberName: callerMemberName)),
 					fileName,
 					lineNumber));
 
@@ -143,7 +143,7 @@ namespace Fenmerix.Mocking
 						async (CancellationToken ct, TIn _) => that.GetFromEmbeddedResource<TParam>(
 							resourceName,
 							serializer,
-							callerMemberName: nameof(GetIntentFromEmbeddedResource))),
+							callerMemberName: callerMemberName)),
 					fileName,
 					lineNumber));
 	}
