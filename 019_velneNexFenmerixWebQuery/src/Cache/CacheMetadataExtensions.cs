@@ -79,12 +79,13 @@ namespace velneNex.Fenmerix.Web.Query.Cache
 			if(!string.IsNullOrWhiteSpace(cacheControlMetadata))
             {
 				// Each "name=value" directive becomes a dictionary entry; bare tokens such as
-				// "no-cache" are dropped. A repeated directive name makes ToDictionary throw.
+				// "no-cache" are dropped. A repeated directive name keeps its first value.
 				var maxAgeString = cacheControlMetadata
 					.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries)
 					.Select(o => o.Split(new[] { '=' }, StringSplitOptions.RemoveEmptyEntries))
 					.Where(p => p.Length == 2)
-					.ToDictionary(p => p[0].Trim(), p => p[1].Trim())
+					.GroupBy(p => p[0].Trim())
+					.ToDictionary(g => g.Key, g => g.First()[1].Trim())
 					.UnoGetValueOrDefault("max-age");
 
 				if(maxAgeString != null)
