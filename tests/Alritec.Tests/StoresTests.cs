@@ -233,11 +233,11 @@ namespace Alritec.Tests
 		private static string Text(string key)
 		{
 			var root = new DirectoryInfo(AppContext.BaseDirectory);
-			while (!Directory.Exists(Path.Combine(root.FullName, "003_Alritec")))
+			while (!Directory.Exists(Path.Combine(root.FullName, "src", "Alritec")))
 			{
 				root = root.Parent;
 			}
-			var strings = Path.Combine(root.FullName, "003_Alritec", "src", "Alritec", "Strings", "en");
+			var strings = Path.Combine(root.FullName, "src", "Alritec", "Strings", "en");
 			return new[] { Path.Combine(strings, "Resources.resw"), Path.Combine(strings, "More", "Resources.resw") }
 				.SelectMany(file => XDocument.Load(file).Root.Elements("data"))
 				.First(data => (string)data.Attribute("name") == key).Element("value").Value;
