@@ -1,5 +1,5 @@
 // Stands in for the UI framework types that only the app's generated bindable metadata names (MetadataBuilder.cs,
-// MetadataBuilder.2.cs, MetaBuilder_100.cs): the element stub, the native page, attached dependency objects, theme
+// MetadataBuilder_380-403.cs, MetaBuilder_100.cs): the element stub, the native page, attached dependency objects, theme
 // animations, image sources, 3-D transforms, printing and a page stack entry's transition. Values held, with only the members the metadata reads;
 // nothing is drawn, animated or printed.
 using System;
