@@ -26,7 +26,7 @@ namespace Alritec.Views.Content
 {
 	public sealed partial class MapPage
 	{
-		private sealed partial class km
+		private sealed partial class StoryboardTargets
 		{
 			/// <summary>
 			/// Binds a keyframe animation to MapButton's Visibility. Visibility is an enum, not a
@@ -42,7 +42,7 @@ namespace Alritec.Views.Content
 				// The direct reference is set as well as the name, so the animation still has its
 				// target even if a lookup by name cannot find the element in the current scope.
 				// Keep both in step: if one is renamed or replaced, change the other too.
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, hgd._MapButtonSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, owner._MapButtonSubject);
 				// The property path is a plain string, so renaming or removing the property is not
 				// caught at compile time. It only fails when the animation runs.
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "Visibility");
@@ -57,7 +57,7 @@ namespace Alritec.Views.Content
 			internal void SetMapButtonHitTestTarget1(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
 			{
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "MapButton");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, hgd._MapButtonSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, owner._MapButtonSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "IsHitTestVisible");
 			}
 
@@ -70,14 +70,14 @@ namespace Alritec.Views.Content
 			internal void SetListButtonVisibilityTarget1(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
 			{
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "ListButton");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, hgd._ListButtonSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, owner._ListButtonSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "Visibility");
 			}
 
 			internal void SetListButtonHitTestTarget1(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
 			{
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "ListButton");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, hgd._ListButtonSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, owner._ListButtonSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "IsHitTestVisible");
 			}
 
@@ -88,7 +88,7 @@ namespace Alritec.Views.Content
 			internal void SetGrayBackgroundOpacityTarget1(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation animation)
 			{
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "GrayBackground");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, hgd._GrayBackgroundSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, owner._GrayBackgroundSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "Opacity");
 			}
 
@@ -101,7 +101,7 @@ namespace Alritec.Views.Content
 			internal void SetStoresListOpacityTarget1(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation animation)
 			{
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "StoresList");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, hgd._StoresListSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, owner._StoresListSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "Opacity");
 			}
 
@@ -111,7 +111,7 @@ namespace Alritec.Views.Content
 			internal void SetStoresListHitTestTarget1(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
 			{
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "StoresList");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, hgd._StoresListSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, owner._StoresListSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "IsHitTestVisible");
 			}
 
@@ -124,7 +124,7 @@ namespace Alritec.Views.Content
 			internal void SetStoresListTranslateYTarget1(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation animation)
 			{
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "StoresList");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, hgd._StoresListSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, owner._StoresListSubject);
 				// The path uses qualified owner types (namespace:Type.Property) in each
 				// parenthesised part, so the attached-style lookup does not depend on default
 				// namespace resolution.
@@ -139,7 +139,7 @@ namespace Alritec.Views.Content
 			internal void SetFiltersButtonTranslateXTarget1(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation animation)
 			{
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "FiltersButton");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, hgd._FiltersButtonSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, owner._FiltersButtonSubject);
 				// The property path must name TranslateTransform.X. Using Y here would move the
 				// button along the wrong axis without any error.
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "(Windows.UI.Xaml:UIElement.RenderTransform).(Windows.UI.Xaml.Media:TranslateTransform.X)");
@@ -153,14 +153,14 @@ namespace Alritec.Views.Content
 			internal void SetCurrentLocationButtonOpacityTarget1(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation animation)
 			{
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "CurrentLocationButton");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, hgd._CurrentLocationButtonSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, owner._CurrentLocationButtonSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "Opacity");
 			}
 
 			internal void SetCurrentLocationButtonHitTestTarget1(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
 			{
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "CurrentLocationButton");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, hgd._CurrentLocationButtonSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, owner._CurrentLocationButtonSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "IsHitTestVisible");
 			}
 
@@ -172,14 +172,14 @@ namespace Alritec.Views.Content
 			internal void SetSearchResultsHitTestTarget1(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
 			{
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "SearchResults");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, hgd._SearchResultsSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, owner._SearchResultsSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "IsHitTestVisible");
 			}
 
 			internal void SetSearchResultsOpacityTarget1(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation animation)
 			{
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "SearchResults");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, hgd._SearchResultsSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, owner._SearchResultsSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "Opacity");
 			}
 
@@ -191,14 +191,14 @@ namespace Alritec.Views.Content
 			internal void SetCloseButtonVisibilityTarget1(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
 			{
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "CloseButton");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, hgd._CloseButtonSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, owner._CloseButtonSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "Visibility");
 			}
 
 			internal void SetCloseButtonHitTestTarget1(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
 			{
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "CloseButton");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, hgd._CloseButtonSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, owner._CloseButtonSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "IsHitTestVisible");
 			}
 
@@ -210,14 +210,14 @@ namespace Alritec.Views.Content
 			internal void SetListButtonVisibilityTarget2(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
 			{
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "ListButton");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, hgd._ListButtonSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, owner._ListButtonSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "Visibility");
 			}
 
 			internal void SetListButtonHitTestTarget2(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
 			{
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "ListButton");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, hgd._ListButtonSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, owner._ListButtonSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "IsHitTestVisible");
 			}
 
@@ -228,14 +228,14 @@ namespace Alritec.Views.Content
 			internal void SetMapButtonVisibilityTarget2(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
 			{
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "MapButton");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, hgd._MapButtonSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, owner._MapButtonSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "Visibility");
 			}
 
 			internal void SetMapButtonHitTestTarget2(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
 			{
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "MapButton");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, hgd._MapButtonSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, owner._MapButtonSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "IsHitTestVisible");
 			}
 
@@ -246,7 +246,7 @@ namespace Alritec.Views.Content
 			internal void SetGrayBackgroundOpacityTarget2(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation animation)
 			{
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "GrayBackground");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, hgd._GrayBackgroundSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, owner._GrayBackgroundSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "Opacity");
 			}
 
@@ -258,21 +258,21 @@ namespace Alritec.Views.Content
 			internal void SetFiltersButtonOpacityTarget1(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation animation)
 			{
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "FiltersButton");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, hgd._FiltersButtonSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, owner._FiltersButtonSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "Opacity");
 			}
 
 			internal void SetCurrentLocationButtonOpacityTarget2(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation animation)
 			{
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "CurrentLocationButton");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, hgd._CurrentLocationButtonSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, owner._CurrentLocationButtonSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "Opacity");
 			}
 
 			internal void SetCurrentLocationButtonHitTestTarget2(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
 			{
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "CurrentLocationButton");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, hgd._CurrentLocationButtonSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, owner._CurrentLocationButtonSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "IsHitTestVisible");
 			}
 
@@ -283,28 +283,28 @@ namespace Alritec.Views.Content
 			internal void SetMapButtonVisibilityTarget3(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
 			{
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "MapButton");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, hgd._MapButtonSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, owner._MapButtonSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "Visibility");
 			}
 
 			internal void SetMapButtonHitTestTarget3(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
 			{
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "MapButton");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, hgd._MapButtonSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, owner._MapButtonSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "IsHitTestVisible");
 			}
 
 			internal void SetListButtonVisibilityTarget3(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
 			{
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "ListButton");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, hgd._ListButtonSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, owner._ListButtonSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "Visibility");
 			}
 
 			internal void SetListButtonHitTestTarget3(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
 			{
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "ListButton");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, hgd._ListButtonSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, owner._ListButtonSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "IsHitTestVisible");
 			}
 
@@ -314,7 +314,7 @@ namespace Alritec.Views.Content
 			internal void SetGrayBackgroundOpacityTarget3(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation animation)
 			{
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "GrayBackground");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, hgd._GrayBackgroundSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, owner._GrayBackgroundSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "Opacity");
 			}
 
@@ -325,14 +325,14 @@ namespace Alritec.Views.Content
 			internal void SetStoresListOpacityTarget2(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation animation)
 			{
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "StoresList");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, hgd._StoresListSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, owner._StoresListSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "Opacity");
 			}
 
 			internal void SetStoresListHitTestTarget2(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
 			{
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "StoresList");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, hgd._StoresListSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, owner._StoresListSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "IsHitTestVisible");
 			}
 
@@ -343,7 +343,7 @@ namespace Alritec.Views.Content
 			internal void SetStoresListTranslateYTarget2(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation animation)
 			{
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "StoresList");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, hgd._StoresListSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, owner._StoresListSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "(Windows.UI.Xaml:UIElement.RenderTransform).(Windows.UI.Xaml.Media:TranslateTransform.Y)");
 			}
 
@@ -353,14 +353,14 @@ namespace Alritec.Views.Content
 			internal void SetCurrentLocationButtonOpacityTarget3(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation animation)
 			{
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "CurrentLocationButton");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, hgd._CurrentLocationButtonSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, owner._CurrentLocationButtonSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "Opacity");
 			}
 
 			internal void SetCurrentLocationButtonHitTestTarget3(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
 			{
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "CurrentLocationButton");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, hgd._CurrentLocationButtonSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, owner._CurrentLocationButtonSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "IsHitTestVisible");
 			}
 
@@ -371,7 +371,7 @@ namespace Alritec.Views.Content
 			internal void SetFiltersButtonTranslateXTarget2(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation animation)
 			{
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "FiltersButton");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, hgd._FiltersButtonSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, owner._FiltersButtonSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "(Windows.UI.Xaml:UIElement.RenderTransform).(Windows.UI.Xaml.Media:TranslateTransform.X)");
 			}
 
@@ -382,14 +382,14 @@ namespace Alritec.Views.Content
 			internal void SetSearchResultsHitTestTarget2(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
 			{
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "SearchResults");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, hgd._SearchResultsSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, owner._SearchResultsSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "IsHitTestVisible");
 			}
 
 			internal void SetSearchResultsOpacityTarget2(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation animation)
 			{
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "SearchResults");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, hgd._SearchResultsSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, owner._SearchResultsSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "Opacity");
 			}
 
@@ -399,14 +399,14 @@ namespace Alritec.Views.Content
 			internal void SetCloseButtonVisibilityTarget2(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
 			{
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "CloseButton");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, hgd._CloseButtonSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, owner._CloseButtonSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "Visibility");
 			}
 
 			internal void SetCloseButtonHitTestTarget2(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
 			{
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "CloseButton");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, hgd._CloseButtonSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, owner._CloseButtonSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "IsHitTestVisible");
 			}
 
@@ -417,28 +417,28 @@ namespace Alritec.Views.Content
 			internal void SetListButtonVisibilityTarget4(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
 			{
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "ListButton");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, hgd._ListButtonSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, owner._ListButtonSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "Visibility");
 			}
 
 			internal void SetListButtonHitTestTarget4(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
 			{
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "ListButton");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, hgd._ListButtonSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, owner._ListButtonSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "IsHitTestVisible");
 			}
 
 			internal void SetMapButtonVisibilityTarget4(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
 			{
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "MapButton");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, hgd._MapButtonSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, owner._MapButtonSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "Visibility");
 			}
 
 			internal void SetMapButtonHitTestTarget4(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
 			{
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "MapButton");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, hgd._MapButtonSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, owner._MapButtonSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "IsHitTestVisible");
 			}
 
@@ -448,7 +448,7 @@ namespace Alritec.Views.Content
 			internal void SetGrayBackgroundOpacityTarget4(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation animation)
 			{
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "GrayBackground");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, hgd._GrayBackgroundSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, owner._GrayBackgroundSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "Opacity");
 			}
 
@@ -458,14 +458,14 @@ namespace Alritec.Views.Content
 			internal void SetCurrentLocationButtonOpacityTarget4(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation animation)
 			{
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "CurrentLocationButton");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, hgd._CurrentLocationButtonSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, owner._CurrentLocationButtonSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "Opacity");
 			}
 
 			internal void SetCurrentLocationButtonHitTestTarget4(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
 			{
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "CurrentLocationButton");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, hgd._CurrentLocationButtonSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, owner._CurrentLocationButtonSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "IsHitTestVisible");
 			}
 
@@ -476,7 +476,7 @@ namespace Alritec.Views.Content
 			internal void SetFiltersButtonOpacityTarget2(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation animation)
 			{
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "FiltersButton");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, hgd._FiltersButtonSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, owner._FiltersButtonSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "Opacity");
 			}
 
@@ -487,7 +487,7 @@ namespace Alritec.Views.Content
 			internal void SetFiltersButtonTranslateXTarget3(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation animation)
 			{
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "FiltersButton");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, hgd._FiltersButtonSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, owner._FiltersButtonSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "(Windows.UI.Xaml:UIElement.RenderTransform).(Windows.UI.Xaml.Media:TranslateTransform.X)");
 			}
 
@@ -497,14 +497,14 @@ namespace Alritec.Views.Content
 			internal void SetSearchResultsHitTestTarget3(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation)
 			{
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "SearchResults");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, hgd._SearchResultsSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, owner._SearchResultsSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "IsHitTestVisible");
 			}
 
 			internal void SetSearchResultsOpacityTarget3(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation animation)
 			{
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "SearchResults");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, hgd._SearchResultsSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, owner._SearchResultsSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)animation, "Opacity");
 			}
 		}

@@ -4,7 +4,7 @@ namespace Alritec.Views.Content
 {
 	public sealed partial class MapPage : global::Windows.UI.Xaml.Controls.Page
 	{
-		private sealed partial class km
+		private sealed partial class StoryboardTargets
 		{
 			/// <summary>
 			///
@@ -12,7 +12,7 @@ namespace Alritec.Views.Content
 			/// Visible_CloseButton_Visibility: CloseButton.Visibility
 			///
 			/// </summary>
-			internal void hnj(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c159)
+			internal void SetCloseButtonVisibilityTarget3(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c159)
 			{ // Visible_CloseButton_Visibility
 				// Each animation instance gets its own target even when another state drives the
 				// same element and property, because an animation belongs to a single storyboard
@@ -22,7 +22,7 @@ namespace Alritec.Views.Content
 				// depend on looking up the name given just above. Keep the name and the object
 				// pointing at the same element, or the two ways of resolving the target will
 				// disagree.
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c159, this.hgd._CloseButtonSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c159, this.owner._CloseButtonSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c159, @"Visibility");
 			}
 
@@ -32,13 +32,13 @@ namespace Alritec.Views.Content
 			/// Visible_CloseButton_IsHitTestVisible: CloseButton.IsHitTestVisible
 			///
 			/// </summary>
-			internal void hnk(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c161)
+			internal void SetCloseButtonHitTestTarget3(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c161)
 			{ // Visible_CloseButton_IsHitTestVisible
 				// IsHitTestVisible is animated next to Visibility so the button stops taking taps
 				// exactly when the state hides it. Without this pairing, an element that is still
 				// in the tree could catch touches meant for what lies beneath it.
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c161, @"CloseButton");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c161, this.hgd._CloseButtonSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c161, this.owner._CloseButtonSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c161, @"IsHitTestVisible");
 			}
 
@@ -48,10 +48,10 @@ namespace Alritec.Views.Content
 			/// Visible_ListButton_Visibility: ListButton.Visibility
 			///
 			/// </summary>
-			internal void hnl(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c163)
+			internal void SetListButtonVisibilityTarget5(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c163)
 			{ // Visible_ListButton_Visibility
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c163, @"ListButton");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c163, this.hgd._ListButtonSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c163, this.owner._ListButtonSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c163, @"Visibility");
 			}
 
@@ -61,10 +61,10 @@ namespace Alritec.Views.Content
 			/// Visible_ListButton_IsHitTestVisible: ListButton.IsHitTestVisible
 			///
 			/// </summary>
-			internal void hnm(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c165)
+			internal void SetListButtonHitTestTarget5(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c165)
 			{ // Visible_ListButton_IsHitTestVisible
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c165, @"ListButton");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c165, this.hgd._ListButtonSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c165, this.owner._ListButtonSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c165, @"IsHitTestVisible");
 			}
 
@@ -74,10 +74,10 @@ namespace Alritec.Views.Content
 			/// Visible_MapButton_Visibility: MapButton.Visibility
 			///
 			/// </summary>
-			internal void hnn(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c167)
+			internal void SetMapButtonVisibilityTarget5(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c167)
 			{ // Visible_MapButton_Visibility
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c167, @"MapButton");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c167, this.hgd._MapButtonSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c167, this.owner._MapButtonSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c167, @"Visibility");
 			}
 
@@ -87,10 +87,10 @@ namespace Alritec.Views.Content
 			/// Visible_MapButton_IsHitTestVisible: MapButton.IsHitTestVisible
 			///
 			/// </summary>
-			internal void hno(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c169)
+			internal void SetMapButtonHitTestTarget5(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c169)
 			{ // Visible_MapButton_IsHitTestVisible
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c169, @"MapButton");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c169, this.hgd._MapButtonSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c169, this.owner._MapButtonSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c169, @"IsHitTestVisible");
 			}
 
@@ -100,12 +100,12 @@ namespace Alritec.Views.Content
 			/// Visible_GrayBackground_Opacity: GrayBackground.Opacity
 			///
 			/// </summary>
-			internal void hnp(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation c170)
+			internal void SetGrayBackgroundOpacityTarget5(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation c170)
 			{ // Visible_GrayBackground_Opacity
 				// GrayBackground is a DoubleAnimation, so its Opacity changes smoothly from one
 				// value to another instead of jumping.
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c170, @"GrayBackground");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c170, this.hgd._GrayBackgroundSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c170, this.owner._GrayBackgroundSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c170, @"Opacity");
 			}
 
@@ -115,13 +115,13 @@ namespace Alritec.Views.Content
 			/// Visible_StoresList_Opacity: StoresList.Opacity
 			///
 			/// </summary>
-			internal void hnq(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation c171)
+			internal void SetStoresListOpacityTarget3(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation c171)
 			{ // Visible_StoresList_Opacity
-				// StoresList fades by Opacity, not Visibility, so it keeps its layout while
-				// hidden. The separate IsHitTestVisible target in hnr is what stops a transparent
-				// list from swallowing taps on the map below.
+				// StoresList fades by Opacity, not Visibility, so it keeps its layout while hidden. The
+				// separate IsHitTestVisible target in SetStoresListHitTestTarget3 is what stops a
+				// transparent list from swallowing taps on the map below.
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c171, @"StoresList");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c171, this.hgd._StoresListSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c171, this.owner._StoresListSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c171, @"Opacity");
 			}
 
@@ -131,12 +131,12 @@ namespace Alritec.Views.Content
 			/// Visible_StoresList_IsHitTestVisible: StoresList.IsHitTestVisible
 			///
 			/// </summary>
-			internal void hnr(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c173)
+			internal void SetStoresListHitTestTarget3(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c173)
 			{ // Visible_StoresList_IsHitTestVisible
 				// A list at opacity zero still receives input unless this flag is animated off, so
 				// this target belongs with the Opacity and Y targets of the same state.
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c173, @"StoresList");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c173, this.hgd._StoresListSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c173, this.owner._StoresListSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c173, @"IsHitTestVisible");
 			}
 
@@ -146,10 +146,10 @@ namespace Alritec.Views.Content
 			/// Visible_StoresList_RenderTransform.Y: StoresList.RenderTransform.Y
 			///
 			/// </summary>
-			internal void hns(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation c175)
+			internal void SetStoresListTranslateYTarget3(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation c175)
 			{ // Visible_StoresList_RenderTransform.Y
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c175, @"StoresList");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c175, this.hgd._StoresListSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c175, this.owner._StoresListSubject);
 				// This path resolves only while StoresList.RenderTransform is a
 				// TranslateTransform; swapping it for another transform type or a TransformGroup
 				// leaves the Y step with nothing to animate.
@@ -162,12 +162,13 @@ namespace Alritec.Views.Content
 			/// Visible_FiltersButton_Opacity: FiltersButton.Opacity
 			///
 			/// </summary>
-			internal void hnt(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation c176)
+			internal void SetFiltersButtonOpacityTarget3(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation c176)
 			{ // Visible_FiltersButton_Opacity
-				// FiltersButton fades through a DoubleAnimation while its X offset, set in hnu,
-				// slides it, so the fade and the slide can run together within one state.
+				// FiltersButton fades through a DoubleAnimation while its X offset, set in
+				// SetFiltersButtonTranslateXTarget4, slides it, so the fade and the slide can run
+				// together within one state.
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c176, @"FiltersButton");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c176, this.hgd._FiltersButtonSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c176, this.owner._FiltersButtonSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c176, @"Opacity");
 			}
 
@@ -177,13 +178,13 @@ namespace Alritec.Views.Content
 			/// Visible_FiltersButton_RenderTransform.X: FiltersButton.RenderTransform.X
 			///
 			/// </summary>
-			internal void hnu(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation c178)
+			internal void SetFiltersButtonTranslateXTarget4(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation c178)
 			{ // Visible_FiltersButton_RenderTransform.X
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c178, @"FiltersButton");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c178, this.hgd._FiltersButtonSubject);
-				// The X path needs FiltersButton.RenderTransform to be a TranslateTransform. The
-				// Search state's twin in hoh uses the identical path, so both must change together
-				// if the transform changes.
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c178, this.owner._FiltersButtonSubject);
+				// The X path needs FiltersButton.RenderTransform to be a TranslateTransform. The Search
+				// state's twin in SetFiltersButtonTranslateXTarget5 uses the identical path, so both
+				// must change together if the transform changes.
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c178, @"(Windows.UI.Xaml:UIElement.RenderTransform).(Windows.UI.Xaml.Media:TranslateTransform.X)");
 			}
 
@@ -193,12 +194,12 @@ namespace Alritec.Views.Content
 			/// Search_SearchResults_IsHitTestVisible: SearchResults.IsHitTestVisible
 			///
 			/// </summary>
-			internal void hnv(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c181)
+			internal void SetSearchResultsHitTestTarget4(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c181)
 			{ // Search_SearchResults_IsHitTestVisible
 				// SearchResults takes input only in the Search state. This flag keeps the results
 				// from blocking the views underneath once they have faded out.
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c181, @"SearchResults");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c181, this.hgd._SearchResultsSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c181, this.owner._SearchResultsSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c181, @"IsHitTestVisible");
 			}
 
@@ -208,10 +209,10 @@ namespace Alritec.Views.Content
 			/// Search_SearchResults_Opacity: SearchResults.Opacity
 			///
 			/// </summary>
-			internal void hnw(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation c182)
+			internal void SetSearchResultsOpacityTarget4(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation c182)
 			{ // Search_SearchResults_Opacity
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c182, @"SearchResults");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c182, this.hgd._SearchResultsSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c182, this.owner._SearchResultsSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c182, @"Opacity");
 			}
 
@@ -221,10 +222,10 @@ namespace Alritec.Views.Content
 			/// Search_CloseButton_Visibility: CloseButton.Visibility
 			///
 			/// </summary>
-			internal void hnx(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c184)
+			internal void SetCloseButtonVisibilityTarget4(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c184)
 			{ // Search_CloseButton_Visibility
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c184, @"CloseButton");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c184, this.hgd._CloseButtonSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c184, this.owner._CloseButtonSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c184, @"Visibility");
 			}
 
@@ -234,10 +235,10 @@ namespace Alritec.Views.Content
 			/// Search_CloseButton_IsHitTestVisible: CloseButton.IsHitTestVisible
 			///
 			/// </summary>
-			internal void hny(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c186)
+			internal void SetCloseButtonHitTestTarget4(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c186)
 			{ // Search_CloseButton_IsHitTestVisible
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c186, @"CloseButton");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c186, this.hgd._CloseButtonSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c186, this.owner._CloseButtonSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c186, @"IsHitTestVisible");
 			}
 
@@ -247,10 +248,10 @@ namespace Alritec.Views.Content
 			/// Search_ListButton_Visibility: ListButton.Visibility
 			///
 			/// </summary>
-			internal void hnz(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c188)
+			internal void SetListButtonVisibilityTarget6(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c188)
 			{ // Search_ListButton_Visibility
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c188, @"ListButton");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c188, this.hgd._ListButtonSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c188, this.owner._ListButtonSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c188, @"Visibility");
 			}
 
@@ -260,10 +261,10 @@ namespace Alritec.Views.Content
 			/// Search_ListButton_IsHitTestVisible: ListButton.IsHitTestVisible
 			///
 			/// </summary>
-			internal void hoa(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c190)
+			internal void SetListButtonHitTestTarget6(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c190)
 			{ // Search_ListButton_IsHitTestVisible
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c190, @"ListButton");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c190, this.hgd._ListButtonSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c190, this.owner._ListButtonSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c190, @"IsHitTestVisible");
 			}
 
@@ -273,10 +274,10 @@ namespace Alritec.Views.Content
 			/// Search_MapButton_Visibility: MapButton.Visibility
 			///
 			/// </summary>
-			internal void hob(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c192)
+			internal void SetMapButtonVisibilityTarget6(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c192)
 			{ // Search_MapButton_Visibility
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c192, @"MapButton");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c192, this.hgd._MapButtonSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c192, this.owner._MapButtonSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c192, @"Visibility");
 			}
 
@@ -286,10 +287,10 @@ namespace Alritec.Views.Content
 			/// Search_MapButton_IsHitTestVisible: MapButton.IsHitTestVisible
 			///
 			/// </summary>
-			internal void hoc(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c194)
+			internal void SetMapButtonHitTestTarget6(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c194)
 			{ // Search_MapButton_IsHitTestVisible
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c194, @"MapButton");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c194, this.hgd._MapButtonSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c194, this.owner._MapButtonSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c194, @"IsHitTestVisible");
 			}
 
@@ -299,10 +300,10 @@ namespace Alritec.Views.Content
 			/// Search_GrayBackground_Opacity: GrayBackground.Opacity
 			///
 			/// </summary>
-			internal void hod(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation c195)
+			internal void SetGrayBackgroundOpacityTarget6(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation c195)
 			{ // Search_GrayBackground_Opacity
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c195, @"GrayBackground");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c195, this.hgd._GrayBackgroundSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c195, this.owner._GrayBackgroundSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c195, @"Opacity");
 			}
 
@@ -312,10 +313,10 @@ namespace Alritec.Views.Content
 			/// Search_StoresList_Opacity: StoresList.Opacity
 			///
 			/// </summary>
-			internal void hoe(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation c196)
+			internal void SetStoresListOpacityTarget4(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation c196)
 			{ // Search_StoresList_Opacity
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c196, @"StoresList");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c196, this.hgd._StoresListSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c196, this.owner._StoresListSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c196, @"Opacity");
 			}
 
@@ -325,10 +326,10 @@ namespace Alritec.Views.Content
 			/// Search_StoresList_IsHitTestVisible: StoresList.IsHitTestVisible
 			///
 			/// </summary>
-			internal void hof(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c198)
+			internal void SetStoresListHitTestTarget4(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c198)
 			{ // Search_StoresList_IsHitTestVisible
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c198, @"StoresList");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c198, this.hgd._StoresListSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c198, this.owner._StoresListSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c198, @"IsHitTestVisible");
 			}
 
@@ -338,10 +339,10 @@ namespace Alritec.Views.Content
 			/// Search_StoresList_RenderTransform.Y: StoresList.RenderTransform.Y
 			///
 			/// </summary>
-			internal void hog(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation c200)
+			internal void SetStoresListTranslateYTarget4(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation c200)
 			{ // Search_StoresList_RenderTransform.Y
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c200, @"StoresList");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c200, this.hgd._StoresListSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c200, this.owner._StoresListSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c200, @"(Windows.UI.Xaml:UIElement.RenderTransform).(Windows.UI.Xaml.Media:TranslateTransform.Y)");
 			}
 
@@ -351,10 +352,10 @@ namespace Alritec.Views.Content
 			/// Search_FiltersButton_RenderTransform.X: FiltersButton.RenderTransform.X
 			///
 			/// </summary>
-			internal void hoh(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation c202)
+			internal void SetFiltersButtonTranslateXTarget5(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation c202)
 			{ // Search_FiltersButton_RenderTransform.X
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c202, @"FiltersButton");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c202, this.hgd._FiltersButtonSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c202, this.owner._FiltersButtonSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c202, @"(Windows.UI.Xaml:UIElement.RenderTransform).(Windows.UI.Xaml.Media:TranslateTransform.X)");
 			}
 
@@ -364,71 +365,71 @@ namespace Alritec.Views.Content
 			/// Search_FiltersButton_Opacity: FiltersButton.Opacity
 			///
 			/// </summary>
-			internal void hoi(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation c203)
+			internal void SetFiltersButtonOpacityTarget4(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation c203)
 			{ // Search_FiltersButton_Opacity
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c203, @"FiltersButton");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c203, this.hgd._FiltersButtonSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c203, this.owner._FiltersButtonSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c203, @"Opacity");
 			}
 
 			/// <summary>
 			///
 			/// Resource Targets:
-			/// hoj: no targets
+			/// RegisterMapState: no targets
 			///
 			/// </summary>
-			internal void hoj(global::Windows.UI.Xaml.VisualState c205)
+			internal void RegisterMapState(global::Windows.UI.Xaml.VisualState c205)
 			{
 				// Registering the state in the page's name scope lets it be found by the string
 				// "Map", for example by a state change requested by name. Assigning the field next
 				// gives code a direct handle to the same object, so the name and the field must
 				// stay in step.
 				this.nameScope.RegisterName(@"Map", (object)c205);
-				this.hgd.Map = c205;
+				this.owner.Map = c205;
 			}
 
 			/// <summary>
 			///
 			/// Resource Targets:
-			/// hok: no targets
+			/// RegisterListState: no targets
 			///
 			/// </summary>
-			internal void hok(global::Windows.UI.Xaml.VisualState c206)
+			internal void RegisterListState(global::Windows.UI.Xaml.VisualState c206)
 			{
 				// The "List" state is registered by name and kept in a field on the same object,
 				// as with the Map state above.
 				this.nameScope.RegisterName(@"List", (object)c206);
-				this.hgd.List = c206;
+				this.owner.List = c206;
 			}
 
 			/// <summary>
 			///
 			/// Resource Targets:
-			/// hol: no targets
+			/// RegisterSearchState: no targets
 			///
 			/// </summary>
-			internal void hol(global::Windows.UI.Xaml.VisualState c207)
+			internal void RegisterSearchState(global::Windows.UI.Xaml.VisualState c207)
 			{
 				// The "Search" state is registered and stored the same way. A name may appear only
 				// once in a scope, so a second state registered under this name would collide with
 				// it.
 				this.nameScope.RegisterName(@"Search", (object)c207);
-				this.hgd.Search = c207;
+				this.owner.Search = c207;
 			}
 
 			/// <summary>
 			///
 			/// Resource Targets:
-			/// hom: no targets
+			/// RegisterLocationStatesGroup: no targets
 			///
 			/// </summary>
-			internal void hom(global::Windows.UI.Xaml.VisualStateGroup c208)
+			internal void RegisterLocationStatesGroup(global::Windows.UI.Xaml.VisualStateGroup c208)
 			{
 				// The group holding the Map, List and Search states is registered under
 				// "LocationStates", which is the name used to look up the group that switches
 				// between the three views.
 				this.nameScope.RegisterName(@"LocationStates", (object)c208);
-				this.hgd.LocationStates = c208;
+				this.owner.LocationStates = c208;
 			}
 
 			/// <summary>
@@ -437,13 +438,13 @@ namespace Alritec.Views.Content
 			/// Search_NoResultsOrErrorBanner_Opacity: NoResultsOrErrorBanner.Opacity
 			///
 			/// </summary>
-			internal void hon(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c210)
+			internal void SetNoResultsOrErrorBannerOpacityTarget1(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c210)
 			{ // Search_NoResultsOrErrorBanner_Opacity
 				// Opacity is driven here by ObjectAnimationUsingKeyFrames, so the banner jumps to
 				// discrete values at set key times instead of fading. Changing this to
 				// DoubleAnimation would also change the type of value the frames must hold.
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c210, @"NoResultsOrErrorBanner");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c210, this.hgd._NoResultsOrErrorBannerSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c210, this.owner._NoResultsOrErrorBannerSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c210, @"Opacity");
 			}
 
@@ -453,12 +454,12 @@ namespace Alritec.Views.Content
 			/// Search_NoResultsOrErrorBanner_RenderTransform.Y: NoResultsOrErrorBanner.RenderTransform.Y
 			///
 			/// </summary>
-			internal void hoo(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation c212)
+			internal void SetNoResultsOrErrorBannerTranslateYTarget1(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation c212)
 			{ // Search_NoResultsOrErrorBanner_RenderTransform.Y
 				// The banner's Y offset moves on its own TranslateTransform, so the banner must
 				// keep a TranslateTransform as its RenderTransform for this path to resolve.
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c212, @"NoResultsOrErrorBanner");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c212, this.hgd._NoResultsOrErrorBannerSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c212, this.owner._NoResultsOrErrorBannerSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c212, @"(Windows.UI.Xaml:UIElement.RenderTransform).(Windows.UI.Xaml.Media:TranslateTransform.Y)");
 			}
 
@@ -468,13 +469,13 @@ namespace Alritec.Views.Content
 			/// Search_BottomButtonsPanel_RenderTransform.Y: BottomButtonsPanel.RenderTransform.Y
 			///
 			/// </summary>
-			internal void hop(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation c214)
+			internal void SetBottomButtonsPanelTranslateYTarget1(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation c214)
 			{ // Search_BottomButtonsPanel_RenderTransform.Y
 				// BottomButtonsPanel is slid by Y in the Search, List and Map states. Each state
 				// owns a separate animation on the same path, so all of them have to match the
 				// panel's transform.
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c214, @"BottomButtonsPanel");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c214, this.hgd._BottomButtonsPanelSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c214, this.owner._BottomButtonsPanelSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c214, @"(Windows.UI.Xaml:UIElement.RenderTransform).(Windows.UI.Xaml.Media:TranslateTransform.Y)");
 			}
 
@@ -484,12 +485,12 @@ namespace Alritec.Views.Content
 			/// Search_StoreSummaryBanner_Opacity: StoreSummaryBanner.Opacity
 			///
 			/// </summary>
-			internal void hoq(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c217)
+			internal void SetStoreSummaryBannerOpacityTarget1(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c217)
 			{ // Search_StoreSummaryBanner_Opacity
 				// StoreSummaryBanner opacity changes in steps, not smoothly, the same as the
 				// NoResultsOrErrorBanner targets.
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c217, @"StoreSummaryBanner");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c217, this.hgd._StoreSummaryBannerSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c217, this.owner._StoreSummaryBannerSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c217, @"Opacity");
 			}
 
@@ -499,10 +500,10 @@ namespace Alritec.Views.Content
 			/// Search_StoreSummaryBanner_RenderTransform.Y: StoreSummaryBanner.RenderTransform.Y
 			///
 			/// </summary>
-			internal void hor(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation c219)
+			internal void SetStoreSummaryBannerTranslateYTarget1(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation c219)
 			{ // Search_StoreSummaryBanner_RenderTransform.Y
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c219, @"StoreSummaryBanner");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c219, this.hgd._StoreSummaryBannerSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c219, this.owner._StoreSummaryBannerSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c219, @"(Windows.UI.Xaml:UIElement.RenderTransform).(Windows.UI.Xaml.Media:TranslateTransform.Y)");
 			}
 
@@ -512,12 +513,13 @@ namespace Alritec.Views.Content
 			/// List_BottomButtonsPanel_RenderTransform.Y: BottomButtonsPanel.RenderTransform.Y
 			///
 			/// </summary>
-			internal void hos(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation c221)
+			internal void SetBottomButtonsPanelTranslateYTarget2(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation c221)
 			{ // List_BottomButtonsPanel_RenderTransform.Y
-				// This List-state target uses the same path as hoy and hpb. Each wires a different
-				// animation instance, so a change to the panel must be made in every one of them.
+				// This List-state target uses the same path as SetBottomButtonsPanelTranslateYTarget4
+				// and SetBottomButtonsPanelTranslateYTarget5. Each wires a different animation
+				// instance, so a change to the panel must be made in every one of them.
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c221, @"BottomButtonsPanel");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c221, this.hgd._BottomButtonsPanelSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c221, this.owner._BottomButtonsPanelSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c221, @"(Windows.UI.Xaml:UIElement.RenderTransform).(Windows.UI.Xaml.Media:TranslateTransform.Y)");
 			}
 
@@ -527,10 +529,10 @@ namespace Alritec.Views.Content
 			/// List_StoreSummaryBanner_Opacity: StoreSummaryBanner.Opacity
 			///
 			/// </summary>
-			internal void hot(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c224)
+			internal void SetStoreSummaryBannerOpacityTarget2(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c224)
 			{ // List_StoreSummaryBanner_Opacity
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c224, @"StoreSummaryBanner");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c224, this.hgd._StoreSummaryBannerSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c224, this.owner._StoreSummaryBannerSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c224, @"Opacity");
 			}
 
@@ -540,10 +542,10 @@ namespace Alritec.Views.Content
 			/// List_StoreSummaryBanner_RenderTransform.Y: StoreSummaryBanner.RenderTransform.Y
 			///
 			/// </summary>
-			internal void hou(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation c226)
+			internal void SetStoreSummaryBannerTranslateYTarget2(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation c226)
 			{ // List_StoreSummaryBanner_RenderTransform.Y
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c226, @"StoreSummaryBanner");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c226, this.hgd._StoreSummaryBannerSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c226, this.owner._StoreSummaryBannerSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c226, @"(Windows.UI.Xaml:UIElement.RenderTransform).(Windows.UI.Xaml.Media:TranslateTransform.Y)");
 			}
 
@@ -553,12 +555,12 @@ namespace Alritec.Views.Content
 			/// Map_BottomButtonsPanel_RenderTransform.Y: BottomButtonsPanel.RenderTransform.Y
 			///
 			/// </summary>
-			internal void hov(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation c228)
+			internal void SetBottomButtonsPanelTranslateYTarget3(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation c228)
 			{ // Map_BottomButtonsPanel_RenderTransform.Y
 				// In the Map state the panel's Y offset is animated on the same TranslateTransform
 				// that the Search and List states use.
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c228, @"BottomButtonsPanel");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c228, this.hgd._BottomButtonsPanelSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c228, this.owner._BottomButtonsPanelSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c228, @"(Windows.UI.Xaml:UIElement.RenderTransform).(Windows.UI.Xaml.Media:TranslateTransform.Y)");
 			}
 
@@ -568,12 +570,12 @@ namespace Alritec.Views.Content
 			/// Map_NoResultsOrErrorBanner_Opacity: NoResultsOrErrorBanner.Opacity
 			///
 			/// </summary>
-			internal void how(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c231)
+			internal void SetNoResultsOrErrorBannerOpacityTarget2(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c231)
 			{ // Map_NoResultsOrErrorBanner_Opacity
-				// This Map-state banner opacity uses key frames, like the duplicate wiring in hpc.
-				// Both point at the same element and property.
+				// This Map-state banner opacity uses key frames, like the duplicate wiring in
+				// SetNoResultsOrErrorBannerOpacityTarget3. Both point at the same element and property.
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c231, @"NoResultsOrErrorBanner");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c231, this.hgd._NoResultsOrErrorBannerSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c231, this.owner._NoResultsOrErrorBannerSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c231, @"Opacity");
 			}
 
@@ -583,10 +585,10 @@ namespace Alritec.Views.Content
 			/// Map_NoResultsOrErrorBanner_RenderTransform.Y: NoResultsOrErrorBanner.RenderTransform.Y
 			///
 			/// </summary>
-			internal void hox(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation c233)
+			internal void SetNoResultsOrErrorBannerTranslateYTarget2(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation c233)
 			{ // Map_NoResultsOrErrorBanner_RenderTransform.Y
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c233, @"NoResultsOrErrorBanner");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c233, this.hgd._NoResultsOrErrorBannerSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c233, this.owner._NoResultsOrErrorBannerSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c233, @"(Windows.UI.Xaml:UIElement.RenderTransform).(Windows.UI.Xaml.Media:TranslateTransform.Y)");
 			}
 
@@ -596,13 +598,13 @@ namespace Alritec.Views.Content
 			/// List_BottomButtonsPanel_RenderTransform.Y: BottomButtonsPanel.RenderTransform.Y
 			///
 			/// </summary>
-			internal void hoy(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation c235)
+			internal void SetBottomButtonsPanelTranslateYTarget4(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation c235)
 			{ // List_BottomButtonsPanel_RenderTransform.Y
-				// This is another List-state panel animation on the same target as hos. A
-				// storyboard that wires both to one property ends with whichever animation runs
-				// last.
+				// This is another List-state panel animation on the same target as
+				// SetBottomButtonsPanelTranslateYTarget2. A storyboard that wires both to one property
+				// ends with whichever animation runs last.
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c235, @"BottomButtonsPanel");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c235, this.hgd._BottomButtonsPanelSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c235, this.owner._BottomButtonsPanelSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c235, @"(Windows.UI.Xaml:UIElement.RenderTransform).(Windows.UI.Xaml.Media:TranslateTransform.Y)");
 			}
 
@@ -612,12 +614,12 @@ namespace Alritec.Views.Content
 			/// List_StoreSummaryBanner_Opacity: StoreSummaryBanner.Opacity
 			///
 			/// </summary>
-			internal void hoz(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c238)
+			internal void SetStoreSummaryBannerOpacityTarget3(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c238)
 			{ // List_StoreSummaryBanner_Opacity
-				// This List-state banner opacity repeats the target set in hot, each for its own
-				// animation instance.
+				// This List-state banner opacity repeats the target set in
+				// SetStoreSummaryBannerOpacityTarget2, each for its own animation instance.
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c238, @"StoreSummaryBanner");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c238, this.hgd._StoreSummaryBannerSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c238, this.owner._StoreSummaryBannerSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c238, @"Opacity");
 			}
 
@@ -627,10 +629,10 @@ namespace Alritec.Views.Content
 			/// List_StoreSummaryBanner_RenderTransform.Y: StoreSummaryBanner.RenderTransform.Y
 			///
 			/// </summary>
-			internal void hpa(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation c240)
+			internal void SetStoreSummaryBannerTranslateYTarget3(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation c240)
 			{ // List_StoreSummaryBanner_RenderTransform.Y
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c240, @"StoreSummaryBanner");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c240, this.hgd._StoreSummaryBannerSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c240, this.owner._StoreSummaryBannerSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c240, @"(Windows.UI.Xaml:UIElement.RenderTransform).(Windows.UI.Xaml.Media:TranslateTransform.Y)");
 			}
 
@@ -640,10 +642,10 @@ namespace Alritec.Views.Content
 			/// List_BottomButtonsPanel_RenderTransform.Y: BottomButtonsPanel.RenderTransform.Y
 			///
 			/// </summary>
-			internal void hpb(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation c242)
+			internal void SetBottomButtonsPanelTranslateYTarget5(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation c242)
 			{ // List_BottomButtonsPanel_RenderTransform.Y
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c242, @"BottomButtonsPanel");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c242, this.hgd._BottomButtonsPanelSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c242, this.owner._BottomButtonsPanelSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c242, @"(Windows.UI.Xaml:UIElement.RenderTransform).(Windows.UI.Xaml.Media:TranslateTransform.Y)");
 			}
 
@@ -653,10 +655,10 @@ namespace Alritec.Views.Content
 			/// Map_NoResultsOrErrorBanner_Opacity: NoResultsOrErrorBanner.Opacity
 			///
 			/// </summary>
-			internal void hpc(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c244)
+			internal void SetNoResultsOrErrorBannerOpacityTarget3(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c244)
 			{ // Map_NoResultsOrErrorBanner_Opacity
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c244, @"NoResultsOrErrorBanner");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c244, this.hgd._NoResultsOrErrorBannerSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c244, this.owner._NoResultsOrErrorBannerSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c244, @"Opacity");
 			}
 
@@ -666,10 +668,10 @@ namespace Alritec.Views.Content
 			/// Map_NoResultsOrErrorBanner_RenderTransform.Y: NoResultsOrErrorBanner.RenderTransform.Y
 			///
 			/// </summary>
-			internal void hpd(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation c246)
+			internal void SetNoResultsOrErrorBannerTranslateYTarget3(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation c246)
 			{ // Map_NoResultsOrErrorBanner_RenderTransform.Y
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c246, @"NoResultsOrErrorBanner");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c246, this.hgd._NoResultsOrErrorBannerSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c246, this.owner._NoResultsOrErrorBannerSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c246, @"(Windows.UI.Xaml:UIElement.RenderTransform).(Windows.UI.Xaml.Media:TranslateTransform.Y)");
 			}
 
@@ -679,12 +681,12 @@ namespace Alritec.Views.Content
 			/// List_NoResultsOrErrorBanner_Opacity: NoResultsOrErrorBanner.Opacity
 			///
 			/// </summary>
-			internal void hpe(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c249)
+			internal void SetNoResultsOrErrorBannerOpacityTarget4(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c249)
 			{ // List_NoResultsOrErrorBanner_Opacity
 				// The List state also steps the NoResultsOrErrorBanner opacity, so all three view
 				// states control this banner.
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c249, @"NoResultsOrErrorBanner");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c249, this.hgd._NoResultsOrErrorBannerSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c249, this.owner._NoResultsOrErrorBannerSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c249, @"Opacity");
 			}
 
@@ -694,10 +696,10 @@ namespace Alritec.Views.Content
 			/// List_NoResultsOrErrorBanner_RenderTransform.Y: NoResultsOrErrorBanner.RenderTransform.Y
 			///
 			/// </summary>
-			internal void hpf(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation c251)
+			internal void SetNoResultsOrErrorBannerTranslateYTarget4(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation c251)
 			{ // List_NoResultsOrErrorBanner_RenderTransform.Y
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c251, @"NoResultsOrErrorBanner");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c251, this.hgd._NoResultsOrErrorBannerSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c251, this.owner._NoResultsOrErrorBannerSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c251, @"(Windows.UI.Xaml:UIElement.RenderTransform).(Windows.UI.Xaml.Media:TranslateTransform.Y)");
 			}
 
@@ -707,12 +709,12 @@ namespace Alritec.Views.Content
 			/// Map_StoreSummaryBanner_Opacity: StoreSummaryBanner.Opacity
 			///
 			/// </summary>
-			internal void hpg(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c253)
+			internal void SetStoreSummaryBannerOpacityTarget4(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames c253)
 			{ // Map_StoreSummaryBanner_Opacity
 				// The Map state controls StoreSummaryBanner opacity through key frames, matching
 				// how the List and Search states drive it.
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c253, @"StoreSummaryBanner");
-				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c253, this.hgd._StoreSummaryBannerSubject);
+				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c253, this.owner._StoreSummaryBannerSubject);
 				global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c253, @"Opacity");
 			}
 		}

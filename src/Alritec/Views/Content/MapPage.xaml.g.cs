@@ -22,7 +22,8 @@ namespace Alritec.Views.Content
 		/// named elements are registered in the page's name scope and given to their subjects, their
 		/// styles, bindings and commands are applied (ApplyingScope and MapPage.xaml), and the root
 		/// grid gets the LocationStates and BannerStates groups whose transitions move the map,
-		/// list, search and banner elements (PageBuilder, with the storyboard targets of km).
+		/// list, search and banner elements (PageBuilder, with the storyboard targets set by
+		/// StoryboardTargets).
 		/// </summary>
 		private void ApplyGeneratedPieces(global::Windows.UI.Xaml.Controls.Grid rootGrid)
 		{
@@ -125,7 +126,7 @@ namespace Alritec.Views.Content
 			menu.SetBinding(global::Windows.UI.Xaml.FrameworkElement.DataContextProperty, new global::Windows.UI.Xaml.Data.Binding(){ Path = "[MenuViewModel]" } );
 			global::Alritec.Views.Behaviors.ShadowBehavior.SetIsApplyingShadow(menu, true);
 
-			new PageBuilder { _owner = this, _targets = new km { hgd = this, nameScope = nameScope } }.BuildRootGrid(rootGrid);
+			new PageBuilder { _owner = this, _targets = new StoryboardTargets { owner = this, nameScope = nameScope } }.BuildRootGrid(rootGrid);
 
 			InitializeXamlOwner();
 			Loading += (a, b) =>
@@ -214,22 +215,22 @@ namespace Alritec.Views.Content
 		private global::Windows.UI.Xaml.Data.ElementNameSubject _BannerStatesSubject = new global::Windows.UI.Xaml.Data.ElementNameSubject();
 
 		/// <summary>
-		/// The storyboard targets of the visual states: hgd is the page, nameScope its scope.
+		/// The storyboard targets of the visual states: owner is the page, nameScope its scope.
 		/// </summary>
-		private sealed partial class km
+		private sealed partial class StoryboardTargets
 		{
-			internal MapPage hgd;
+			internal MapPage owner;
 			internal global::Windows.UI.Xaml.NameScope nameScope;
 		}
 
 		/// <summary>
 		/// The visual states of the root grid. Each transition's animations get their targets, in
-		/// order, from the km pieces; the states and groups are registered by name.
+		/// order, from the StoryboardTargets pieces; the states and groups are registered by name.
 		/// </summary>
 		private sealed partial class PageBuilder
 		{
 			internal MapPage _owner;
-			internal km _targets;
+			internal StoryboardTargets _targets;
 
 			// Map to List.
 			private void ApplyMapToList1(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation) => _targets.SetMapButtonVisibilityTarget1(animation);
@@ -289,72 +290,72 @@ namespace Alritec.Views.Content
 			// List to Search.
 			private void ApplyListToSearch1(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation) => _targets.SetSearchResultsHitTestTarget3(animation);
 			private void ApplyListToSearch2(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation animation) => _targets.SetSearchResultsOpacityTarget3(animation);
-			private void ApplyListToSearch3(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation) => _targets.hnj(animation);
-			private void ApplyListToSearch4(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation) => _targets.hnk(animation);
-			private void ApplyListToSearch5(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation) => _targets.hnl(animation);
-			private void ApplyListToSearch6(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation) => _targets.hnm(animation);
-			private void ApplyListToSearch7(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation) => _targets.hnn(animation);
-			private void ApplyListToSearch8(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation) => _targets.hno(animation);
-			private void ApplyListToSearch9(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation animation) => _targets.hnp(animation);
-			private void ApplyListToSearch10(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation animation) => _targets.hnq(animation);
-			private void ApplyListToSearch11(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation) => _targets.hnr(animation);
-			private void ApplyListToSearch12(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation animation) => _targets.hns(animation);
-			private void ApplyListToSearch13(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation animation) => _targets.hnt(animation);
-			private void ApplyListToSearch14(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation animation) => _targets.hnu(animation);
+			private void ApplyListToSearch3(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation) => _targets.SetCloseButtonVisibilityTarget3(animation);
+			private void ApplyListToSearch4(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation) => _targets.SetCloseButtonHitTestTarget3(animation);
+			private void ApplyListToSearch5(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation) => _targets.SetListButtonVisibilityTarget5(animation);
+			private void ApplyListToSearch6(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation) => _targets.SetListButtonHitTestTarget5(animation);
+			private void ApplyListToSearch7(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation) => _targets.SetMapButtonVisibilityTarget5(animation);
+			private void ApplyListToSearch8(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation) => _targets.SetMapButtonHitTestTarget5(animation);
+			private void ApplyListToSearch9(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation animation) => _targets.SetGrayBackgroundOpacityTarget5(animation);
+			private void ApplyListToSearch10(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation animation) => _targets.SetStoresListOpacityTarget3(animation);
+			private void ApplyListToSearch11(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation) => _targets.SetStoresListHitTestTarget3(animation);
+			private void ApplyListToSearch12(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation animation) => _targets.SetStoresListTranslateYTarget3(animation);
+			private void ApplyListToSearch13(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation animation) => _targets.SetFiltersButtonOpacityTarget3(animation);
+			private void ApplyListToSearch14(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation animation) => _targets.SetFiltersButtonTranslateXTarget4(animation);
 
 			// Search to List.
-			private void ApplySearchToList1(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation) => _targets.hnv(animation);
-			private void ApplySearchToList2(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation animation) => _targets.hnw(animation);
-			private void ApplySearchToList3(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation) => _targets.hnx(animation);
-			private void ApplySearchToList4(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation) => _targets.hny(animation);
-			private void ApplySearchToList5(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation) => _targets.hnz(animation);
-			private void ApplySearchToList6(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation) => _targets.hoa(animation);
-			private void ApplySearchToList7(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation) => _targets.hob(animation);
-			private void ApplySearchToList8(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation) => _targets.hoc(animation);
-			private void ApplySearchToList9(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation animation) => _targets.hod(animation);
-			private void ApplySearchToList10(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation animation) => _targets.hoe(animation);
-			private void ApplySearchToList11(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation) => _targets.hof(animation);
-			private void ApplySearchToList12(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation animation) => _targets.hog(animation);
-			private void ApplySearchToList13(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation animation) => _targets.hoh(animation);
-			private void ApplySearchToList14(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation animation) => _targets.hoi(animation);
+			private void ApplySearchToList1(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation) => _targets.SetSearchResultsHitTestTarget4(animation);
+			private void ApplySearchToList2(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation animation) => _targets.SetSearchResultsOpacityTarget4(animation);
+			private void ApplySearchToList3(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation) => _targets.SetCloseButtonVisibilityTarget4(animation);
+			private void ApplySearchToList4(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation) => _targets.SetCloseButtonHitTestTarget4(animation);
+			private void ApplySearchToList5(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation) => _targets.SetListButtonVisibilityTarget6(animation);
+			private void ApplySearchToList6(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation) => _targets.SetListButtonHitTestTarget6(animation);
+			private void ApplySearchToList7(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation) => _targets.SetMapButtonVisibilityTarget6(animation);
+			private void ApplySearchToList8(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation) => _targets.SetMapButtonHitTestTarget6(animation);
+			private void ApplySearchToList9(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation animation) => _targets.SetGrayBackgroundOpacityTarget6(animation);
+			private void ApplySearchToList10(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation animation) => _targets.SetStoresListOpacityTarget4(animation);
+			private void ApplySearchToList11(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation) => _targets.SetStoresListHitTestTarget4(animation);
+			private void ApplySearchToList12(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation animation) => _targets.SetStoresListTranslateYTarget4(animation);
+			private void ApplySearchToList13(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation animation) => _targets.SetFiltersButtonTranslateXTarget5(animation);
+			private void ApplySearchToList14(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation animation) => _targets.SetFiltersButtonOpacityTarget4(animation);
 
 			// The location states and their group, registered by name.
-			private void ApplyMapState(global::Windows.UI.Xaml.VisualState state) => _targets.hoj(state);
-			private void ApplyListState(global::Windows.UI.Xaml.VisualState state) => _targets.hok(state);
-			private void ApplySearchState(global::Windows.UI.Xaml.VisualState state) => _targets.hol(state);
-			private void ApplyLocationStatesGroup(global::Windows.UI.Xaml.VisualStateGroup group) => _targets.hom(group);
+			private void ApplyMapState(global::Windows.UI.Xaml.VisualState state) => _targets.RegisterMapState(state);
+			private void ApplyListState(global::Windows.UI.Xaml.VisualState state) => _targets.RegisterListState(state);
+			private void ApplySearchState(global::Windows.UI.Xaml.VisualState state) => _targets.RegisterSearchState(state);
+			private void ApplyLocationStatesGroup(global::Windows.UI.Xaml.VisualStateGroup group) => _targets.RegisterLocationStatesGroup(group);
 
 			// None to NoResultsOrError.
-			private void ApplyNoneToNoResults1(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation) => _targets.hon(animation);
-			private void ApplyNoneToNoResults2(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation animation) => _targets.hoo(animation);
-			private void ApplyNoneToNoResults3(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation animation) => _targets.hop(animation);
+			private void ApplyNoneToNoResults1(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation) => _targets.SetNoResultsOrErrorBannerOpacityTarget1(animation);
+			private void ApplyNoneToNoResults2(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation animation) => _targets.SetNoResultsOrErrorBannerTranslateYTarget1(animation);
+			private void ApplyNoneToNoResults3(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation animation) => _targets.SetBottomButtonsPanelTranslateYTarget1(animation);
 
 			// None to StoreSummary.
-			private void ApplyNoneToStoreSummary1(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation) => _targets.hoq(animation);
-			private void ApplyNoneToStoreSummary2(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation animation) => _targets.hor(animation);
-			private void ApplyNoneToStoreSummary3(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation animation) => _targets.hos(animation);
+			private void ApplyNoneToStoreSummary1(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation) => _targets.SetStoreSummaryBannerOpacityTarget1(animation);
+			private void ApplyNoneToStoreSummary2(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation animation) => _targets.SetStoreSummaryBannerTranslateYTarget1(animation);
+			private void ApplyNoneToStoreSummary3(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation animation) => _targets.SetBottomButtonsPanelTranslateYTarget2(animation);
 
 			// StoreSummary to None.
-			private void ApplyStoreSummaryToNone1(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation) => _targets.hot(animation);
-			private void ApplyStoreSummaryToNone2(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation animation) => _targets.hou(animation);
-			private void ApplyStoreSummaryToNone3(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation animation) => _targets.hov(animation);
+			private void ApplyStoreSummaryToNone1(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation) => _targets.SetStoreSummaryBannerOpacityTarget2(animation);
+			private void ApplyStoreSummaryToNone2(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation animation) => _targets.SetStoreSummaryBannerTranslateYTarget2(animation);
+			private void ApplyStoreSummaryToNone3(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation animation) => _targets.SetBottomButtonsPanelTranslateYTarget3(animation);
 
 			// NoResultsOrError to None.
-			private void ApplyNoResultsToNone1(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation) => _targets.how(animation);
-			private void ApplyNoResultsToNone2(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation animation) => _targets.hox(animation);
-			private void ApplyNoResultsToNone3(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation animation) => _targets.hoy(animation);
+			private void ApplyNoResultsToNone1(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation) => _targets.SetNoResultsOrErrorBannerOpacityTarget2(animation);
+			private void ApplyNoResultsToNone2(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation animation) => _targets.SetNoResultsOrErrorBannerTranslateYTarget2(animation);
+			private void ApplyNoResultsToNone3(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation animation) => _targets.SetBottomButtonsPanelTranslateYTarget4(animation);
 
 			// StoreSummary to NoResultsOrError.
-			private void ApplyStoreSummaryToNoResults1(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation) => _targets.hoz(animation);
-			private void ApplyStoreSummaryToNoResults2(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation animation) => _targets.hpa(animation);
-			private void ApplyStoreSummaryToNoResults3(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation animation) => _targets.hpb(animation);
-			private void ApplyStoreSummaryToNoResults4(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation) => _targets.hpc(animation);
-			private void ApplyStoreSummaryToNoResults5(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation animation) => _targets.hpd(animation);
+			private void ApplyStoreSummaryToNoResults1(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation) => _targets.SetStoreSummaryBannerOpacityTarget3(animation);
+			private void ApplyStoreSummaryToNoResults2(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation animation) => _targets.SetStoreSummaryBannerTranslateYTarget3(animation);
+			private void ApplyStoreSummaryToNoResults3(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation animation) => _targets.SetBottomButtonsPanelTranslateYTarget5(animation);
+			private void ApplyStoreSummaryToNoResults4(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation) => _targets.SetNoResultsOrErrorBannerOpacityTarget3(animation);
+			private void ApplyStoreSummaryToNoResults5(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation animation) => _targets.SetNoResultsOrErrorBannerTranslateYTarget3(animation);
 
 			// NoResultsOrError to StoreSummary; the last two slides are targeted by the page.
-			private void ApplyNoResultsToStoreSummary1(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation) => _targets.hpe(animation);
-			private void ApplyNoResultsToStoreSummary2(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation animation) => _targets.hpf(animation);
-			private void ApplyNoResultsToStoreSummary3(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation) => _targets.hpg(animation);
+			private void ApplyNoResultsToStoreSummary1(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation) => _targets.SetNoResultsOrErrorBannerOpacityTarget4(animation);
+			private void ApplyNoResultsToStoreSummary2(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation animation) => _targets.SetNoResultsOrErrorBannerTranslateYTarget4(animation);
+			private void ApplyNoResultsToStoreSummary3(global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation) => _targets.SetStoreSummaryBannerOpacityTarget4(animation);
 			private void ApplyNoResultsToStoreSummary4(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation animation) => _owner.TargetStoreSummaryBanner(animation);
 			private void ApplyNoResultsToStoreSummary5(global::Windows.UI.Xaml.Media.Animation.DoubleAnimation animation) => _owner.TargetBottomButtonsPanel(animation);
 
