@@ -12,7 +12,7 @@ namespace Alritec.Views.Content
 {
     public sealed partial class MorePage : Page
     {
-        private sealed partial class lj
+        private sealed partial class ElementBuilder
         {
             internal void BuildLastNameText(global::Windows.UI.Xaml.Controls.TextBlock c10)
             {
@@ -37,10 +37,10 @@ namespace Alritec.Views.Content
                 // style is applied.
                 global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c10, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "Typo02", isThemeResourceExtension: false, context: GlobalStaticResources.__ParseContext_);
 
-                // Every built element is stored in its own imq._component_N slot. N must stay
+                // Every built element is stored in its own page._component_N slot. N must stay
                 // unique across the build methods, or a later element will overwrite an earlier
                 // one.
-                imq._component_6 = c10;
+                page._component_6 = c10;
 
                 // CreationComplete is called last, after bindings, style and placement are set, so
                 // the element is never finished with only part of its setup.
@@ -57,7 +57,7 @@ namespace Alritec.Views.Content
 
                 global::Windows.UI.Xaml.Controls.Grid.SetRow(c15, 0);
 
-                imq._component_7 = c15;
+                page._component_7 = c15;
 
                 c15.CreationComplete();
             }
@@ -65,9 +65,9 @@ namespace Alritec.Views.Content
             internal void BuildCardNumberText(global::Windows.UI.Xaml.Controls.TextBlock c16)
             {
                 // Registering the name in the name scope lets it be found by name lookup. The
-                // assignment to imq.CardNumberText below gives the page direct access through a
+                // assignment to page.CardNumberText below gives the page direct access through a
                 // field. Both are needed, and the string must match the field's purpose.
-                nameScope.RegisterName("CardNumberText", (object)c16);
+                nameScope.RegisterName("CardNumberText", c16);
 
                 global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c16, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "Typo57", isThemeResourceExtension: false, context: GlobalStaticResources.__ParseContext_);
 
@@ -82,18 +82,18 @@ namespace Alritec.Views.Content
                     }
                 );
 
-                imq.CardNumberText = c16;
+                page.CardNumberText = c16;
 
-                imq._component_8 = c16;
+                page._component_8 = c16;
 
                 c16.CreationComplete();
             }
 
             internal void BuildCopyToClipboardButton(global::Windows.UI.Xaml.Controls.Button c17)
             {
-                nameScope.RegisterName("CopyToClipboardButton", (object)c17);
+                nameScope.RegisterName("CopyToClipboardButton", c17);
 
-                imq.CopyToClipboardButton = c17;
+                page.CopyToClipboardButton = c17;
 
                 global::Uno.UI.Helpers.MarkupHelper.SetXUid(c17, "Card_CopyToClipboard");
 
@@ -150,7 +150,7 @@ namespace Alritec.Views.Content
 
                 global::Windows.UI.Xaml.Controls.Grid.SetRow(c17, 0);
 
-                imq._component_9 = c17;
+                page._component_9 = c17;
 
                 c17.CreationComplete();
             }
@@ -176,7 +176,7 @@ namespace Alritec.Views.Content
                     }
                 );
 
-                imq._component_10 = c19;
+                page._component_10 = c19;
 
                 c19.CreationComplete();
             }
@@ -187,7 +187,7 @@ namespace Alritec.Views.Content
 
                 global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c21, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "Typo44", isThemeResourceExtension: false, context: GlobalStaticResources.__ParseContext_);
 
-                imq._component_11 = c21;
+                page._component_11 = c21;
 
                 c21.CreationComplete();
             }
@@ -213,7 +213,7 @@ namespace Alritec.Views.Content
                 global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c22, global::Fenmerix.View.Controls.FeedView.ForceRefreshTemplateProperty, "SavingsAVPLoading", isThemeResourceExtension: false, context: GlobalStaticResources.__ParseContext_);
                 global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c22, global::Fenmerix.View.Controls.FeedView.InitialLoadingTemplateProperty, "SavingsAVPLoading", isThemeResourceExtension: false, context: GlobalStaticResources.__ParseContext_);
 
-                imq._component_12 = c22;
+                page._component_12 = c22;
 
                 c22.CreationComplete();
             }
@@ -224,7 +224,7 @@ namespace Alritec.Views.Content
 
                 global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c24, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "Typo44", isThemeResourceExtension: false, context: GlobalStaticResources.__ParseContext_);
 
-                imq._component_13 = c24;
+                page._component_13 = c24;
 
                 c24.CreationComplete();
             }
@@ -247,7 +247,7 @@ namespace Alritec.Views.Content
                     }
                 );
 
-                imq._component_14 = c25;
+                page._component_14 = c25;
 
                 c25.CreationComplete();
             }
@@ -267,7 +267,7 @@ namespace Alritec.Views.Content
                     }
                 );
 
-                imq._component_15 = c26;
+                page._component_15 = c26;
 
                 c26.CreationComplete();
             }
@@ -287,7 +287,7 @@ namespace Alritec.Views.Content
                     }
                 );
 
-                imq._component_16 = c27;
+                page._component_16 = c27;
 
                 c27.CreationComplete();
             }
@@ -298,7 +298,7 @@ namespace Alritec.Views.Content
 
                 global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c28, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "Typo44", isThemeResourceExtension: false, context: GlobalStaticResources.__ParseContext_);
 
-                imq._component_17 = c28;
+                page._component_17 = c28;
 
                 c28.CreationComplete();
             }
@@ -318,7 +318,7 @@ namespace Alritec.Views.Content
 
                 global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c29, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "MoreMenuButton", isThemeResourceExtension: false, context: GlobalStaticResources.__ParseContext_);
 
-                imq._component_18 = c29;
+                page._component_18 = c29;
 
                 c29.CreationComplete();
             }
@@ -338,7 +338,7 @@ namespace Alritec.Views.Content
 
                 global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c30, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "MoreMenuButton", isThemeResourceExtension: false, context: GlobalStaticResources.__ParseContext_);
 
-                imq._component_19 = c30;
+                page._component_19 = c30;
 
                 c30.CreationComplete();
             }
@@ -358,7 +358,7 @@ namespace Alritec.Views.Content
 
                 global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c31, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "MoreMenuButton", isThemeResourceExtension: false, context: GlobalStaticResources.__ParseContext_);
 
-                imq._component_20 = c31;
+                page._component_20 = c31;
 
                 c31.CreationComplete();
             }
@@ -369,7 +369,7 @@ namespace Alritec.Views.Content
 
                 global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c32, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "Typo44", isThemeResourceExtension: false, context: GlobalStaticResources.__ParseContext_);
 
-                imq._component_21 = c32;
+                page._component_21 = c32;
 
                 c32.CreationComplete();
             }
@@ -389,7 +389,7 @@ namespace Alritec.Views.Content
 
                 global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c33, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "MoreMenuButton", isThemeResourceExtension: false, context: GlobalStaticResources.__ParseContext_);
 
-                imq._component_22 = c33;
+                page._component_22 = c33;
 
                 c33.CreationComplete();
             }
@@ -409,7 +409,7 @@ namespace Alritec.Views.Content
 
                 global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c34, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "MoreMenuButton", isThemeResourceExtension: false, context: GlobalStaticResources.__ParseContext_);
 
-                imq._component_23 = c34;
+                page._component_23 = c34;
 
                 c34.CreationComplete();
             }
@@ -429,7 +429,7 @@ namespace Alritec.Views.Content
 
                 global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c35, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "MoreMenuButton", isThemeResourceExtension: false, context: GlobalStaticResources.__ParseContext_);
 
-                imq._component_24 = c35;
+                page._component_24 = c35;
 
                 c35.CreationComplete();
             }
@@ -449,7 +449,7 @@ namespace Alritec.Views.Content
                     }
                 );
 
-                imq._component_25 = c36;
+                page._component_25 = c36;
 
                 c36.CreationComplete();
             }
@@ -469,7 +469,7 @@ namespace Alritec.Views.Content
 
                 global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c37, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "MoreMenuButton", isThemeResourceExtension: false, context: GlobalStaticResources.__ParseContext_);
 
-                imq._component_26 = c37;
+                page._component_26 = c37;
 
                 c37.CreationComplete();
             }
@@ -489,7 +489,7 @@ namespace Alritec.Views.Content
                     }
                 );
 
-                imq._component_27 = c38;
+                page._component_27 = c38;
 
                 c38.CreationComplete();
             }
@@ -511,7 +511,7 @@ namespace Alritec.Views.Content
                     }
                 );
 
-                imq._component_28 = c39;
+                page._component_28 = c39;
 
                 c39.CreationComplete();
             }
@@ -520,7 +520,7 @@ namespace Alritec.Views.Content
             {
                 global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c43, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "Typo25", isThemeResourceExtension: false, context: GlobalStaticResources.__ParseContext_);
 
-                imq._component_29 = c43;
+                page._component_29 = c43;
 
                 c43.CreationComplete();
             }
@@ -529,18 +529,18 @@ namespace Alritec.Views.Content
             {
                 // Despite its name, this element is a StackPanel, not a Grid. Grid attached
                 // properties set on its children have no effect inside it.
-                nameScope.RegisterName("MoreCardGrid", (object)c45);
+                nameScope.RegisterName("MoreCardGrid", c45);
 
-                imq.MoreCardGrid = c45;
+                page.MoreCardGrid = c45;
 
                 c45.CreationComplete();
             }
 
             internal void BuildClipboardConfirmationBanner(global::Alritec.Views.Controls.AnimatedBanner c48)
             {
-                // The banner is registered and stored on imq so page code can trigger it after a
-                // copy. The x:Uid "Card_NumberCopied" supplies its localized text.
-                nameScope.RegisterName("ClipboardConfirmationBanner", (object)c48);
+                // The banner is registered and stored on the page so page code can trigger it after
+                // a copy. The x:Uid "Card_NumberCopied" supplies its localized text.
+                nameScope.RegisterName("ClipboardConfirmationBanner", c48);
 
                 global::Uno.UI.Helpers.MarkupHelper.SetXUid(c48, "Card_NumberCopied");
 
@@ -553,9 +553,9 @@ namespace Alritec.Views.Content
                 // same grid, it renders on top.
                 global::Windows.UI.Xaml.Controls.Grid.SetRowSpan(c48, 2);
 
-                imq.ClipboardConfirmationBanner = c48;
+                page.ClipboardConfirmationBanner = c48;
 
-                imq._component_30 = c48;
+                page._component_30 = c48;
 
                 c48.CreationComplete();
             }

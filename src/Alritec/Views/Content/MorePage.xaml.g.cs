@@ -16,7 +16,7 @@ namespace Alritec.Views.Content
 		{
 			var nameScope = new global::Windows.UI.Xaml.NameScope();
 			global::Windows.UI.Xaml.NameScope.SetNameScope(this, nameScope);
-			var builder = new lj { imq = this, nameScope = nameScope };
+			var builder = new ElementBuilder { page = this, nameScope = nameScope };
 			var cardLinking = new CardLinkingScope { page = this, nameScope = nameScope };
 
 			this.IsParsing = true;
@@ -250,8 +250,9 @@ namespace Alritec.Views.Content
 		}
 
 		/// <summary>
-		/// The elements built by the lj and CardLinkingScope pieces, kept so the Loading handler can
-		/// refresh their resource bindings; _component_0 is the banner template selector resource.
+		/// The elements built by the ElementBuilder and CardLinkingScope pieces, kept so the Loading
+		/// handler can refresh their resource bindings; _component_0 is the banner template selector
+		/// resource.
 		/// </summary>
 		private global::Alritec.Views.TemplateSelectors.BannerTemplateSelector _component_0;
 		private global::Fenmerix.View.Controls.PathControl _component_1;
@@ -311,11 +312,12 @@ namespace Alritec.Views.Content
 		}
 
 		/// <summary>
-		/// The page-level builder of MorePage.cs: imq is the page being built and nameScope its scope.
+		/// Builds the page's elements (MorePage.cs): page is the MorePage being built and nameScope
+		/// its name scope.
 		/// </summary>
-		private sealed partial class lj
+		private sealed partial class ElementBuilder
 		{
-			internal MorePage imq;
+			internal MorePage page;
 			internal global::Windows.UI.Xaml.NameScope nameScope;
 		}
 	}
