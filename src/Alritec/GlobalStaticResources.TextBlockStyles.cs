@@ -184,7 +184,6 @@ namespace Alritec
                     // Nothing in this class clears it once it is set.
                     if (_TextBlock_3ea945fa3799fb8c56c91ab9b7e2c064_ResourceDictionary == null)
                     {
-                        var nav = this;
                         global::Windows.UI.Xaml.ResourceDictionary @__that = new global::Windows.UI.Xaml.ResourceDictionary()
                         {
                             // Stays in parsing mode while the entries are added. CreationComplete
@@ -279,7 +278,7 @@ namespace Alritec
                         // The field is assigned before Source is set and CreationComplete runs. A
                         // re-entrant read of the property during those calls finds the field set
                         // and returns this instance instead of building a second one.
-                        nav._TextBlock_3ea945fa3799fb8c56c91ab9b7e2c064_ResourceDictionary = __that;
+                        _TextBlock_3ea945fa3799fb8c56c91ab9b7e2c064_ResourceDictionary = __that;
                         // Source records the XAML file this dictionary represents. Nothing here
                         // loads content from that file.
                         _TextBlock_3ea945fa3799fb8c56c91ab9b7e2c064_ResourceDictionary.Source = new global::System.Uri("ms-resource:///Files/Styles/Controls/TextBlock.xaml");

@@ -25,9 +25,9 @@ namespace Alritec.Business
         {
             try
             {
-                // 300 is the cache window in seconds, so a fetch made within five minutes of the
-                // last one reuses the cached values.
-                await _config.FetchAsync(300L);
+                // The cache window is in seconds, so a fetch made within five minutes of the last
+                // one reuses the cached values.
+                await _config.FetchAsync(global::Alritec.Client.ClientConstants.FirebaseRemoteConfig.FetchCacheExpiration);
                 _config.Activate();
             }
             catch(Exception ex)

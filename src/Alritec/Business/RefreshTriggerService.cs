@@ -157,7 +157,7 @@ namespace Alritec.Business
 			return
 			Observable.Merge(
 			_applicationStateService().Activated,
-			Observable.Throttle(_navigationController().ObserveNavigation().Where(nav =>nav.History.LastOrDefault()?.TargetViewModel==typeof(global::Alritec.Presentation.DashboardPageViewModel)).SelectUnit(), TimeSpan.FromSeconds(Convert.ToDouble(2)),global::velneNex.Fenmerix.Concurrency.Schedulers.Default)
+			Observable.Throttle(_navigationController().ObserveNavigation().Where(nav =>nav.History.LastOrDefault()?.TargetViewModel==typeof(global::Alritec.Presentation.DashboardPageViewModel)).SelectUnit(), TimeSpan.FromSeconds(2),global::velneNex.Fenmerix.Concurrency.Schedulers.Default)
 			).Publish().RefCount();
 		}
 

@@ -27,7 +27,7 @@ namespace Alritec.Client
 	{
 		private static Feeds<MockAuthenticationEndpoint> _feeds;
 		private readonly MockImplementation _mock;
-		private static int _cpt;
+		private static int _temporaryCodeRequestCount;
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		private IScheduler __feedStoreScheduler;
@@ -86,11 +86,11 @@ namespace Alritec.Client
 												_feeds.FeedFromAsync<AuthenticationData, GetTemporaryCodeResponse>(async (ct, token) =>
 												{
 															
-													// _cpt is static, so every instance shares one
+													// _temporaryCodeRequestCount is static, so every instance shares one
 													// count. The pre-increment makes the 3rd, 6th, 9th…
 													// request throw NoNetworkException, and the count is
 													// never reset.
-													if(++_cpt % 3 == 0)
+													if(++_temporaryCodeRequestCount % 3 == 0)
 														throw new velneNex.Fenmerix.Web.NoNetworkException(null);
 													Random r = new Random();
 													// The upper bound of Random.Next is exclusive, so

@@ -76,7 +76,7 @@ namespace Alritec.Presentation
                         .OkCommand(),
                     MessageDialogResult.Ok);
 
-                await ((INavigationController)_navigationController()).GoBackAsync(ct);
+                await _navigationController().GoBackAsync(ct);
                 return;
             }
 
@@ -86,8 +86,8 @@ namespace Alritec.Presentation
             _analyticsService().LogEvent("Rewards", "ActivateMultipleChoiceReward", null);
             _analyticsService().LogNavigation("ViewSingleRewardDetails");
 
-            await ((INavigationController)_navigationController()).NavigateToAsync(ct, () => new RewardDetailsPageViewModel(updatedReward.CustomerRewardId, reward.IsActivated));
-            await ((INavigationController)_navigationController()).RemovePreviousAsync(ct);
+            await _navigationController().NavigateToAsync(ct, () => new RewardDetailsPageViewModel(updatedReward.CustomerRewardId, reward.IsActivated));
+            await _navigationController().RemovePreviousAsync(ct);
         }
 
         private async Task SetSelectedReward(CancellationToken ct, Reward reward)
@@ -100,7 +100,7 @@ namespace Alritec.Presentation
             await SelectedReward;
 
             await _mockDataUpdater().SetExpirationDate(ct, _customerRewardId, newDate);
-            await ((INavigationController)_navigationController()).GoBackAsync(ct);
+            await _navigationController().GoBackAsync(ct);
         }
 
         private async Task HowToClaim(CancellationToken ct)

@@ -42,7 +42,7 @@ namespace Alritec.Presentation
                 // banner is still reset to "Closed" below.
                 try
                 {
-                    await Task.Delay(3 * 1000, ct);
+                    await Task.Delay(PresentationConstants.DelayBannerDisplay, ct);
                 }
                 catch (OperationCanceledException)
                 {

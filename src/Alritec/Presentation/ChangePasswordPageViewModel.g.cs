@@ -114,7 +114,7 @@ namespace Alritec.Presentation
 					.OkCommand(),
 				MessageDialogResult.Close);
 
-			await ((INavigationController)_navigationController()).GoBackAsync(ct);
+			await _navigationController().GoBackAsync(ct);
 		}
 
 		private async Task<FieldValidationState> OldPasswordValidationnRules(CancellationToken ct, string value, ValidationTriggerType validationTriggerType, FieldValidationState previousValidationState)

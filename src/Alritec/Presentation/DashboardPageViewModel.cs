@@ -300,7 +300,7 @@ namespace Alritec.Presentation
 
 					// SelectManyDisposePrevious cancels this delay when a newer link event
 					// arrives, so the latest event restarts the three-second display.
-					await Task.Delay(3000, ct2);
+					await Task.Delay(PresentationConstants.DelayBannerDisplay, ct2);
 
 					IXMERIACardLinkedVisualState.Value.OnNext("Masked");
 				})

@@ -126,7 +126,7 @@ namespace Alritec.Presentation
 		public Feed<ImmutableList<LocationPushpin>> FilteredLocations { get; } = _feeds.GetFeed(that => (that.FilteredStores, that.CurrentLocation, that.CurrentViewPort.Get)
 			.Combine()
 			.Select((s, c, v) => s.Where(store => v.ZoomLevel > ZoomLevels.Region).Select(store => Location.GetLocation(store, c, v))
-				.OrderBy(store => store.DistanceFromViewPort).Take(25).Select(store => LocationPushpin.FromLocation(store)).ToImmutableList()));
+				.OrderBy(store => store.DistanceFromViewPort).Take(PresentationConstants.Map.TotalNumberOfPinsToDisplay).Select(store => LocationPushpin.FromLocation(store)).ToImmutableList()));
 
 		private Feed<Reward> CustomerRewardFilter { get; } = _feeds.GetFeed(that => that._storesService().RewardFilter);
 
@@ -202,7 +202,7 @@ namespace Alritec.Presentation
 						// The wait lets the summary banner finish hiding before the active
 						// location is cleared, so the banner does not empty while it is still on
 						// screen.
-						await Task.Delay(TimeSpan.FromSeconds(0.55), ct);
+						await Task.Delay(DelayForAnimationsMs, ct);
 						that.ActiveLocation.Value.OnNext(selectedLocation);
 					}
 				}
@@ -433,10 +433,10 @@ namespace Alritec.Presentation
 				{
 					Center = new Coordinate()
 					{
-						Latitude = 56.1304,
-						Longitude = -106.3468,
+						Latitude = PresentationConstants.Map.NoCurrentLocationFallbackLatitude,
+						Longitude = PresentationConstants.Map.NoCurrentLocationFallbackLongitude,
 					},
-					ZoomLevel = new ZoomLevel(3.36)
+					ZoomLevel = new ZoomLevel(PresentationConstants.Map.ZoomLevelCountry)
 				};
 			}
 

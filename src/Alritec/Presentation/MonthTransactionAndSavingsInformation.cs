@@ -370,10 +370,10 @@ namespace Alritec.Presentation
 			/// </summary>
 			public global::Alritec.Presentation.MonthTransactionAndSavingsInformation ToImmutable()
 			{
-				var _ = _cachedResult;
-				if (!(_ is null))
+				var cachedResult = _cachedResult;
+				if (!(cachedResult is null))
 				{
-					return _;
+					return cachedResult;
 				}
 
 				if (_isDirty)

@@ -45,7 +45,7 @@ namespace Alritec.Presentation
             /// </summary>
             public const int TotalNumberOfPinsToDisplay = 25;
             //https://msdn.microsoft.com/en-us/library/ff701714.aspx
-            public const double NoCurrentLocationFallbackLatittude = 56.1304;
+            public const double NoCurrentLocationFallbackLatitude = 56.1304;
             public const double NoCurrentLocationFallbackLongitude = -106.3468;
         }
     }

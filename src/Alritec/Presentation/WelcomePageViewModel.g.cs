@@ -76,13 +76,13 @@ namespace Alritec.Presentation
 		private async global::System.Threading.Tasks.Task ShowLogin(global::System.Threading.CancellationToken ct)
 		{
 			_analyticsService().LogNavigation("ViewSignIn");
-			await ((global::Fenmerix.Navigation.Presentation.INavigationController)_navigationController()).NavigateToAsync<global::Alritec.Presentation.LoginPageViewModel>(ct, () => new LoginPageViewModel());
+			await _navigationController().NavigateToAsync<global::Alritec.Presentation.LoginPageViewModel>(ct, () => new LoginPageViewModel());
 		}
 
 		private async global::System.Threading.Tasks.Task ShowSignUp(global::System.Threading.CancellationToken ct)
 		{
 			_analyticsService().LogNavigation("ViewSignUp");
-			await ((global::Fenmerix.Navigation.Presentation.INavigationController)_navigationController()).NavigateToAsync<global::Alritec.Presentation.CreateAccountPageViewModel>(ct, () => new CreateAccountPageViewModel());
+			await _navigationController().NavigateToAsync<global::Alritec.Presentation.CreateAccountPageViewModel>(ct, () => new CreateAccountPageViewModel());
 		}
 
 		void global::Uno.IInjectable.Inject(global::Uno.DependencyResolver resolver)

@@ -13,7 +13,7 @@ namespace Alritec.Views
             {
                 // Single-frame navigation goes to the welcome frame, which is also the first tab
                 // in Frames.
-                return (global::Windows.UI.Xaml.Controls.Frame)this.LoginFrame;
+                return this.LoginFrame;
             }
         }
 
@@ -23,7 +23,7 @@ namespace Alritec.Views
             {
                 // Empty grid above the frames and below the card, overlay and splash screen,
                 // handed out for content placed over every section.
-                return (global::Windows.UI.Xaml.Controls.Panel)this.MyRootPanel;
+                return this.MyRootPanel;
             }
         }
 
@@ -31,7 +31,7 @@ namespace Alritec.Views
         {
             get
             {
-                return (global::Fenmerix.Modules.ExtendedSplashScreen.ExtendedSplashScreen)this.MyExtendedSplashScreen;
+                return this.MyExtendedSplashScreen;
             }
         }
 

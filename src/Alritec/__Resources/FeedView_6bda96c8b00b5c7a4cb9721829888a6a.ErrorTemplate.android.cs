@@ -19,8 +19,7 @@ namespace Alritec.__Resources
 	{
 		public global::Android.Views.View Build()
 		{
-			var rootView = BuildRootView();
-			return rootView;
+			return BuildRootView();
 			// Local function so the name scope and root grid stay private to one Build call; each
 			// call yields a new, independent view tree.
 			global::Android.Views.View BuildRootView()

@@ -19,8 +19,7 @@ namespace Alritec.__Resources
 	{
 		public global::Android.Views.View Build()
 		{
-			var rootView = BuildRootView();
-			return rootView;
+			return BuildRootView();
 			// A new name scope and tree are created on every call, so views built from this class
 			// share no element instances.
 			global::Android.Views.View BuildRootView()

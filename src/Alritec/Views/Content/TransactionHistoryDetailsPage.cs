@@ -71,7 +71,6 @@ namespace Alritec.Views.Content
 			var nameScope = new global::Windows.UI.Xaml.NameScope();
 			global::Windows.UI.Xaml.NameScope.SetNameScope(this, nameScope);
 			this.IsParsing = true;
-			var contentGrid = this;
 			var innerGridOfPage = new global::Windows.UI.Xaml.Controls.Grid() { IsParsing = true };
 			innerGridOfPage.RowDefinitions.Add(
 				new global::Windows.UI.Xaml.Controls.RowDefinition()
@@ -562,7 +561,7 @@ namespace Alritec.Views.Content
 					__sv.CreationComplete();
 				})
 			);
-			contentGrid.Content = innerGridOfPage.Apply(__grid =>
+			this.Content = innerGridOfPage.Apply(__grid =>
 			{
 				__grid.Apply(__ccb =>
 				{

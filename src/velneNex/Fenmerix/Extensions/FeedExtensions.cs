@@ -111,9 +111,7 @@ namespace velneNex.Fenmerix.Patterns.Feeds
 			var options = builderResult.Options;
 			// The selector feed and equality comparer come from the builder result rather than
 			// from the original selector argument.
-			var feed = new AsyncOperatorFeed<TKey, TResult>(name, builderResult.SelectorFeed, strategy, null, builderResult.EqualityComparer, options, fileName, lineNumber);
-
-			return feed;
+			return new AsyncOperatorFeed<TKey, TResult>(name, builderResult.SelectorFeed, strategy, null, builderResult.EqualityComparer, options, fileName, lineNumber);
 
 			void preconditions()
 			{

@@ -93,8 +93,7 @@ namespace velneNex.Fenmerix.Web.Query.Cache
 					// "max-age=3600" gives one hour; a non-integer value gives null.
 					if(int.TryParse(maxAgeString, out var maxAgeInt))
                     {
-						var maxAge = TimeSpan.FromSeconds(maxAgeInt);
-						return maxAge;
+						return TimeSpan.FromSeconds(maxAgeInt);
 					}
 				}
 			}
