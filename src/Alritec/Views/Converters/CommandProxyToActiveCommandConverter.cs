@@ -49,15 +49,10 @@ namespace Alritec.Views.Converters
 							};
 
 							// The handler is attached only after Execute returns, so a run that
-							// has already finished by then is detected by checking IsExecuting
+							// has already finished by then is detected by running the handler once
 							// directly.
 							command.PropertyChanged += waitIsExecuting;
-							if (!command.IsExecuting)
-							{
-								statusProvider.UpdateStatus("Idle");
-								tcs.TrySetResult(true);
-								command.PropertyChanged -= waitIsExecuting;
-							}
+							waitIsExecuting(command, new PropertyChangedEventArgs("IsExecuting"));
 
 							await tcs.Task;
 						}
