@@ -52,7 +52,7 @@ namespace Alritec.Presentation
             Func<IResourcesService> resourcesService,
             NameType nameType)
         {
-            var text = value as string;
+            var text = value as string ?? string.Empty;
 
             string validationLengthKey;
             string nullOrEmptyKey;
@@ -142,12 +142,12 @@ namespace Alritec.Presentation
 
         public static FieldValidationState ValidatePassword(object value, ValidationTriggerType validationTriggerType, FieldValidationState previousValidationState, Func<IResourcesService> resourcesService)
         {
-            var text = value as string;
+            var text = value as string ?? string.Empty;
 
             if (validationTriggerType == ValidationTriggerType.ValueChanged)
             {
                 // The empty check does not stop the later rules from running, and they read Length
-                // and enumerate the text, so a null value would throw before the merge.
+                // and enumerate the text, so a null value is read as empty text.
                 return MergeRules(
                     GetNullOrEmptyFieldValidation(text, resourcesService),
                     GetPasswordLengthValidation(text, resourcesService),
