@@ -386,7 +386,7 @@ namespace Alritec.Presentation
 
 		private async Task ShowRewardProgramInformation(CancellationToken ct)
 		{
-			await _browserService.Invoke().NavigateToAsync(ct, new Uri(_resourcesService.Invoke().Get("FAQUri")));
+			await _browserService.Invoke().NavigateToAsync(ct, new Uri(_resourcesService.Invoke().Get("ProgramInformation_LearnMoreUri")));
 
 			_analyticsService.Invoke().LogEvent("ProgramInfo", "OpenRewardProgramInfoLink", null);
 		}
