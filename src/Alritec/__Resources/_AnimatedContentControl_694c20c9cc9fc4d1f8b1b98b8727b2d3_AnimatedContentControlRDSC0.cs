@@ -198,13 +198,12 @@ namespace Alritec.__Resources
 												timelines.Add(
 													new global::Windows.UI.Xaml.Media.Animation.DoubleAnimation()
 													{
-														// The fade-in also takes 0.5 seconds but ends at
-														// 0.9, so restored content stays slightly
-														// translucent.
+														// The fade-in also takes 0.5 seconds and brings
+														// the content back to full opacity.
 														Duration = new global::Windows.UI.Xaml.Duration(
 															global::System.TimeSpan.FromTicks(5000000L)
 														),
-														To = 0.9d,
+														To = 1.0d,
 														
 													}
 													.XamlApply(c =>

@@ -27,7 +27,28 @@ namespace Fenmerix.View.Controls
 		}
 
 		public static readonly DependencyProperty IsAnimatingProperty =
-			DependencyProperty.Register(nameof(IsAnimating), typeof(bool), typeof(AnimatedContentControl), new PropertyMetadata(false));
+			DependencyProperty.Register(nameof(IsAnimating), typeof(bool), typeof(AnimatedContentControl), new PropertyMetadata(false, (d, e) => ((AnimatedContentControl)d).UpdateVisualState(true)));
+
+		private bool _isTemplateApplied;
+
+		protected override void OnApplyTemplate()
+		{
+			base.OnApplyTemplate();
+			_isTemplateApplied = true;
+			// Applies the IsAnimating value that was set before the template was loaded.
+			UpdateVisualState(false);
+		}
+
+		/// <summary>
+		/// The template's Animation group: Animating while IsAnimating is set, else NotAnimating.
+		/// </summary>
+		private void UpdateVisualState(bool useTransitions)
+		{
+			if (_isTemplateApplied)
+			{
+				VisualStateManager.GoToState(this, IsAnimating ? "Animating" : "NotAnimating", useTransitions);
+			}
+		}
 
 		/// <summary>
 		/// Whether the animation stops when the control leaves the tree (true by default).
