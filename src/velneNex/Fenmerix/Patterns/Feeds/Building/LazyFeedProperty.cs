@@ -148,6 +148,12 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Building
 			}
 		}
 
+		/// <summary>
+		/// The value if it was created, else null (never used, or its creation failed); reading it
+		/// never creates the value.
+		/// </summary>
+		internal TProperty CreatedValue => _valueState == 1 ? (TProperty) _value : null;
+
 		private TProperty Create()
 		{
 			var owner = (TOwner) _owner;

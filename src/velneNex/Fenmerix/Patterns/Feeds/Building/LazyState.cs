@@ -51,10 +51,10 @@ namespace velneNex.Fenmerix.Patterns.Feeds.Building
 		/// <inheritdoc />
 		protected override void Dispose(bool isDisposing)
 		{
-			// Reading Value here creates the state if it was never used, or throws if its creation
-			// failed.
+			// Only a state that was created is disposed: one never used is not built for it, and
+			// one whose creation failed has nothing to dispose.
 			base.Dispose(isDisposing);
-			var value = _property?.Value;
+			var value = _property?.CreatedValue;
 			// A value that is itself a lazy property value is not disposed here, so it is not
 			// disposed through this wrapper.
 			if (value != null && !(value is ILazyFeedPropertyValue))
