@@ -72,13 +72,12 @@ namespace Alritec.Business
             IXMERIAPromotionDiscountAmount = transactionHistoryData.IXMERIAPromotionDiscountAmount;
             IXMERIAPromotionDiscountValue = transactionHistoryData.IXMERIAPromotionDiscountValue;
             ClaimedMerchandiseCount = transactionHistoryData.ClaimedMerchandiseCount;           
-            // This sum uses lifted nullable addition. If any one of the four amounts is null, the
-            // whole sum is null, and the total becomes 0 even when the other three have values.
-            // Example: 1.50 + 2.00 + 0.25 + 0.00 gives 3.75, but 1.50 + null + 0.25 + 0.00 gives
-            // 0. Only the four Amount properties count; the Value properties never enter the
+            // A null amount counts as 0, so the total is the sum of the amounts present.
+            // Example: 1.50 + 2.00 + 0.25 + 0.00 gives 3.75, and 1.50 + null + 0.25 + 0.00 gives
+            // 1.75. Only the four Amount properties count; the Value properties never enter the
             // total. Decimal addition throws OverflowException rather than wrapping if the sum
             // passes decimal.MaxValue.
-            TotalSavingsValue = (TelvodexDiscountAmount + TelvodexPromotionDiscountAmount + IXMERIADiscountAmount + IXMERIAPromotionDiscountAmount) ?? 0;
+            TotalSavingsValue = (TelvodexDiscountAmount ?? 0) + (TelvodexPromotionDiscountAmount ?? 0) + (IXMERIADiscountAmount ?? 0) + (IXMERIAPromotionDiscountAmount ?? 0);
         }
 
         /// <summary><see cref="Builder.ID" copy="true" /></summary>
