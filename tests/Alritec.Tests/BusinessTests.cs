@@ -154,7 +154,7 @@ namespace Alritec.Tests
 			Assert.Equal(date.ToLocalTime().Day, transaction.TransactionDay);
 			Assert.Equal("-", transaction.TransactionNumber);
 			Assert.Equal(3.75m, transaction.TotalSavingsValue);
-			Assert.Equal(0m, withAMissingAmount.TotalSavingsValue);
+			Assert.Equal(3.50m, withAMissingAmount.TotalSavingsValue);
 		}
 	}
 }

@@ -73,7 +73,7 @@ namespace Alritec.Tests
 		}
 
 		/// <summary>
-		/// Each More link hands the phone the address of its resource (FAQ and Reward program both the FAQ's);
+		/// Each More link hands the phone the address of its resource (Reward program the programme information's);
 		/// Notifications and Location services open the phone's settings for the app's package; Sign out asks first:
 		/// Cancel or back keeps the member on More, OK shows the welcome page, and so does a new start.
 		/// </summary>
@@ -90,7 +90,7 @@ namespace Alritec.Tests
 				app.SignIn(AppHarness.Register("Erin"));
 				app.Run("tap More");
 				app.HandedToPhone();
-				foreach (var (entry, key) in new[] { ("About the program", "AboutUri"), ("FAQ", "FAQUri"), ("Reward program", "FAQUri"), ("Contact us", "ContactusUri"), ("Privacy policy", "PrivacyPolicyUri"), ("Terms and conditions", "TermsAndConditionsUri") })
+				foreach (var (entry, key) in new[] { ("About the program", "AboutUri"), ("FAQ", "FAQUri"), ("Reward program", "ProgramInformation_LearnMoreUri"), ("Contact us", "ContactusUri"), ("Privacy policy", "PrivacyPolicyUri"), ("Terms and conditions", "TermsAndConditionsUri") })
 				{
 					app.Run("tap " + entry);
 					Assert.Equal(new[] { "intent android.intent.action.VIEW " + resources.GetString(key) }, app.HandedToPhone());

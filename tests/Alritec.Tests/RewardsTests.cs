@@ -18,7 +18,8 @@ namespace Alritec.Tests
 
 		/// <summary>
 		/// A member with points opens Rewards, activates one offer (the points drop by its cost in the API and on the
-		/// dashboard), goes back to the list, and is refused one that costs more than the balance left.
+		/// dashboard), goes back to the list, and is refused one that costs more than the balance left. The activated
+		/// offer's "Find near you" shows the map with the reward's filter banner, which Clear takes away.
 		/// </summary>
 		[Fact]
 		public void Activation_spends_points_and_a_reward_without_enough_points_is_refused()
@@ -51,6 +52,11 @@ namespace Alritec.Tests
 			// The dashboard refreshes its points a moment after it shows.
 			app.Run("back", "tap Home");
 			app.WaitFor(screen => screen.Contains($"PART_PointsBalanceTextBlock Text=\"{points - BogoCost}\""));
+
+			var map = app.Run("tap Rewards", "tap " + Bogo, "tap RewardDetails_FindNearYou");
+			Assert.Contains("MapPage", map);
+			Assert.Contains("uid=MapPage_RewardFilter", map);
+			Assert.DoesNotContain("uid=MapPage_RewardFilter", app.Run("tap MapPage_ClearRewardFilter"));
 		}
 
 		/// <summary>
