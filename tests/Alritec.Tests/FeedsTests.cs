@@ -40,6 +40,7 @@ namespace Alritec.Tests
 			public Owner()
 			{
 				((ISupportLazyOwnership<Owner>)Count).SetOwner(this);
+				((ISupportLazyOwnership<Owner>)Total).SetOwner(this);
 			}
 
 			public Feed<int> Count { get; } = _feeds.GetFeed(that =>
@@ -48,6 +49,12 @@ namespace Alritec.Tests
 				return that
 					.FeedFromAsync(async ct => that.Failure != null ? throw that.Failure : Interlocked.Increment(ref that.Runs))
 					.UpdatedBy(that);
+			});
+
+			public State<int> Total { get; } = _feeds.GetState(that =>
+			{
+				that.FactoryCalls++;
+				return that.Failure != null ? throw that.Failure : _feeds.StateFromValue(0);
 			});
 
 			public IEnumerable<IMutator> GetMutators<T>(params MutatorKind[] kinds)
@@ -120,6 +127,32 @@ namespace Alritec.Tests
 
 			await second.Count.ToTask(CancellationToken.None).WaitAsync(Timeout);
 			Assert.Equal(1, second.FactoryCalls);
+		}
+
+		/// <summary>
+		/// With the feeds configured as the app configures them, disposing an owner's state that was never read does not
+		/// create it, and disposing one whose creation failed does not throw.
+		/// </summary>
+		[Fact]
+		public async Task Disposing_a_state_does_not_create_it_and_does_not_throw_if_its_creation_failed()
+		{
+			var staticBuildingOnly = FeedsConfiguration.UseStaticBuildingOnly;
+			FeedsConfiguration.UseStaticBuildingOnly = true;
+			try
+			{
+				var unused = new Owner();
+				unused.Total.Dispose();
+				Assert.Equal(0, unused.FactoryCalls);
+
+				var failed = new Owner { Failure = new InvalidOperationException("offline") };
+				await Assert.ThrowsAsync<InvalidOperationException>(() => ((IState<int>)failed.Total).GetValue(CancellationToken.None));
+				failed.Total.Dispose();
+				Assert.Equal(1, failed.FactoryCalls);
+			}
+			finally
+			{
+				FeedsConfiguration.UseStaticBuildingOnly = staticBuildingOnly;
+			}
 		}
 
 		[Fact]

@@ -1,4 +1,8 @@
+using System;
 using System.Linq;
+using Alritec.Presentation;
+using Fenmerix.View.Validation;
+using Windows.ApplicationModel.Resources;
 using Xunit;
 
 namespace Alritec.Tests
@@ -120,6 +124,22 @@ namespace Alritec.Tests
 			var more = again.Run("tap OK");
 			Assert.DoesNotContain("ChangeEmailCommunicationPage", more);
 			Assert.Contains("MorePage", more);
+		}
+
+		/// <summary>
+		/// A name or password with no value at all, as Save checks a profile that has no first name, shows the
+		/// empty-field message instead of failing.
+		/// </summary>
+		[Fact]
+		public void Name_and_password_with_no_value_show_the_empty_field_message()
+		{
+			ResourceLoader.AddLookupAssembly(typeof(Alritec.App).Assembly);
+			Func<Uno.UI.IResourcesService> resources = () => new Uno.UI.ResourcesService();
+
+			var name = FieldValidationHelper.ValidateName(null, ValidationTriggerType.ValueChanged, FieldValidationState.Default, resources, NameType.FirstName);
+			Assert.Equal((FieldValidationStateType.Error, "Enter your first name."), (name.StateType, name.ErrorMessage));
+			var password = FieldValidationHelper.ValidatePassword(null, ValidationTriggerType.ValueChanged, FieldValidationState.Default, resources);
+			Assert.Equal((FieldValidationStateType.Error, "This field is required."), (password.StateType, password.ErrorMessage));
 		}
 	}
 }

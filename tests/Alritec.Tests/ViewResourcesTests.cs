@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System;
 using Alritec.Views.Converters;
 using Alritec.Views.TemplateSelectors;
+using Fenmerix.View.Controls;
 using Fenmerix.View.Converters;
 using velneNex.Fenmerix.Web;
 using Windows.UI.Xaml;
@@ -48,6 +49,31 @@ namespace Alritec.Tests
 
 			Assert.Equal("99", converter.Convert(150, typeof(string), null, null));
 			Assert.Equal(42, converter.Convert(42, typeof(string), null, null));
+		}
+
+		/// <summary>
+		/// The app's "FadeOutAnimation" style (the map's reward filter banner): its Root presenter starts at
+		/// opacity 0, is hidden while IsAnimating is set, and shows the content at full opacity once it is
+		/// cleared again.
+		/// </summary>
+		[Fact]
+		public void Fade_out_animation_shows_the_content_at_full_opacity_after_animating()
+		{
+			GlobalStaticResources.RegisterResourceDictionariesBySource();
+			var dictionary = Uno.UI.ResourceResolver.RetrieveDictionaryForSource("ms-appx:///Alritec/Styles/Controls/AnimatedContentControl.xaml");
+			var content = new TextBlock { Text = "Reward filter" };
+			var control = new AnimatedContentControl { Content = content, Style = Assert.IsType<Style>(dictionary["FadeOutAnimation"]) };
+			Assert.True(control.ApplyTemplate());
+			var root = Assert.IsType<ContentPresenter>(control.FindName("Root"));
+
+			control.IsAnimating = true;
+			Assert.Equal(Visibility.Collapsed, root.Visibility);
+			Assert.Equal(0d, root.Opacity);
+
+			control.IsAnimating = false;
+			Assert.Same(content, root.Content);
+			Assert.Equal(Visibility.Visible, root.Visibility);
+			Assert.Equal(1d, root.Opacity);
 		}
 
 		/// <summary>
